@@ -1,0 +1,25 @@
+namespace BRITETO.Printer
+{
+    public class GlobalCmnType
+    {
+
+
+
+
+
+
+        public GlobalCmnType()
+        {
+
+
+        }
+
+
+
+
+
+
+    }
+
+
+}

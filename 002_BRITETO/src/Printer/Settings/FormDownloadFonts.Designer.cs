@@ -1,0 +1,80 @@
+namespace BRITETO.Printer.Settings
+{
+    public partial class FormDownloadFonts
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormDownloadFonts));
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.uscDownloadFonts1 = new BRITETO.Printer.Settings.uscDownloadFonts();
+            this.button1 = new System.Windows.Forms.Button();
+            this.groupBox1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            resources.ApplyResources(this.groupBox1, "groupBox1");
+            this.groupBox1.Controls.Add(this.uscDownloadFonts1);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.TabStop = false;
+            // 
+            // uscDownloadFonts1
+            // 
+            resources.ApplyResources(this.uscDownloadFonts1, "uscDownloadFonts1");
+            this.uscDownloadFonts1.BackColor = System.Drawing.Color.Transparent;
+            this.uscDownloadFonts1.Name = "uscDownloadFonts1";
+            // 
+            // button1
+            // 
+            resources.ApplyResources(this.button1, "button1");
+            this.button1.Name = "button1";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // FormDownloadFonts
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.groupBox1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FormDownloadFonts";
+            this.ShowIcon = false;
+            this.Load += new System.EventHandler(this.FormDownloadFonts_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private System.Windows.Forms.GroupBox groupBox1;
+        private BRITETO.Printer.Settings.uscDownloadFonts uscDownloadFonts1;
+        private System.Windows.Forms.Button button1;
+    }
+}
