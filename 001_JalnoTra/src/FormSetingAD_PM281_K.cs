@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using BRITETO.Printer.Connector;
-using BRITETO.Printer.CurrentError;
+using static BRITETO.Printer.CurrentError;
 using System.Threading;
 
 namespace JalnoTra

@@ -3,11 +3,6 @@ using System.Windows;
 using System.Windows.Forms;
 using BRITETO.Printer;
 
-using DALNERIX.POSPrinter.Printer;
-using DALNERIX.POSPrinter.Profile;
-using DALNERIX.POSPrinter.Element;
-using DALNERIX.POSPrinter.TPrinter;
-using BRITETO.OPOSPrinter_API;
 
 namespace BRITETO.Printer
 {//[01]

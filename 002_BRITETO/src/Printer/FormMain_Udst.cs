@@ -6,9 +6,7 @@ using System.Windows.Forms;
 
 
 using BRITETO.Printer;
-using BRITETO.Printer.ParseTemp;
 using BRITETO.ProvideBase;
-using BRITETO.Printer.ProvideFunc;
 
 
 namespace BRITETO.Printer

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BRITETO.Printer.PrinterConfigure;
-using CurrentError;
+using static BRITETO.Printer.CurrentError;
 
 namespace BRITETO.Printer
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using BRITETO.Public;
 using BRITETO.Printer;
 
 namespace BRITETO.Printer

@@ -2,10 +2,7 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using BRITETO.Public;
 using BRITETO.Printer;
-using BRITETO.Utilities;
-using BRITETO.Printer.Utilities;
 
 
 namespace BRITETO.Printer

@@ -6,7 +6,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BRITETO.Printer;
-using BRITETO.Printer.CurrentError;
+using static BRITETO.Printer.CurrentError;
 
 namespace BRITETO.Printer
 {

@@ -1,7 +1,6 @@
 using System;
 
 using BRITETO.ProvideBase;
-using BRITETO.Printer.ProvideFunc;
 
 using System.Windows.Forms;
 

@@ -9,9 +9,7 @@ using System.Runtime.InteropServices;
 using System.Drawing.Printing;
 using Microsoft.Win32;
 using BRITETO.ProvideBase;
-using BRITETO.EntLib.Global;
 using BRITETO.EntLib.Ports;
-using BRITETO.Printer.Protocol;
 using BRITETO.ControlsInfo.Res;
 namespace BRITETO.Printer
 {

@@ -1,5 +1,4 @@
 using BRITETO.ProvideBase;
-using BRITETO.Service;
 using System;
 using System.Linq;
 using System.Text;
@@ -7,8 +6,6 @@ using System.IO;
 using System.Management;
 using System.Threading;
 using System.Windows.Forms;
-using BRITETO.GZBaseComLibData2019;
-using BRITETO.Sylato;
 using BRITETO.Printer;
 
 namespace BRITETO.Printer {

@@ -1,4 +1,3 @@
-using BRITETO.Initialize;
 using System;
 using System.Collections.Generic;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Threading;
 using BRITETO.Printer;
-using BRITETO.PrinterConfigure;
 
 
 namespace BRITETO.PrinterSetting

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using BRITETO.Printer;
-using BRITETO.Printer.CurrentError;
+using static BRITETO.Printer.CurrentError;
 using BRITETO.PrinterSetting;
 using System.Threading;
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using BRITETO.Printer.PrinterConfigure;
 using BRITETO.Printer;
-using CurrentError;
+using static BRITETO.Printer.CurrentError;
 namespace BRITETO.PrinterSetting
 {
 	public partial class FormRewindBeforCut : Form

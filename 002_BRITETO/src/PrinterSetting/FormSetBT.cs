@@ -5,7 +5,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 
-using BRITETO.Printer.CurrentError;
+using static BRITETO.Printer.CurrentError;
 namespace BRITETO.PrinterSetting
 {
     public partial class FormSetBT : Form

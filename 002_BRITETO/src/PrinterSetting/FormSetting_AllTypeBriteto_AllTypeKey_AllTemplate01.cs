@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 // ----------------------------
 using BRITETO.Printer;
-using BRITETO.Printer.CurrentError;
+using static BRITETO.Printer.CurrentError;
 
 namespace BRITETO.PrinterSetting
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BRITETO.Printer;
-using BRITETO.PrinterConfigure;
 namespace BRITETO.PrinterSetting
 {
     public class FormSetting_HD : Form

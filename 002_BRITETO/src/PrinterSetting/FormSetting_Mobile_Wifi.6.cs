@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 
 using BRITETO.Printer;
-using BRITETO.Printer.Driver;
 
 
 namespace BRITETO.PrinterSetting

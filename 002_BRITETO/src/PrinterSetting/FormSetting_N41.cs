@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Management;
 using System.Threading;
 using BRITETO.Printer;
-using BRITETO.PrinterConfigure;
 
 
 namespace BRITETO.PrinterSetting

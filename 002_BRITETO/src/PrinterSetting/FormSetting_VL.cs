@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using System.Threading;
-using BRITETO.Properties;
 
 namespace BRITETO.PrinterSetting
 {

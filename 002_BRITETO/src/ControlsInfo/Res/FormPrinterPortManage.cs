@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using BRITETO.Printer;
 using BRITETO.ProvideBase;
 using BRITETO.EntLib.Ports;
-using BRITETO.Provide;
 
 namespace BRITETO.ControlsInfo.Res
 {

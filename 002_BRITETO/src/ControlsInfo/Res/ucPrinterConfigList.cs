@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BRITETO.ProvideBase;
 using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
-using BRITETO.Provide;
 
 
 namespace BRITETO.ControlsInfo.Res

@@ -10,7 +10,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Text;
 
 
-using BRITETO.Common;
 using BRITETO.Printer;
 using BRITETO.ProvideBase;
 

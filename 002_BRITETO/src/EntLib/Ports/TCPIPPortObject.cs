@@ -1,7 +1,6 @@
 using System.Management;
 using System.Security.Permissions;
 using Microsoft.Win32;
-using BRITETO.EntLib.Port;
 
 namespace BRITETO.EntLib.Ports
 {

@@ -4,22 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using BRITETO.BaseSet;
 using BRITETO.Printer;
-using BRITETO.Printer.BarCode;
-using BRITETO.Printer.Define;
-using BRITETO.Printer.Define.DefBase;
-using BRITETO.Printer.Define.LanguageDefine;
-using BRITETO.Printer.Define.PrinterFunDefine;
-using BRITETO.Printer.Device;
-using BRITETO.Printer.Design;
-using BRITETO.Printer.ExportAndImport;
-using BRITETO.Printer.Fun;
-using BRITETO.Printer.Library;
-using BRITETO.Printer.PaperLimit;
-using BRITETO.Printer.Variable;
-using BRITETO.Utils;
-using BRITETO.var;
 
 namespace BRITETO.Printer.Settings
 {

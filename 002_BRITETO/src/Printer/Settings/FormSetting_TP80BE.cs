@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Management;
 using System.IO.Ports;
-using BRITETO.QS;
-using BRITETO.BASE;
-using BRITETO.Model.UTILITY;
 using BRITETO.Printer;
 
 namespace BRITETO.Printer.Settings

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using System.IO.Ports;
-using InterOP;
 
 namespace BRITETO.Printer.PrinterConfigure.BRITETO.Printer.dalnerix.FormParaSet
 {
