@@ -106,7 +106,6 @@ namespace JalnoTra
 
         #region 控件
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Button btnQuit;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem choiceToolStripMenuItem;
