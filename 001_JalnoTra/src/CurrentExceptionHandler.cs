@@ -16,7 +16,7 @@ namespace JalnoTra
         public CurrentExceptionHandler()
             : base()
         {
-            logger = new BaseLogger(BaseLogger.CombineLogFileFullName("", "Error", "log"));
+            logger = new BaseLogger(BaseLogger.CombineLogFileFullName("", "Error", "log", true, 0));
         }
 
         #region IExceptionHandler 成员

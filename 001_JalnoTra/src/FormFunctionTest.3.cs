@@ -496,7 +496,7 @@ namespace JalnoTra
 
                         GlobalCmnDalnerixVar.ShowMsg_Contains(GlobalConst.HLP106B_SF_ParameterSetting, GlobalConstVar.CV_ShowMsgContainsType_01_Briteto);
 
-                        FormSetting_106B_SF hlp106B = new FormSetting_106B_SF();
+                        FormSetting_106B_HTP108K hlp106B = new FormSetting_106B_HTP108K();
                         hlp106B.WhichProtocol = BasePrinter.TSPL_PROTOCOL;
                         hlp106B.IsFactory = isFactory;
                         hlp106B.SetPrinter(printer);
@@ -983,7 +983,7 @@ namespace JalnoTra
                             GlobalCmnDalnerixVar.ShowMsg_Contains(GlobalConst.R42_ParameterSetting, GlobalConstVar.CV_ShowMsgContainsType_01_Briteto);
 
 
-                            FormSetting_R42_Seagull r42_Sea = new FormSetting_R42_Seagull();
+                            FormSetting_R42 r42_Sea = new FormSetting_R42();
                             r42_Sea.WhichProtocol = BasePrinter.TSPL_PROTOCOL;
                             r42_Sea.IsCustomer = isCustomer;
                             r42_Sea.SetPrinter(printer);
@@ -1504,7 +1504,7 @@ namespace JalnoTra
                             GlobalCmnDalnerixVar.ShowMsg_Contains("", GlobalConstVar.CV_ShowMsgContainsType_02_OtherBriteto);
 
 
-                            FormSetting_Seagull frmSeagull = new FormSetting_Seagull();
+                            FormSetting_118 frmSeagull = new FormSetting_118();
                             frmSeagull.WhichProtocol = printer.iWhichProtocol;
                             frmSeagull.SetPrinter(printer);
                             frmSeagull.ShowDialog();

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Threading;
 using BRITETO.Printer;
+using BRITETO.Printer.PrinterConfigure;
 
 
 namespace BRITETO.PrinterSetting

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BRITETO.Printer;
+using BRITETO.Printer.PrinterConfigure;
 namespace BRITETO.PrinterSetting
 {
     public class FormSetting_HD : Form

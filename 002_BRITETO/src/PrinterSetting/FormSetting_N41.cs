@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Management;
 using System.Threading;
 using BRITETO.Printer;
+using BRITETO.Printer.PrinterConfigure;
 
 
 namespace BRITETO.PrinterSetting

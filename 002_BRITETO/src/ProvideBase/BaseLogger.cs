@@ -157,13 +157,13 @@ namespace BRITETO.ProvideBase
         /// <returns></returns>
         public static string CombineLogFileFullName(string path, string fileName, string fileExt, bool splitByMaxSize, long logfileMaxSize)
         {
-            // With no path, the folder of the entry assembly is used, keeping its trailing
-            // backslash. A given path is used as-is, so it must end with a separator.
-            string logFileFullName = string.IsNullOrEmpty(path) ? Assembly.GetEntryAssembly().Location : path;
+            // With no path, the folder of the entry assembly is used (of this library when the
+            // host has none, e.g. a test runner), keeping its trailing separator. A given path is used as-is, so it must end with a separator.
+            string logFileFullName = string.IsNullOrEmpty(path) ? (Assembly.GetEntryAssembly() ?? typeof(BaseLogger).Assembly).Location : path;
             int i;
             if (string.IsNullOrEmpty(path))
             {
-                i = logFileFullName.LastIndexOf("\\");
+                i = logFileFullName.LastIndexOf(Path.DirectorySeparatorChar);
                 if (i > 0)
                 {
                     logFileFullName = logFileFullName.Substring(0, i + 1);
@@ -173,9 +173,9 @@ namespace BRITETO.ProvideBase
             // Without splitting, fileExt is appended exactly as passed and no size check is made.
             if (!splitByMaxSize)
             {
-                return logFileFullName + (string.IsNullOrEmpty(fileName) ? Assembly.GetEntryAssembly().GetName().Name : fileName) + (string.IsNullOrEmpty(fileExt) ? ".Log" : fileExt);
+                return logFileFullName + (string.IsNullOrEmpty(fileName) ? (Assembly.GetEntryAssembly() ?? typeof(BaseLogger).Assembly).GetName().Name : fileName) + (string.IsNullOrEmpty(fileExt) ? ".Log" : fileExt);
             }
-            string _fileName = (string.IsNullOrEmpty(fileName) ? Assembly.GetEntryAssembly().GetName().Name : fileName);
+            string _fileName = (string.IsNullOrEmpty(fileName) ? (Assembly.GetEntryAssembly() ?? typeof(BaseLogger).Assembly).GetName().Name : fileName);
             // "log" and ".log" both become ".log". An empty extension gives ".Log".
             string _fileExt = (string.IsNullOrEmpty(fileExt) ? ".Log" : fileExt.Substring(0, 1) == "." ? fileExt : "." + fileExt);
             long _logfileMaxSize = (logfileMaxSize <= 0 ? DEFAULT_LOGFILE_MAXSIZE : logfileMaxSize);

@@ -86,7 +86,27 @@ namespace BRITETO.ProvideBase
         /// <summary>
         /// 全面处理异常信息
         /// </summary>
-        All = 3
+        All = 3,
+
+        /// <summary>
+        /// 显示信息(同Prompt)
+        /// </summary>
+        ShowMessage = Prompt,
+
+        /// <summary>
+        /// 本地记录日志(同BackGround)
+        /// </summary>
+        LogLocal = BackGround,
+
+        /// <summary>
+        /// 通知用户(显示信息)
+        /// </summary>
+        NotifyUser = Prompt,
+
+        /// <summary>
+        /// 提示用户重试(显示信息)
+        /// </summary>
+        TipsRetry = Prompt
     }
 
     /// <summary>

@@ -415,6 +415,18 @@ namespace BRITETO.EntLib.Ports
         public int ReadTimeout { get { return port.Timeout.read_total_timeout_constant; } set { Timeout tmpfTime = new Timeout(); tmpfTime.read_interval_Timeout = port.Timeout.read_interval_Timeout; tmpfTime.read_total_timeout_constant = value; tmpfTime.read_total_timeout_multiplier = port.Timeout.read_total_timeout_multiplier; tmpfTime.write_total_timeout_constant = port.Timeout.write_total_timeout_constant; tmpfTime.write_total_timeout_multiplier = port.Timeout.write_total_timeout_multiplier; port.Timeout = tmpfTime; } }
 
         /// <summary>
+        /// Write timeout (ms), kept in the port's Timeout like ReadTimeout.
+        /// </summary>
+        public int WriteTimeout { get { return port.Timeout.write_total_timeout_constant; } set { Timeout tmpfTime = port.Timeout; tmpfTime.write_total_timeout_constant = value; port.Timeout = tmpfTime; } }
+
+        /// <summary>
+        /// Buffer sizes: the native port keeps no buffers of a set size, so these only hold the value.
+        /// </summary>
+        public int WriteBufferSize { get; set; }
+
+        public int ReadBufferSize { get; set; }
+
+        /// <summary>
         /// ?첽?????¼?
         /// </summary>
         public event DataReceivedEventHandler DataReceived;

@@ -960,7 +960,8 @@ namespace BRITETO.EntLib.Ports
             obj.Items.Clear();
             // Fills the list from setupapi friendly names, not from GetPortNames, so the two lists
             // can differ.
-            string[] ports = EnumerateDevices("Ports");
+            string[] ports;
+            try { ports = EnumerateDevices("Ports"); } catch (DllNotFoundException) { ports = SerialPort.GetPortNames(); } // setupapi.dll 只在 Windows 上有; 其他系统用设备路径
             foreach (string name in ports)
             {
                 obj.Items.Add(name);

@@ -540,7 +540,7 @@ namespace BRITETO.Printer.PrinterConfigure
             {
                 strConfigure = PrinterConnectSettings.GenPortSettingConfigureString(portSettings);
 
-                DataRow newRow = null;
+                DataRowView newRow = null;
                 newRow = PrinterConnectSettings.AddNewRow(
                     dtPortsConfigure, 
                     GetInputModelName1(),
