@@ -205,7 +205,7 @@ namespace JalnoTra
 							GlobalConst.IsbtnStartLearn_1202,
 							GlobalConstVar.CV_ShowMsgContainsType_01_Briteto);
 					}
-					else if (tmpf_printer.iWhichProtocol == GlobalPrinter.TSPL_PROTOCOL)
+					else if (tmpf_printer.iWhichProtocol == BasePrinter.TSPL_PROTOCOL)
 					{
 						tmpf_LabelAutoLearnType = GlobalConstVar.LabelAutoLearn_003;
 
@@ -213,7 +213,7 @@ namespace JalnoTra
 							"tmpf_printer.iWhichProtocol == TSPL_PROTOCOL ,,1",
 							GlobalConstVar.CV_ShowMsgContainsType_02_OtherBriteto);
 					}
-					else if (tmpf_printer.iWhichProtocol == GlobalPrinter.CPCL_PROTOCOL)
+					else if (tmpf_printer.iWhichProtocol == BasePrinter.CPCL_PROTOCOL)
 					{
 						tmpf_LabelAutoLearnType = GlobalConstVar.LabelAutoLearn_004;
 
@@ -399,7 +399,7 @@ namespace JalnoTra
 
 								String tmpf_SN_Set = "";
 
-								tmpf_WriteData = tmpf_oPfBelviNo.Decode_SN_Set(realBuf, ref tmpf_SN_Set);
+								tmpf_WriteData = tmpf_oPfBelviNo.Decode_SN_Set(realBuf, out tmpf_SN_Set);
 							}
 						}
 
@@ -415,7 +415,7 @@ namespace JalnoTra
                         Byte[] btmpf_cmd = new Byte[] { 0x1B, 0x23, 0x52 };
                         tmpf_printer.WriteData(btmpf_cmd, btmpf_cmd.Length);
                     }
-                    else if (tmpf_printer.iWhichProtocol == GlobalPrinter.EPL_PROTOCOL)
+                    else if (tmpf_printer.iWhichProtocol == BasePrinter.EPL_PROTOCOL)
 					{
 						if (tmpf_printer.IsPortOpen == false)
 						{
@@ -448,7 +448,7 @@ namespace JalnoTra
 						}
 						tmpf_printer.WriteData(btmpf_cmd,btmpf_cmd.Length);
 					}
-					else if (tmpf_printer.iWhichProtocol == GlobalPrinter.TSPL_PROTOCOL)
+					else if (tmpf_printer.iWhichProtocol == BasePrinter.TSPL_PROTOCOL)
 					{
 						if (tmpf_printer.IsPortOpen == false)
 						{

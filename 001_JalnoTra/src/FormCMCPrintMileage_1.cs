@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using BRITETO.Printer;
-using Common;
 using USBMan;
 
 namespace JalnoTra

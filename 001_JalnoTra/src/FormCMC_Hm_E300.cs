@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using BRITETO.Printer;
-using Common;
 using USBMan;
 
 namespace JalnoTra

@@ -1,13 +1,9 @@
 using System;
 using System.Resources;
 using System.Windows.Forms;
-using DALNERIXTestDemo.Util;
-using BRITETO.BRITETOInterface;
 using BRITETO;
 using BRITETO.Printer;
-using BRITETO.Emptry;
 using System.Reflection;
-using Element.EDP;
 
 namespace JalnoTra
 {

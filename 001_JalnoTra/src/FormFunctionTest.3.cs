@@ -1934,7 +1934,7 @@ namespace JalnoTra
             {
                 // Errors from any step end up here. The finally block still runs, but the debug
                 // trace after it does not.
-                this.CurrentProvider.ExceptionHandler.ProcessException(this, ex);
+                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
             }
             finally
             {

@@ -5,14 +5,9 @@ using System.IO.Ports;
 using System.Threading;
 using System.Resources;
 using System.Reflection;
-using BRITETO.ControlsInfo.Strings;
 using System.Globalization;
-using JalnoTra.Properties;
 using BRITETO.ProvideBase;
-using BRITETO.EntLib.Resources;
-using BRITETO.EntLib.Utilities;
 using BRITETO.Printer;
-using BRITETO.EntLib.Conversion;
 
 namespace JalnoTra
 {
@@ -414,7 +409,7 @@ namespace JalnoTra
 
             if (Standard.company == OemCompany.value_120)  //每一个客户版软件需要定义一个不同的常量
             {
-                FormMain_PtcTstA frmMain_PtcTstA = FormMain_PtcTstA.GCreateIs_OfFrmMain_PtcTstA;
+                FormMain_PtcTstA frmMain_PtcTstA = FormMain_PtcTstA.GFrmMain_PtcTstA;
             }
             if (GlobalUtilityVar.IsDbgF1OfRealIsY())
                 Test_LangVisibleSetOrOther();

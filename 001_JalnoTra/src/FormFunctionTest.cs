@@ -5,15 +5,8 @@ using System.Text;
 using System.Windows.Forms;
 using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
-using BRITETO.Printer.GlobalLang;
 using BRITETO.ControlsInfo.Res;
-using BRITETO.Printer.OemAllUsabled;
-using BRITETO.Printer.AllPrinterInterface;
-using BRITETO.Printer.Datasrc;
-using RPT.Controls;
 using System.Runtime.InteropServices;
-using BRITETO.Printer.AllTools;
-using BRITETO.Printer.AllModule;
 
 namespace JalnoTra
 {
@@ -101,6 +94,8 @@ namespace JalnoTra
         private int M_pnlToolA_Top;
 
         private Obj_Ult_ManageDynamicA M_Obj_Ult_ManageDynamicA_MB = new Obj_Ult_ManageDynamicA();
+
+        private static string M_CBetaVerStr = GlobalDalnerixCfgVerOrOther.M_CBetaVerStr;
 
         #endregion
 

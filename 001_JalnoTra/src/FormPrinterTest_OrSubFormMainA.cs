@@ -1,4 +1,4 @@
-using System; using System.Linq; using System.Text; using System.Collections.Generic; using JalnoTra; using BRITETO.Printer; using BRITETO.Printer.PortClass; using BRITETO.Util; using System.Windows.Forms;
+using System; using System.Linq; using System.Text; using System.Collections.Generic; using JalnoTra; using BRITETO.Printer; using System.Windows.Forms;
 namespace JalnoTra
 {
 	public class FormPrinterTest_OrSubFormMainA

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using CurrentProvider;
+using static JalnoTra.CurrentProvider;
 using BRITETO.Printer;
 
 namespace JalnoTra

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BRITETO.Printer;
-using BRITETO.Printer.Connector;
 using static BRITETO.Printer.CurrentError;
 using System.Threading;
 

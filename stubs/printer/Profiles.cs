@@ -82,9 +82,9 @@ namespace StandInPrinter
 
             // Identity answered by GS I, ZZZ and the machine code query.
             d["ver"] = S(O("version")); d["id"] = S("ID00001"); d["factory"] = S("STAND-IN"); d["mac"] = S("02:00:00:00:91:01");
-            d["mach"] = S("MC000001"); d["date"] = S("20240101");
+            d["mach"] = S("MC000001"); d["date"] = S("20240101"); d["devid"] = S(Name + "-0001");
             // DIP switches (2 bytes), soft-DIP flag, interface board, hardware setting, AD values.
-            d["dip"] = new byte[] { 0x00, 0x00 }; d["softdip"] = new byte[] { 0x01 }; d["board"] = new byte[] { 0x01 };
+            d["dip"] = new byte[] { 0x00, 0x00 }; d["hwdip"] = new byte[] { 0x00, 0x00 }; d["softdip"] = new byte[] { 0x01 }; d["board"] = new byte[] { 0x01 };
             d["hw"] = new byte[] { 0x00, 0x40 }; d["ad"] = S("1200"); d["adf"] = S("0050");
             // Status flags (0 = normal): offline, cover, feed, error, cutter, overheat, paper, nearend.
             foreach (var f in new[] { "offline", "cover", "feed", "error", "cutter", "overheat", "paper", "nearend" }) d["st." + f] = new byte[] { 0 };
@@ -97,7 +97,7 @@ namespace StandInPrinter
             string[,] gds = {
                 {"company","STAND-IN"},{"printer","Stand-in printer"},{"code_page","0"},{"density","8"},{"speed","4"},
                 {"dpi","203"},{"print_width","80"},{"paper_width","80"},{"paper_type","0"},{"update_method","BIN"},
-                {"buffree_size","4096"},{"remain_capacity","1024"},{"use_capacity","0"},{"remain_capacity_ram","256"},
+                {"buffree_size","4096"},{"remain_capacity_ram","256"},
                 {"use_capacity_ram","0"},{"boot_version","1.00"},{"font_version","1.00"},{"wifi_version","V1.0.0"},
                 {"hw_str","HW1.0"},{"paper_voltage","1200"},{"paper","1200"},{"cut_version","1.0"},{"board_id","BOARD-01"},
                 {"eth_dhcp","0"},{"eth_ip","127.0.0.1"},{"eth_mask","255.0.0.0"},{"eth_gateway","127.0.0.1"},

@@ -197,7 +197,7 @@ namespace StandInPrinter
             catch (Exception e) { D.Log("[stand-in] connection " + Id + ": " + e.Message); }
             if (N > 0) Process(true);
             FlushLine();
-            if (Mode != null) D.Log("[stand-in] connection closed during " + Mode.Name + " (incomplete, discarded)");
+            if (Mode != null && (N > 0 || Mode.Name != "dfu header")) D.Log("[stand-in] connection closed during " + Mode.Name + " (incomplete, discarded)");
             io.Close();
             D.Tr(Id, "closed");
         }
@@ -242,7 +242,7 @@ namespace StandInPrinter
                 }
                 if (wait) return;
                 byte b = B[0]; Eat(1);
-                if (b == 0x0A) FlushLine();
+                if (b == 0x0A) { if (line.Count == 0) { D.Log("[print]"); Commands.Feed(this, 1); } else FlushLine(); }
                 else if (b >= 0x20 || b == 0x09) line.Add(b);
                 else if (b != 0x0D) D.Tr(Id, "<< unknown byte " + b.ToString("X2"));
             }

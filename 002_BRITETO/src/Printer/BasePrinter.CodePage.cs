@@ -115,10 +115,10 @@ namespace BRITETO.Printer
         }
 
         /// <summary>
-        /// Two-way map over (index, name) pairs. Unknown name → "0" (so byte.Parse works, PC437);
-        /// unknown index → "".
+        /// Two-way map over (index, name) pairs. Unknown name → "0" when tmpfZeroIfUnknown (so
+        /// byte.Parse works, PC437), else ""; unknown index → "".
         /// </summary>
-        private static string M_MapCodePage(int[] tmpfIdx, string[] tmpfNames, string tmpfName, string tmpfIndex)
+        private static string M_MapCodePage(int[] tmpfIdx, string[] tmpfNames, string tmpfName, string tmpfIndex, bool tmpfZeroIfUnknown)
         {
             if (string.IsNullOrEmpty(tmpfName))
             {
@@ -152,7 +152,7 @@ namespace BRITETO.Printer
                     return tmpfIdx[i].ToString();
                 }
             }
-            return "0";
+            return tmpfZeroIfUnknown ? "0" : "";
         }
 
         private static string M_MapCodePage(object[,] tmpfTable, string tmpfName, string tmpfIndex)
@@ -165,20 +165,20 @@ namespace BRITETO.Printer
                 tmpvIdx[i] = (int)tmpfTable[i, 0];
                 tmpvNames[i] = (string)tmpfTable[i, 1];
             }
-            return M_MapCodePage(tmpvIdx, tmpvNames, tmpfName, tmpfIndex);
+            return M_MapCodePage(tmpvIdx, tmpvNames, tmpfName, tmpfIndex, true);
         }
 
         /// <summary>
         /// Position-numbered list (index = place in the list).
         /// </summary>
-        private static string M_MapCodePage(string[] tmpfList, string tmpfName, string tmpfIndex)
+        private static string M_MapCodePage(string[] tmpfList, string tmpfName, string tmpfIndex, bool tmpfZeroIfUnknown = true)
         {
             int[] tmpvIdx = new int[tmpfList.Length];
             for (int i = 0; i < tmpvIdx.Length; i++)
             {
                 tmpvIdx[i] = i;
             }
-            return M_MapCodePage(tmpvIdx, tmpfList, tmpfName, tmpfIndex);
+            return M_MapCodePage(tmpvIdx, tmpfList, tmpfName, tmpfIndex, tmpfZeroIfUnknown);
         }
 
         /// <summary>

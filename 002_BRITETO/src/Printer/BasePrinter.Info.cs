@@ -128,7 +128,7 @@ namespace BRITETO.Printer
         }
 
         /// <summary>
-        /// Writes and reads up to tmpfLen bytes (3 tries); returns the bytes that came.
+        /// Writes and reads up to tmpfLen bytes (2 timed reads); returns the bytes that came.
         /// </summary>
         private byte[] M_QueryBytes(byte[] tmpfCmd, int tmpfLen)
         {
@@ -138,7 +138,7 @@ namespace BRITETO.Printer
                 tmpvOpened = M_OpenIfClosed();
                 WriteData(tmpfCmd, tmpfCmd.Length);
                 byte[] tmpvBuf = new byte[tmpfLen];
-                int n = ReadData(ref tmpvBuf, 0, tmpfLen, 3);
+                int n = ReadData(ref tmpvBuf, 0, tmpfLen, 2);
                 byte[] tmpvRes = new byte[n];
                 Array.Copy(tmpvBuf, tmpvRes, n);
                 return tmpvRes;
@@ -576,11 +576,11 @@ namespace BRITETO.Printer
 
         /// <summary>
         /// 代码页: a=08, v = the PAT index of the name (the value FormCodeTableSetting reads back
-        /// with GS ( E 06 08 and GetPATCodeTableIndex).
+        /// with GS ( E 06 08 and GetPATCodeTableIndex); a name not in that list takes its ESC/POS number.
         /// </summary>
         public void SetCodeTable(string tmpfName)
         {
-            string tmpvIdx = GetPATCodeTableIndex(tmpfName, "");
+            string tmpvIdx = M_MapCodePage(CODEPAGE_PAT, tmpfName, "", false);
             byte tmpvVal;
             if (!byte.TryParse(tmpvIdx, out tmpvVal))
             {
@@ -591,36 +591,27 @@ namespace BRITETO.Printer
         #endregion
 
         #region 图片管理 (GS ( L)
-        private int totalImageSpace = 256 * 1024;
-        private int maxImageCount = 50;
-        private int minImageSize = 1024;
-        private int maxImageSize = 64 * 1024;
-
         /// <summary>
-        /// NV 图片总空间 (bytes) used when the model does not report it.
+        /// NV 图片总空间 (bytes), for models that do not report it.
         /// </summary>
         public int TotalImageSpace
         {
-            get { return totalImageSpace; }
-            set { totalImageSpace = value; }
+            get { return 256 * 1024; }
         }
 
         public int MaxImageCount
         {
-            get { return maxImageCount; }
-            set { maxImageCount = value; }
+            get { return 50; }
         }
 
         public int MinImageSize
         {
-            get { return minImageSize; }
-            set { minImageSize = value; }
+            get { return 1024; }
         }
 
         public int MaxImageSize
         {
-            get { return maxImageSize; }
-            set { maxImageSize = value; }
+            get { return 64 * 1024; }
         }
 
         /// <summary>

@@ -306,8 +306,17 @@ namespace BRITETO.Printer
             {
                 return "";
             }
-            byte[] tmpvBytes = currentPort.GetUsbVidPid();
-            return (tmpvBytes == null) ? "" : tmpfEncoding.GetString(tmpvBytes).TrimEnd('\0');
+            try
+            {
+                byte[] tmpvBytes = currentPort.GetUsbVidPid();
+                return (tmpvBytes == null) ? "" : tmpfEncoding.GetString(tmpvBytes).TrimEnd('\0');
+            }
+            catch (Exception ex)
+            {
+                //非USB端口没有 VID/PID
+                GlobalCmnVar.TempLog("GetUsbVidPid:" + ex.Message);
+                return "";
+            }
         }
 
         //取消通讯的标识 (线程安全)

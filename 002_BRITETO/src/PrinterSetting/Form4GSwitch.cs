@@ -3,6 +3,7 @@ namespace BRITETO.PrinterSetting
     using System;
     using System.Windows.Forms;
     using BRITETO.Printer;
+    using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
     using static BRITETO.Printer.CurrentError;
     
     public partial class Form4GSwitch: Form

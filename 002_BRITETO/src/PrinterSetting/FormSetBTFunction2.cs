@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BRITETO.Printer;
+using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
 
 namespace BRITETO.PrinterSetting
 {

@@ -1,4 +1,5 @@
 using BRITETO.Printer;
+using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;

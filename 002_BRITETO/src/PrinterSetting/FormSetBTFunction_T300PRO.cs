@@ -5,6 +5,7 @@ using System.IO.Ports;
 
 using BRITETO;
 using BRITETO.Printer;
+using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
 using System.Collections.Generic;
 
 

@@ -2,6 +2,7 @@ namespace BRITETO.PrinterSetting
 {
     using BRITETO;
     using BRITETO.Printer;
+    using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
     using BRITETO.ProvideBase;
     using System;
     using System.ComponentModel;

@@ -36,7 +36,7 @@ namespace BRITETO.PrinterSetting
                 // This stacks the visible rows from the paper type row down and returns their
                 // total height. The panel, tab control, tool panel and client size are then
                 // resized to that height.
-                M_ObjUltBritetoParaManage_pnlA.LtBritetoPara_DoCtlVisible(this.cmbPaperType.Top, out TtlHeightA);
+                M_ObjUltBritetoParaManage_pnlA.LtBritetoPara_DoCtlVisible(this.cmbPaperType.Top, ref TtlHeightA);
 
                 // The separate set button is hidden outside debug mode. Setting the code then
                 // happens through the checkbox during Write.
@@ -453,7 +453,7 @@ namespace BRITETO.PrinterSetting
                 if (GlobalConst.FTN_UseGetPrintDensityInfoStyle__01_UseIsY.Contains("," + printer.ModelName + ","))
                 {
                     StrTmp01 = mode.ToString();
-                    StrTmp02 = GlobalCmnDalnerixVar.DictValue2Caption(StrTmp01, M_DictPrintDensity, out intTmp00);
+                    StrTmp02 = GlobalCmnDalnerixVar.DictValue2Caption(StrTmp01, M_DictPrintDensity, ref intTmp00);
                     // The combo is changed only when the lookup reports 1, taken here as a hit.
                     // Any other result leaves the current selection as it is.
                     if (intTmp00 == 1)
@@ -524,7 +524,7 @@ namespace BRITETO.PrinterSetting
                 // model and user.
                 if (M_ToGet_BritetoMachineCode)
                 {
-                    fBln00 = GlobalDevBriteto.GetBritetoMachineCode(out StrTmp04, printer, null, null, out StrTmp05, fBln06);
+                    fBln00 = GlobalDevBriteto.GetBritetoMachineCode(ref StrTmp04, printer, null, null, ref StrTmp05, fBln06);
                     if (fBln00)
                     {
                         cmbBritetoMachineCode.Text = StrTmp04;
@@ -652,7 +652,7 @@ namespace BRITETO.PrinterSetting
                 if (GlobalConst.FTN_UseGetPrintDensityInfoStyle__01_UseIsY.Contains("," + printer.ModelName + ","))
                 {
                     StrTmp01 = cmbPrintDensity.Text;
-                    StrTmp02 = GlobalCmnDalnerixVar.DictCaption2Value(cmbPrintDensity.Text, M_DictPrintDensity, out intTmp00);
+                    StrTmp02 = GlobalCmnDalnerixVar.DictCaption2Value(cmbPrintDensity.Text, M_DictPrintDensity, ref intTmp00);
                     // Density is written only when the caption maps back to a value. Otherwise the
                     // density is left out of the write, and the remaining parameters are still
                     // sent.
@@ -700,7 +700,7 @@ namespace BRITETO.PrinterSetting
                 if (M_ToSet_BritetoMachineCode && this.chkSetBritetoMachineCode.Checked)
                 {
                     StrTmp04 = cmbBritetoMachineCode.Text;
-                    fBln00 = GlobalDevBriteto.SetBritetoMachineCode(StrTmp04, i32BritetoMachineCodeMaxLen, printer, null, null, out StrTmp05, fBln06);
+                    fBln00 = GlobalDevBriteto.SetBritetoMachineCode(StrTmp04, i32BritetoMachineCodeMaxLen, printer, null, null, ref StrTmp05, fBln06);
                 }
                 //// do_save_param_zone
                 this.com.DoActive(PrinterGDS.DO_save_param_zone);
@@ -814,7 +814,7 @@ namespace BRITETO.PrinterSetting
                 if (M_ToSet_BritetoMachineCode)
                 {
                     StrTmp01 = cmbBritetoMachineCode.Text;
-                    fBln00 = GlobalDevBriteto.SetBritetoMachineCode(StrTmp01, i32BritetoMachineCodeMaxLen, printer, null, null, out StrTmp05, fBln06);
+                    fBln00 = GlobalDevBriteto.SetBritetoMachineCode(StrTmp01, i32BritetoMachineCodeMaxLen, printer, null, null, ref StrTmp05, fBln06);
                 }
                 //// read_old_data
                 Thread.Sleep(100);

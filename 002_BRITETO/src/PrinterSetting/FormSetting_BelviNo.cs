@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using BRITETO.Printer;
+using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
 
 namespace BRITETO.PrinterSetting
 {

@@ -329,7 +329,7 @@ namespace BRITETO.PrinterSetting
                 // The reset makes the OR in save start from zero.
                 bRR[1] = 0;
                 byte[] param = new byte[] {
-                            (byte)Printer.eOrderConstantsn.GS, // GS     
+                            0x1D, // GS     
                              0x49,  //i
                              0x4a             
                     };

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Management;	//ManagementClass
 using System.Windows.Forms;	//UpDownBase(编程插件中未使用此动态类库)
 using BRITETO.Printer;
+using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
 
 //2014-05新增HT系列的设置界面
 namespace BRITETO.PrinterSetting

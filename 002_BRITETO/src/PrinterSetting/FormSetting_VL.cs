@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BRITETO.Printer;
+using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
 using System.Threading;
 
 namespace BRITETO.PrinterSetting
