@@ -86,7 +86,7 @@ namespace JalnoTra
 
 			gpbSensorPosition.Visible=isFactory;
 
-            byte[] array = printer.GetPrinterHardwareInfo(global::BRITETO.Printer.Command.GetPrinterOtherInfo); 
+            byte[] array = printer.GetPrinterHardwareInfo(global::BRITETO.Printer.Command.GET_HARDWARE_SETTING); 
             if (array == null)
             {
                 ToDoCloseFrmOrOther();

@@ -30,7 +30,7 @@ namespace JalnoTra
 
             if (!tmpfVersionStrObtained_bln)
             {
-                if (Standard.company == OemCompany.DALNERIX)
+                if (Standard.company == OemCompany.BRITETO)
                 {
                     if (Standard.BRITETOSupportPrinterList_Style_Type == GlobalConstVar.CV_BRITETOSupportPrinterList_Style__01_DalnerixFactory)
                     {

@@ -64,12 +64,12 @@ namespace JalnoTra
 
                 // Each OEM build has its own main form that holds a printer reference. It is given
                 // the newly created printer after every list change.
-                if (Standard.company == OemCompany.value_120) 
+                if (Standard.company == OemCompany.ProtocolTestingToolA_Company) 
                 {
                     Action_CheckSetCurrentPrinter(false);
                     FormMain_PtcTstA.GFrmMain_PtcTstA.SetPrinter(printer);
                 }
-                else if (Standard.company == OemCompany.value_121)
+                else if (Standard.company == OemCompany.UpDataSpeedTest_Company)
                 {
                     Action_CheckSetCurrentPrinter(false);
                     FormMain_Udst.GFrmMain_Udst.SetPrinter(printer);
@@ -365,7 +365,7 @@ namespace JalnoTra
             // tmpflgInit1 makes sure the current printer is set only once, even when both an OEM
             // branch and the debug branch apply.
             bool tmpflgInit1 = false;
-            if (Standard.company == OemCompany.value_120)  //每一个客户版软件需要定义一个不同的常量
+            if (Standard.company == OemCompany.ProtocolTestingToolA_Company)  //每一个客户版软件需要定义一个不同的常量
             {
                 if (!tmpflgInit1)
                 {
@@ -374,7 +374,7 @@ namespace JalnoTra
                     FormMain_PtcTstA.GFrmMain_PtcTstA.SetPrinter(printer);
                 }
             }
-            else if (Standard.company == OemCompany.value_121)  //每一个客户版软件需要定义一个不同的常量
+            else if (Standard.company == OemCompany.UpDataSpeedTest_Company)  //每一个客户版软件需要定义一个不同的常量
             {
                 if (!tmpflgInit1)
                 {
@@ -407,7 +407,7 @@ namespace JalnoTra
             if (GlobalUtilityVar.GIsDebug && printer != null)
                 printer.Get_iWhichProtocol_01_Temp();
 
-            if (Standard.company == OemCompany.value_120)  //每一个客户版软件需要定义一个不同的常量
+            if (Standard.company == OemCompany.ProtocolTestingToolA_Company)  //每一个客户版软件需要定义一个不同的常量
             {
                 FormMain_PtcTstA frmMain_PtcTstA = FormMain_PtcTstA.GFrmMain_PtcTstA;
             }

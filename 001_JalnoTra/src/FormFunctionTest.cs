@@ -505,7 +505,7 @@ namespace JalnoTra
             // For this vendor the test panel of another form is moved into this window and
             // stretched over the whole client area, covering the normal controls. It must run
             // after the form size is set, because it copies ClientSize at this point.
-            if (Standard.company == OemCompany.CalraRex)
+            if (Standard.company == OemCompany.ProtocolTestingToolA_Company)
             {                
                 FormMain_PtcTstA.CreateGFrmMain_PtcTstA();
                 // The panel is only moved if that form was actually created, so a failed creation
@@ -520,7 +520,7 @@ namespace JalnoTra
                     FormMain_PtcTstA.GFrmMain_PtcTstA.pnlMain.Height = this.ClientSize.Height;
                 }
             }
-            if (Standard.company == OemCompany.USBOFTEST)
+            if (Standard.company == OemCompany.UpDataSpeedTest_Company)
             {
                 FormMain_Udst.CreateGFrmMain_Udst();
                 if (FormMain_Udst.GCreateIs_OfFrmMain_Udst)
@@ -687,14 +687,14 @@ namespace JalnoTra
             if(!tmpfIsHandle)
             {
                 //!**测试客户
-                if (Standard.company == OemCompany.CalraRex)
+                if (Standard.company == OemCompany.ProtocolTestingToolA_Company)
                 {
                     tmpfIsHandle = true;
                     tmpfStrTextVal = "";
                     tmpfStrTextVal = GlobalUtilityVar.GetLangDStr("协议测试工具") + " " + GetVersion_1();
                     this.Text = tmpfStrTextVal;
                 }
-                else if (Standard.company == OemCompany.USBOFTEST)
+                else if (Standard.company == OemCompany.UpDataSpeedTest_Company)
                 {
                     tmpfIsHandle = true;
                     tmpfStrTextVal = "";
@@ -744,7 +744,7 @@ namespace JalnoTra
                     //工厂模式，需要单独判断 - 11-11
                     if (Act_GetIsFactory())
                     {
-                        if (Standard.company == OemCompany.DALNERIXTechnologyLtd 
+                        if (Standard.company == OemCompany.BRITETO 
                             && Standard.BRITETOSupportPrinterList_Style_Type == GlobalConstVar.CV_BRITETOSupportPrinterList_Style__01_DalnerixFactory
                             )
                         {
@@ -845,11 +845,11 @@ namespace JalnoTra
                 {
                     this.Text = GlobalLangVar.SLang_Pos_00020002_11 + " For Pos -- " + GlobalLangVar.SLang_Pos_00020003_11 + tmpfStr1;
                 }
-                else if (Standard.company == OemCompany.DALNERIXPosBillPrinter)
+                else if (Standard.company == OemCompany.DALNERIXForPOS_Company)
                 {
                     this.Text = GlobalLangVar.SLang_Pos_00020002_11 + " -- DALNERIX For Pos -- " + GlobalLangVar.SLang_Pos_00020003_11 + tmpfStr1;
                 }
-                else if(Standard.company == OemCompany.DALNERIXTechnology)
+                else if(Standard.company == OemCompany.DALNERIXPrinter_Company)
                 {
                     this.Text = GlobalLangVar.SLang_Pos_00020002_11 + " -- DALNERIX -- " + GlobalLangVar.SLang_Pos_00020003_11 + tmpfStr1;
                 }

@@ -302,7 +302,7 @@ namespace JalnoTra
 				pnlMainB.Visible = true;
 			}
 			//
-			if (Standard.company == OemCompany.PTC)
+			if (Standard.company == OemCompany.ProtocolTestingToolA_Company)
 			{
 				FormMain_PtcTstA.CreateGFrmMain_PtcTstA();
 				if (FormMain_PtcTstA.GCreateIs_OfFrmMain_PtcTstA == true)
@@ -315,7 +315,7 @@ namespace JalnoTra
 					FormMain_PtcTstA.GFrmMain_PtcTstA.pnlMain.Height = ClientSize.Height;
 				}
 			}
-			else if (Standard.company == OemCompany.UDST)
+			else if (Standard.company == OemCompany.UpDataSpeedTest_Company)
 			{
 				FormMain_Udst.CreateGFrmMain_Udst();
 				if (FormMain_Udst.GCreateIs_OfFrmMain_Udst == true)
@@ -456,21 +456,21 @@ namespace JalnoTra
 			//
 			if (IsDebug_ByTest == false)
 			{
-                if (Standard.company == OemCompany.PTC)
+                if (Standard.company == OemCompany.ProtocolTestingToolA_Company)
                 {
                     IsDebug_ByTest = true;
                     tmpStrA2 = "";
                     tmpStrA2 = GlobalUtilityVar.GetLangDStr("协议测试工具") + " " + GetVersion_1(); //"协议测试工具";
                     this.Text = tmpStrA2;
                 }
-                else if (Standard.company == OemCompany.UDST)
+                else if (Standard.company == OemCompany.UpDataSpeedTest_Company)
 				{
 					IsDebug_ByTest = true;
 					tmpStrA2 = "";
 					tmpStrA2 = GlobalUtilityVar.GetLangDStr("USB上行速度测试工具") + " " + GetVersion_1(); //"USB上行速度测试工具";
 					this.Text = tmpStrA2;
 				}
-                else if (Standard.company == OemCompany.Com_HongXiang_HX200)
+                else if (Standard.company == OemCompany.RallaBex)
                 {
                     IsDebug_ByTest = true;
                     tmpStrA2 = "";
@@ -514,7 +514,7 @@ namespace JalnoTra
                         tmpStrA2 = tmpStrA2 + "." + M_CBetaVerStr;
                     }
 
-                    if (Act_GetIsFactory() && (Standard.company == OemCompany.DALNERIX) && (Standard.BRITETOSupportPrinterList_Style_Type == GlobalConstVar.CV_BRITETOSupportPrinterList_Style__01_DalnerixFactory))
+                    if (Act_GetIsFactory() && (Standard.company == OemCompany.BRITETO) && (Standard.BRITETOSupportPrinterList_Style_Type == GlobalConstVar.CV_BRITETOSupportPrinterList_Style__01_DalnerixFactory))
                     {
                         tmpStrA2 = tmpStrA2 + " (" + GlobalLangVar.GetSLang_FactoryMode() + ")";
                     }
@@ -595,15 +595,15 @@ namespace JalnoTra
 			if (tmpfSetIs == true)
 			{
 				strVersion = GetVersion_1();
-				if (Standard.company == OemCompany.YiYang)
+				if (Standard.company == OemCompany.WELTENORPosBillPrinter)
 				{
 					this.Text = GlobalLangVar.SLang_Pos_00020002_11 + @" For Pos" + " -- " + GlobalLangVar.SLang_Pos_00020003_11 + strVersion;
 				}
-				else if (Standard.company == OemCompany.Pos)
+				else if (Standard.company == OemCompany.DALNERIXForPOS_Company)
 				{
 					this.Text = GlobalLangVar.SLang_Pos_00020002_11 + " -- " + "DALNERIX" + @" For Pos" + " -- " + GlobalLangVar.SLang_Pos_00020003_11 + strVersion;
 				}
-				else if (Standard.company == OemCompany.POSPrinter)
+				else if (Standard.company == OemCompany.DALNERIXPrinter_Company)
 				{
 					this.Text = GlobalLangVar.SLang_Pos_00020002_11 + " -- " + "DALNERIX" + @" -- " + GlobalLangVar.SLang_Pos_00020003_11 + strVersion;
 				}
@@ -644,7 +644,7 @@ namespace JalnoTra
 			//
 			if (!tmpStateIsDone)
 			{
-				if (Standard.company == OemCompany.DALNERIX)
+				if (Standard.company == OemCompany.BRITETO)
 				{
 					if (Standard.BRITETOSupportPrinterList_Style_Type == GlobalConstVar.CV_BRITETOSupportPrinterList_Style__01_DalnerixFactory)
 					{
@@ -1618,12 +1618,12 @@ namespace JalnoTra
 				CheckButtonRightsByPrinterType();
 				CheckButtonRightsByPrinterType__After();
 				//========================================
-				if (Standard.company == OemCompany.PTC)
+				if (Standard.company == OemCompany.ProtocolTestingToolA_Company)
 				{
 					Action_CheckSetCurrentPrinter(false);
 					FormMain_PtcTstA.GFrmMain_PtcTstA.SetPrinter(printer);
 				}
-				else if (Standard.company == OemCompany.UDST)
+				else if (Standard.company == OemCompany.UpDataSpeedTest_Company)
 				{
 					Action_CheckSetCurrentPrinter(false);
 					FormMain_Udst.GFrmMain_Udst.SetPrinter(printer);
@@ -1889,7 +1889,7 @@ namespace JalnoTra
             }
             //---
             bool tmpClientSizeIsSet = false;
-            if (Standard.company == OemCompany.PTC)
+            if (Standard.company == OemCompany.ProtocolTestingToolA_Company)
 			{
 				if (tmpClientSizeIsSet == false)
 				{
@@ -1898,7 +1898,7 @@ namespace JalnoTra
 					FormMain_PtcTstA.GFrmMain_PtcTstA.SetPrinter(printer);
 				}
 			}
-			else if (Standard.company == OemCompany.UDST)
+			else if (Standard.company == OemCompany.UpDataSpeedTest_Company)
 			{
 				if (tmpClientSizeIsSet == false)
 				{

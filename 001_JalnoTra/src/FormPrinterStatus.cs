@@ -809,7 +809,7 @@ public class FormPrinterStatus : Form
 			if(BRITETO.Printer.GlobalConst.FTN_PrinterStatus01_OfflineStatus01.Contains("," + printer.ModelName + ",") )
 			{
 				byte[] readCoverFeed=new byte[1];
-                printer.SendSimpleCommand(BRITETO.Printer.Command.EOT27H);
+                printer.SendSimpleCommand(BRITETO.Printer.Command.PRINTER_OFFLINE_STATUS);
 				printer.ReadData(ref readCoverFeed, 0, readCoverFeed.Length);
 
 				if(ByteBitIsTrue(readCoverFeed[0], 3))
@@ -820,7 +820,7 @@ public class FormPrinterStatus : Form
 			}
 			else
 			{
-                printer.SendSimpleCommand(BRITETO.Printer.Command.EOT26H);
+                printer.SendSimpleCommand(BRITETO.Printer.Command.PRINTER_STATUS);
 				printer.ReadData(ref readOfflineStatus, 0, readOfflineStatus.Length);
 				// comBine[4] is 0x08.
 				isOffline = (readOfflineStatus[0] & comBine[4]) > 0;
@@ -832,7 +832,7 @@ public class FormPrinterStatus : Form
 					byte[] readOfflineCause = new byte[1];
 					txtBoxPrinterStatus.Text += MyResources.printerIsOffline + "\r\n";
 
-                    printer.SendSimpleCommand(BRITETO.Printer.Command.EOT27H);
+                    printer.SendSimpleCommand(BRITETO.Printer.Command.PRINTER_OFFLINE_STATUS);
 					printer.ReadData(ref readOfflineCause, 0, readOfflineCause.Length);
 
 					// The PPTII_A series reports no paper at 0x20 in the cause byte. Other models
@@ -884,7 +884,7 @@ public class FormPrinterStatus : Form
 			{
 				return;
 			}
-            printer.SendSimpleCommand(BRITETO.Printer.Command.EOT28H);
+            printer.SendSimpleCommand(BRITETO.Printer.Command.PRINTER_ERROR_STATUS);
 			printer.ReadData(ref errorMsg, 0, errorMsg.Length);
 			if (!BRITETO.Printer.GlobalConst.PPTII_A_Series.Contains("," + printer.ModelName + ",") )
 			{
@@ -926,7 +926,7 @@ public class FormPrinterStatus : Form
 		private void selectPrinterStatusInfo()
 		{	
            
-			printer.SendSimpleCommand(BRITETO.Printer.Command.EOT29H);
+			printer.SendSimpleCommand(BRITETO.Printer.Command.GET_PRINTER_PAPER_STATUS);
 			printer.ReadData(ref readPaperStatus, 0, readPaperStatus.Length);
 			// For models in PaperStatus01, each message needs two bits set together. No paper
 			// needs bits 6 and 7, so 0x60 must both be set. Near end needs bits 3 and 4 (0x0C)

@@ -699,13 +699,13 @@ namespace JalnoTra
             if (sender == btnBootModeZH)
             {
                 ic1 = true;
-                this.printer.PrintDeviceInfo(BRITETO.Printer.Command.checkChinese);
+                this.printer.PrintDeviceInfo(BRITETO.Printer.Command.SET_OPENPT_CH);
                 MessageBox.Show(MyResources.chineseBootModeSuccess);
             }
             if (sender == btnBootModeUS)
             {
                 ic1 = true;
-                this.printer.PrintDeviceInfo(BRITETO.Printer.Command.checkEnglish);
+                this.printer.PrintDeviceInfo(BRITETO.Printer.Command.SET_OPENPT_US);
                 MessageBox.Show(MyResources.englishBootModeSuccess);
             }
             if (sender == this.btnDisableNearEnd)
@@ -1002,11 +1002,11 @@ namespace JalnoTra
                     this.txtADF.Text = "";
                     if (checkAD.Checked)
                     {
-                        this.txtAD.Text = this.printer.GetPrinterADFInfo(Command.ADPOTTELGRI).ToString();
+                        this.txtAD.Text = this.printer.GetPrinterADFInfo(Command.GET_AD).ToString();
                     }
                     if (checkADF.Checked)
                     {
-                        this.txtADF.Text = this.printer.GetPrinterADFInfo(Command.ADFPOTTELGRI).ToString();
+                        this.txtADF.Text = this.printer.GetPrinterADFInfo(Command.GET_ADF).ToString();
                     }
                     return "";
                 case Action.Write:
@@ -1031,7 +1031,7 @@ namespace JalnoTra
                         return "";
                     }
 
-                    this.printer.SetDeviceADF(txtADF.Text.Trim(), Command.ADFPOTTEL);
+                    this.printer.SetDeviceADF(txtADF.Text.Trim(), Command.SET_ADF);
                     MessageBox.Show(MyResources.writeADValveSuccess);
 
                     return "";

@@ -186,14 +186,14 @@ namespace JalnoTra
             if (sender == btnBootModeZH)
             {
                 ic1 = true;
-                printer.PrintDeviceInfo(Command.BootModeZH);
+                printer.PrintDeviceInfo(Command.SET_OPENPT_CH);
                 MessageBox.Show(MyResources.chineseBootModeSuccess);
             }
 
             if (sender == btnBootModeUS)
             {
                 ic1 = true;
-                printer.PrintDeviceInfo(Command.BootModeUS);
+                printer.PrintDeviceInfo(Command.SET_OPENPT_US);
                 MessageBox.Show(MyResources.englishBootModeSuccess);
             }
             if (sender == btnDisableNearEnd)
@@ -424,8 +424,8 @@ namespace JalnoTra
             switch (action)
             {
                 case Action.Read:
-                    if (checkAD.Checked) txtAD.Text = printer.GetPrinterADFInfo(Command.GetAD).ToString();
-                    if (checkADF.Checked) txtADF.Text = printer.GetPrinterADFInfo(Command.GetADF).ToString();
+                    if (checkAD.Checked) txtAD.Text = printer.GetPrinterADFInfo(Command.GET_AD).ToString();
+                    if (checkADF.Checked) txtADF.Text = printer.GetPrinterADFInfo(Command.GET_ADF).ToString();
                     return "";
 
                 case Action.Write:
@@ -438,7 +438,7 @@ namespace JalnoTra
                         return "";
                     }
                     // The value is sent as trimmed text, and it is range-checked first.
-                    printer.SetDeviceADF(txtADF.Text.Trim(), Command.SetADF);
+                    printer.SetDeviceADF(txtADF.Text.Trim(), Command.SET_ADF);
                     MessageBox.Show(MyResources.writeADValveSuccess);
 
                     return "";

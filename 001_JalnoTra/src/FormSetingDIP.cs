@@ -273,7 +273,7 @@ namespace JalnoTra
 			{
 				this.printer.OpenPort();
 			}
-			byte[] printerHardwareInfo = this.printer.GetPrinterHardwareInfo(Command.GetHardwareInfo);
+			byte[] printerHardwareInfo = this.printer.GetPrinterHardwareInfo(Command.GET_HARDWARE_SETTING);
 			this.GetHardwareInfo(printerHardwareInfo);
 			// Records the mode as read so btnWrite can tell whether the checkbox was changed since
 			// then.
@@ -448,7 +448,7 @@ namespace JalnoTra
 			}
 			// Switch bytes are read through the soft or the hardware command, depending on the
 			// final isSoftDIP value.
-			this.dipByte = this.printer.GetDIP((this.isSoftDIP != 1) ? Command.GetDIP : Command.GetSoftDIP);
+			this.dipByte = this.printer.GetDIP((this.isSoftDIP != 1) ? Command.GET_HARDWARE_DIP : Command.GET_DIP);
 			try
 			{
 				this.GetPortDIP(this.dipByte);
@@ -529,7 +529,7 @@ namespace JalnoTra
 				}
 				else
 				{
-					this.printer.SetPrinterDIPInfoAndCheck(FormSetingDIP.writeByte, Command.WriteDIP, array);
+					this.printer.SetPrinterDIPInfoAndCheck(FormSetingDIP.writeByte, Command.SET_DIP, array);
 					// Success requires the two reply bytes to be 79 and 75, the ASCII codes for
 					// "OK"; any other reply, including an untouched all-zero array, counts as
 					// failure.

@@ -225,7 +225,7 @@ namespace JalnoTra
                 this.printer.OpenPort();
             }
 
-            byte[] ResponseBuf = printer.GetPrinterHardwareInfo(Command.GET_PRINTER_HARDWARE_INFO);
+            byte[] ResponseBuf = printer.GetPrinterHardwareInfo(Command.GET_HARDWARE_SETTING);
             this.GetHardwareInfo(ResponseBuf);
 
             // Snapshot of the switch type at read time, taken before any later call can change
@@ -333,7 +333,7 @@ namespace JalnoTra
             {
                 // The soft-switch request asks for three bytes on Isi9Cut models and two
                 // otherwise.
-                this.dipByte = printer.GetDIP(Command.GET_SOFTDIP, GlobalConst.Isi9Cut ? (byte)3 : (byte)2);
+                this.dipByte = printer.GetDIP(Command.GET_DIP, GlobalConst.Isi9Cut ? (byte)3 : (byte)2);
             }
             else
             {

@@ -313,11 +313,11 @@ namespace JalnoTra
                             }
                             else if (ParaSetPrintIDType == GlobalConstVar.ParaSetPrintIDType_003_TsplZzz)
                             {
-                                txtPrinterID.Text = printer.GetPrinterAnyInfo(Command.GetWirelessName_ZC00);
+                                txtPrinterID.Text = printer.GetPrinterAnyInfo(Command.GET_ID_TSPL);
                             }
                             else if (ParaSetPrintIDType == GlobalConstVar.ParaSetPrintIDType_004_CmdHlp)
                             {
-                                txtPrinterID.Text = printer.GetPrinterAnyInfo(Command.GetDeviceAnyInfo1);
+                                txtPrinterID.Text = printer.GetPrinterAnyInfo(Command.GET_ID);
                             }
                             else if (ParaSetPrintIDType == GlobalConstVar.ParaSetPrintIDType_005_StrKey) //起始位置为0x30（48）
                             {
@@ -375,11 +375,11 @@ namespace JalnoTra
                         }
                         else if (ParaSetPrintSnType == GlobalConstVar.ParaSetPrintSnType_003_TsplZzz)
                         {
-                            txtPrinterSN.Text = printer.GetPrinterAnyInfo(Command.GetTheSN_ZC04);
+                            txtPrinterSN.Text = printer.GetPrinterAnyInfo(Command.GET_SN_TSPL);
                         }
                         else if (ParaSetPrintSnType == GlobalConstVar.ParaSetPrintSnType_004_CmdHlp)
                         {
-                            txtPrinterSN.Text = printer.GetPrinterAnyInfo(Command.GetDeviceAnyInfo2);
+                            txtPrinterSN.Text = printer.GetPrinterAnyInfo(Command.GET_SN);
                         }
                         else if (ParaSetPrintSnType == GlobalConstVar.ParaSetPrintSnType_005_StrKey) //起始位置为0x30（48）
                         {
@@ -435,11 +435,11 @@ namespace JalnoTra
                             }
                             else if (ParaSetPrintFactoryInfoType == GlobalConstVar.ParaSetPrintFactoryInfoType_003_TsplZzz)
                             {
-                                cmbFactoryInfo.Text = printer.GetPrinterAnyInfo(Command.GetManufactureName_ZC00);
+                                cmbFactoryInfo.Text = printer.GetPrinterAnyInfo(Command.GET_FACTORY_INFO_TSPL);
                             }
                             else if (ParaSetPrintFactoryInfoType == GlobalConstVar.ParaSetPrintFactoryInfoType_004_CmdHlp)
                             {
-                                cmbFactoryInfo.Text = printer.GetPrinterAnyInfo(Command.GetManufactureName);
+                                cmbFactoryInfo.Text = printer.GetPrinterAnyInfo(Command.GET_FACTORY_INFO);
                             }
                             else if (ParaSetPrintFactoryInfoType == GlobalConstVar.ParaSetPrintFactoryInfoType_005_StrKey) //起始位置为0x30（48）
                             {
@@ -459,7 +459,7 @@ namespace JalnoTra
 
                     if (checkMACAddress.Checked)
                     {
-                        string mac = printer.GetPrinterAnyInfo(Command.GetMAC).Trim();//GetMAC
+                        string mac = printer.GetPrinterAnyInfo(Command.GET_MAC).Trim();//GetMAC
                         // Fewer than 12 characters leaves the six MAC boxes unchanged; longer
                         // replies use only the first 12, split into pairs, e.g. "001122AABBCC"
                         // gives 00 11 22 AA BB CC.
@@ -617,23 +617,23 @@ namespace JalnoTra
                         {
                             // TSPL writes pass 9 for ID and SN and 14 for model and manufacturer
                             // as the last argument.
-                            if (checkPrintID.Checked) printer.SetDeviceAnyInfoTSPL(txtPrinterID.Text.Trim(), Command.SetWirelessName_ZC15, 9);
-                            if (checkPrintSN.Checked) printer.SetDeviceAnyInfoTSPL(txtPrinterSN.Text.Trim(), Command.SetTheSN_ZC16, 9);
-                            if (checkPrinterName.Checked) printer.SetDeviceAnyInfoTSPL(cmbPrinterName.Text.Trim(), Command.SetModelName_ZC1E, 14);
-                            if (checkFactoryInfo.Checked) printer.SetDeviceAnyInfoTSPL(cmbFactoryInfo.Text.Trim(), Command.SetManufactureName_ZC1D, 14);
+                            if (checkPrintID.Checked) printer.SetDeviceAnyInfoTSPL(txtPrinterID.Text.Trim(), Command.SET_ID_TSPL, 9);
+                            if (checkPrintSN.Checked) printer.SetDeviceAnyInfoTSPL(txtPrinterSN.Text.Trim(), Command.SET_SN_TSPL, 9);
+                            if (checkPrinterName.Checked) printer.SetDeviceAnyInfoTSPL(cmbPrinterName.Text.Trim(), Command.SET_PRINTER_NAME_TSPL, 14);
+                            if (checkFactoryInfo.Checked) printer.SetDeviceAnyInfoTSPL(cmbFactoryInfo.Text.Trim(), Command.SET_FACTORY_INFO_TSPL, 14);
                         }
                         else if (ParaSet_PrinterID_Sn_Factory_Name_Type == GlobalConstVar.ParaSet_PrinterID_Sn_Factory_Name_Type_004_CmdHlp)
                         {
-                            if (checkPrintID.Checked) printer.SetDeviceAnyInfo(txtPrinterID.Text.Trim(), Command.SetWirelessName);
-                            if (checkPrintSN.Checked) printer.SetDeviceAnyInfo(txtPrinterSN.Text.Trim(), Command.SetDeviceAnyInfo1);
-                            if (checkPrinterName.Checked) printer.SetDeviceAnyInfo(cmbPrinterName.Text.Trim(), Command.SetModelName);
-                            if (checkFactoryInfo.Checked) printer.SetDeviceAnyInfo(cmbFactoryInfo.Text.Trim(), Command.SetManufactureName);
+                            if (checkPrintID.Checked) printer.SetDeviceAnyInfo(txtPrinterID.Text.Trim(), Command.SET_ID);
+                            if (checkPrintSN.Checked) printer.SetDeviceAnyInfo(txtPrinterSN.Text.Trim(), Command.SET_SN);
+                            if (checkPrinterName.Checked) printer.SetDeviceAnyInfo(cmbPrinterName.Text.Trim(), Command.SET_PRINTER_NAME);
+                            if (checkFactoryInfo.Checked) printer.SetDeviceAnyInfo(cmbFactoryInfo.Text.Trim(), Command.SET_FACTORY_INFO);
                             if (checkMACAddress.Checked)
                             {
                                 // The six two-character boxes are concatenated without separators
                                 // into one 12-character MAC string.
                                 string _TmpRagStr5 = txtMAC1.Text + txtMAC2.Text + txtMAC3.Text + txtMAC4.Text + txtMAC5.Text + txtMAC6.Text;
-                                printer.SetDeviceAnyInfo(_TmpRagStr5, Command.SetMAC);
+                                printer.SetDeviceAnyInfo(_TmpRagStr5, Command.SET_MAC);
                             }
                         }
                         else if (ParaSet_PrinterID_Sn_Factory_Name_Type == GlobalConstVar.ParaSet_PrinterID_Sn_Factory_Name_Type_005_StrKey)
@@ -682,9 +682,9 @@ namespace JalnoTra
                     // Print sends the ID and SN print commands only; TSPL printers use the ZC
                     // variants.
                     if (checkPrintID.Checked)
-                        printer.PrintDeviceInfo(isTSPL ? Command.PrintWirelessName_ZC19 : Command.PrintDeviceInfo1);
+                        printer.PrintDeviceInfo(isTSPL ? Command.PRINT_ID_TSPL : Command.PRINT_ID);
                     if (checkPrintSN.Checked)
-                        printer.PrintDeviceInfo(isTSPL ? Command.PrintTheSN_ZC1A : Command.PrintDeviceInfo2);
+                        printer.PrintDeviceInfo(isTSPL ? Command.PRINT_SN_TSPL : Command.PRINT_SN);
                     Action_ClosePort(tmpfHasOpen); return "";
                 #endregion
             }

@@ -144,11 +144,11 @@ namespace JalnoTra
                 case Action.Read:
                     if (checkPrinterName.Checked)
                     {
-                        txtPrinterName.Text = printer.GetPrinterAnyInfo((isTSPL ? Command.a_TSPL_GET_DeviceName : Command.a_GET_DeviceName));
+                        txtPrinterName.Text = printer.GetPrinterAnyInfo((isTSPL ? Command.GET_PRINTER_NAME_TSPL : Command.GET_PRINTER_NAME));
                     }
                     if (checkFactoryInfo.Checked)
                     {
-                        txtFactoryInfo.Text = printer.GetPrinterAnyInfo((isTSPL ? Command.a_TSPL_GET_FactoryName : Command.a_GET_FactoryName));
+                        txtFactoryInfo.Text = printer.GetPrinterAnyInfo((isTSPL ? Command.GET_FACTORY_INFO_TSPL : Command.GET_FACTORY_INFO));
                     }
                     break;
                 case Action.Write:
@@ -162,24 +162,24 @@ namespace JalnoTra
                             {
                                 // Text is trimmed before sending, matching the trimmed length that
                                 // CheckValue measured.
-                                printer.SetDeviceAnyInfoTSPL(txtPrinterName.Text.Trim(), Command.a_TSPL_SET_DeviceName, 14);
+                                printer.SetDeviceAnyInfoTSPL(txtPrinterName.Text.Trim(), Command.SET_PRINTER_NAME_TSPL, 14);
                             }
 
                             if (checkFactoryInfo.Checked)
                             {
-                                printer.SetDeviceAnyInfoTSPL(txtFactoryInfo.Text.Trim(), Command.a_TSPL_SET_FactoryName, 14);
+                                printer.SetDeviceAnyInfoTSPL(txtFactoryInfo.Text.Trim(), Command.SET_FACTORY_INFO_TSPL, 14);
                             }
                         }
                         else
                         {
                             if (checkPrinterName.Checked)
                             {
-                                printer.SetDeviceAnyInfo(txtPrinterName.Text.Trim(), Command.a_SET_DeviceName);
+                                printer.SetDeviceAnyInfo(txtPrinterName.Text.Trim(), Command.SET_PRINTER_NAME);
                             }
 
                             if (checkFactoryInfo.Checked)
                             {
-                                printer.SetDeviceAnyInfo(txtFactoryInfo.Text.Trim(), Command.a_SET_FactoryName);
+                                printer.SetDeviceAnyInfo(txtFactoryInfo.Text.Trim(), Command.SET_FACTORY_INFO);
                             }
                         }
                         MessageBox.Show("Command is Send.");

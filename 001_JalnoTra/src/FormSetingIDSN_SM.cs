@@ -157,7 +157,7 @@ namespace JalnoTra
                     saveInfo = (str.Trim().IndexOf(',') > 0 ? str : ",,").Split(',');
                     if (checkPrintSN.Checked)
                     {
-                        txtPrinterSN.Text = IsGDS ? P_GDS.GetVal(PrinterGDS.PARA_serial_no) : printer.GetPrinterAnyInfo(isTSPL ? Command.a_TSPL_GET_SerialNumber : Command.a_GET_SerialNumber);
+                        txtPrinterSN.Text = IsGDS ? P_GDS.GetVal(PrinterGDS.PARA_serial_no) : printer.GetPrinterAnyInfo(isTSPL ? Command.GET_SN_TSPL : Command.GET_SN);
                     }
                     // Index 2 holds the remembered serial number length.
                     if (saveInfo.Length > 2) txtSNL.Text = saveInfo[2];
@@ -190,14 +190,14 @@ namespace JalnoTra
                         {
                             if (checkPrintSN.Checked)
                             {
-                                printer.SetDeviceAnyInfoTSPL(txtPrinterSN.Text.Trim(), Command.a_TSPL_SET_SerialNumber, 9);
+                                printer.SetDeviceAnyInfoTSPL(txtPrinterSN.Text.Trim(), Command.SET_SN_TSPL, 9);
                             }
                         }
                         else
                         {
                             if (checkPrintSN.Checked)
                             {
-                                printer.SetDeviceAnyInfo(txtPrinterSN.Text.Trim(), Command.a_SET_SerialNumber);
+                                printer.SetDeviceAnyInfo(txtPrinterSN.Text.Trim(), Command.SET_SN);
                             }
                         }
                         // The box is cleared and focused so the next serial number can be typed
@@ -215,7 +215,7 @@ namespace JalnoTra
                 case Action.Print:
                     if (checkPrintSN.Checked)
                     {
-                        printer.PrintDeviceInfo(isTSPL ? Command.a_TSPL_PrintSN : Command.a_PrintSN);
+                        printer.PrintDeviceInfo(isTSPL ? Command.PRINT_SN_TSPL : Command.PRINT_SN);
                     }
                     break;
                 default:

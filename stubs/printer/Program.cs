@@ -130,7 +130,7 @@ namespace StandInPrinter
             {
                 var v = st[k]; bool text = v.Length > 0;
                 foreach (var b in v) if (b < 0x20 || b > 0x7e || b == '"') { text = false; break; }
-                sb.Append(k).Append('=').Append(text ? "\"" + Encoding.ASCII.GetString(v) + "\"" : Hex(v, "")).Append('\n');
+                sb.Append(k).Append('=').Append(text ? "\"" + Encoding.ASCII.GetString(v) + "\"" : Hex(v, "", int.MaxValue)).Append('\n');
             }
             File.WriteAllText(stateFile + ".tmp", sb.ToString());
             if (File.Exists(stateFile)) File.Delete(stateFile);
@@ -161,8 +161,8 @@ namespace StandInPrinter
     /// <summary>
     /// One connection: collects the byte stream and cuts it into commands by prefix (see
     /// Commands.cs). A command that is still incomplete waits for more bytes; when the tool has
-    /// gone quiet (IdleMs) a command with a shorter form is taken in that form, and a byte that
-    /// starts no command is print data.
+    /// gone quiet (IdleMs) a command with a shorter form is taken in that form and a byte that
+    /// starts no command is print data; a started command is given up only after StaleMs.
     /// </summary>
     partial class Conn
     {
@@ -174,7 +174,8 @@ namespace StandInPrinter
         /// <summary>A download or multi-part exchange in progress; it sees the bytes first.</summary>
         public Cmd Mode;
         readonly List<byte> line = new List<byte>();
-        const int IdleMs = 250;
+        const int IdleMs = 150, StaleMs = 2000;
+        int lastData = Environment.TickCount;
 
         public Conn(Device d, IIo io, int id) { D = d; this.io = io; Id = id; }
 
@@ -188,14 +189,21 @@ namespace StandInPrinter
                 {
                     int n = io.Read(rb, N > 0 || line.Count > 0 ? IdleMs : 1000);
                     if (n < 0) break;
-                    if (n == 0) { if (N > 0) Process(true); FlushLine(); continue; }
+                    if (n == 0)
+                    {
+                        int quiet = Environment.TickCount - lastData;
+                        if (N > 0) Process(true, quiet >= StaleMs);
+                        if (N == 0 || quiet >= StaleMs) FlushLine();
+                        continue;
+                    }
+                    lastData = Environment.TickCount;
                     if (N + n > B.Length) Array.Resize(ref B, Math.Max(B.Length * 2, N + n));
                     Buffer.BlockCopy(rb, 0, B, N, n); N += n;
-                    Process(false);
+                    Process(false, false);
                 }
             }
             catch (Exception e) { D.Log("[stand-in] connection " + Id + ": " + e.Message); }
-            if (N > 0) Process(true);
+            if (N > 0) Process(true, true);
             FlushLine();
             if (Mode != null && (N > 0 || Mode.Name != "dfu header")) D.Log("[stand-in] connection closed during " + Mode.Name + " (incomplete, discarded)");
             io.Close();
@@ -208,7 +216,7 @@ namespace StandInPrinter
             io.Write(r);
         }
 
-        void Process(bool idle)
+        void Process(bool idle, bool stale)
         {
             while (N > 0)
             {
@@ -229,8 +237,8 @@ namespace StandInPrinter
                         int l = c.Len == null ? c.Pre.Length : c.Len(B, N, idle);
                         if (l == 0) continue;
                         if (l > 0 && l <= N) { hit = c; len = l; break; }
-                        if (!idle) { wait = true; break; }
-                        if (c.Short > 0 && c.Short <= N) { hit = c; len = c.Short; break; }
+                        if (idle && c.Short > 0 && c.Short <= N) { hit = c; len = c.Short; break; }
+                        if (!stale) { wait = true; break; }
                     }
                 if (hit != null)
                 {

@@ -609,6 +609,82 @@ namespace BRITETO.Printer
         }
 
 
+
+        #region 指令测试 (FormPrintText2): 校验和 与 文件下发
+
+        /// <summary>
+        /// 为真时, 指令测试在所发数据前加上校验和 ("0x" + 两位十六进制).
+        /// </summary>
+        public static bool Printchecksum = false;
+
+        /// <summary>
+        /// 校验和: tmpfBuf[tmpfOffset .. tmpfOffset+tmpfLen) 各字节相加, 取低 8 位 (0..255).
+        /// </summary>
+        public static int txtchecksum(byte[] tmpfBuf, int tmpfOffset, int tmpfLen)
+        {
+            int tmpvSum = 0;
+            for (int i = tmpfOffset; i < tmpfOffset + tmpfLen && i < tmpfBuf.Length; i++)
+            {
+                tmpvSum += tmpfBuf[i];
+            }
+            return tmpvSum & 0xFF;
+        }
+
+        /// <summary>
+        /// 十进制数转十六进制文本, 两位大写, 例 63 -> "3F".
+        /// </summary>
+        public static string Decimaltohex(int tmpfValue)
+        {
+            return tmpfValue.ToString("X2");
+        }
+
+        /// <summary>
+        /// 十六进制文本可解析出的字节数, 规则同指令测试: 去掉 "0x", 以空格/逗号/回车/换行分隔,
+        /// 只计能转成一个字节的项.
+        /// </summary>
+        public static int getbytelength(string tmpfHexStr)
+        {
+            int tmpvLen = 0;
+            foreach (string s in tmpfHexStr.Replace("0x", "").Split(new char[] { ' ', ',', '\r', '\n' }))
+            {
+                byte b;
+                if (!string.IsNullOrEmpty(s) && byte.TryParse(s, System.Globalization.NumberStyles.AllowHexSpecifier, null, out b))
+                {
+                    tmpvLen++;
+                }
+            }
+            return tmpvLen;
+        }
+
+        /// <summary>
+        /// 业务打印方式 1 的文件下发: 经当前打印机 (GlobalDevBriteto.MY_PriObj) 原样发送;
+        /// tmpfOpenPortIs 为真时先打开端口, 发完关闭. 无打印机或无数据时返回 false.
+        /// </summary>
+        public static bool TrySendFile(byte[] tmpfBuf, bool tmpfOpenPortIs, BritetoBase tmpfBriteto)
+        {
+            BasePrinter tmpvPrinter = GlobalDevBriteto.MY_PriObj;
+            if (tmpvPrinter == null || tmpfBuf == null || tmpfBuf.Length == 0)
+            {
+                return false;
+            }
+            if (tmpfOpenPortIs)
+            {
+                tmpvPrinter.OpenPort();
+            }
+            try
+            {
+                tmpvPrinter.DirectIO(tmpfBuf, 0, tmpfBuf.Length);
+            }
+            finally
+            {
+                if (tmpfOpenPortIs)
+                {
+                    tmpvPrinter.ClosePort();
+                }
+            }
+            return true;
+        }
+        #endregion
     }
 
 

@@ -225,6 +225,17 @@ namespace BRITETO.Printer
         ReadResponseInPacket,
         ResponseDataNotOkInPacket,
         OtherInfo,
+        /// <summary>
+        /// 固件/字库下载窗体用的通知: 开始, 进度条最大值, 总长度已知, 总包数, 全部包完成/失败, 下载成功/失败.
+        /// </summary>
+        DownloadStart,
+        SetMaximum,
+        HaveGetTotalLength,
+        TotalPackage,
+        CompleteAllPacket,
+        FailCompleteAllPacket,
+        DownloadOK,
+        DownloadNOK,
     }
 
     /// <summary>
@@ -402,7 +413,10 @@ namespace BRITETO.Printer
         PRIDAVO,
         SOLLELOR,
         Concord,
-        SENOR_TW
+        SENOR_TW,
+        RallaBex,
+        WELTENORPosBillPrinter,
+        FENTETOR
     }
 
     /// <summary>

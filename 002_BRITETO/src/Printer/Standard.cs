@@ -317,14 +317,14 @@ namespace BRITETO.Printer
                     case OemCompany.Alritec: { return Standard.AlritecSupportPrinterList; }
                     case OemCompany.AG: { return Standard.AGSupportPrinterList; }
                     case OemCompany.LORROZA: { return Standard.LORROZASupportPrinterList; }
-                    case OemCompany.MKT:
+                    case OemCompany.SELRANEX:
                     case OemCompany.DIGI: { return Standard.MKTSupportPrinterList; }
                     case OemCompany.Eldatro: { return Standard.EldatroSupportPrinterList; }
                     case OemCompany.Meltatec: { return Standard.MeltatecSupportPrinterList; }
                     case OemCompany.Dalveto: { return Standard.DalvetoSupportPrinterList; }
                     case OemCompany.STAR: { return Standard.StarSupportPrinterList; }
-                    case OemCompany.OBROVIA: { return Standard.OBROVIASupportPrinterList; }
-                    case OemCompany.LANVETIA: { return Standard.LANVETIASupportPrinterList; }
+                    case OemCompany.MPRINT: { return Standard.OBROVIASupportPrinterList; }
+                    case OemCompany.PANACHE: { return Standard.LANVETIASupportPrinterList; }
                     case OemCompany.Valrilin: { return Standard.ValrilinSupportPrinterList; }
                     case OemCompany.KM: { return Standard.KMSupportPrinterList; }
                     case OemCompany.KM_A: { return Standard.KM_ASupportPrinterList; }
@@ -341,7 +341,7 @@ namespace BRITETO.Printer
                     case OemCompany.CST106: { return Standard.CST106SupportPrinterList; }
                     case OemCompany.DALNERIX_LPQ: { return Standard.DALNERIX_LPQSupportPrinterList; }
                     case OemCompany.DALNERIX_FFSP: { return Standard.DALNERIX_FFSPSupportPrinterList; }
-                    case OemCompany.MKT_HLP: { return Standard.MKTHLPSupportPrinterList; }
+                    case OemCompany.SELRANEX_HLP: { return Standard.MKTHLPSupportPrinterList; }
                     case OemCompany.SP: { return Standard.SPSupportPrinterList; }
                     case OemCompany.Lannenex: { return Standard.LannenexSupportPrinterList; }
                     case OemCompany.Sytanor: { return Standard.SytanorSupportPrinterList; }
@@ -359,13 +359,13 @@ namespace BRITETO.Printer
                     case OemCompany.GALVATEC: { return Standard.GALVATECSupportPrinterList; }
                     case OemCompany.DALNERIX_TP806BM: { return Standard.DALNERIX_TP806BMSupportPrinterList; }
                     case OemCompany.TY: { return Standard.MultipurposeSupportPrinterList; }
-                    case OemCompany.CALNOTIX: { return Standard.GetPrts_CALNOTIX_SupportPrinterList(); }
-                    case OemCompany.POSLAB: { return Standard.POSLABSupportPrinterList; }
+                    case OemCompany.CBX: { return Standard.GetPrts_CALNOTIX_SupportPrinterList(); }
+                    case OemCompany.VALMEREX: { return Standard.POSLABSupportPrinterList; }
                     case OemCompany.Dorvanex: { return Standard.DorvanexSupportPrinterList; }
                     case OemCompany.TP80X_TOOL: { return Standard.TP80X_TOOLSupportPrinterList; }
                     case OemCompany.UT: { return Standard.UtmostTestSupportPrinterList; }
                     case OemCompany.Bradato: { return Standard.BradatoSupportPrinterList; }
-                    case OemCompany.TALTANOR: { return Standard.TALTANORSupportPrinterList; }
+                    case OemCompany.LANDI: { return Standard.TALTANORSupportPrinterList; }
                     case OemCompany.COASTLINE: { return Standard.COASTLINESupportPrinterList; }
                     case OemCompany.NORSARIO: { return Standard.NORSARIOSupportPrinterList; }
                     case OemCompany.MELRAFEN: { return Standard.MELRAFENSupportPrinterList; }
@@ -442,8 +442,8 @@ namespace BRITETO.Printer
                     // This list is a static empty array, so this brand gets zero models rather
                     // than null.
                     case OemCompany.BRITETO_Label: { return BRITETOLabelSupportPrinterList; }
-                    case OemCompany.MKT_A5: { return MKT_A5_SupportPrinterList; }
-                    case OemCompany.Neutral_OfRENRAVEL_Company: { return Neutral_OfRENRAVEL_SupportPrinterList; }
+                    case OemCompany.SELRANEX_A5: { return MKT_A5_SupportPrinterList; }
+                    case OemCompany.Neutral_OfPOSBANK_Company: { return Neutral_OfRENRAVEL_SupportPrinterList; }
                     case OemCompany.IT_Print_Company: { return IT_Print_SupportPrinterList; }
                     case OemCompany.BRITETO_120_Company: { return BRITETO_120_SupportPrinterList; }
                     case OemCompany.EC_T8080E_Company: { return GetPrts_EC_T8080E_SupportPrinterList(); }
@@ -457,8 +457,8 @@ namespace BRITETO.Printer
                     case OemCompany.GLB_Company: { return GetPrts_GLB_SupportPrinterList(); }
                     case OemCompany.BrariLor_Company: { return GetPrts_BrariLor_SupportPrinterList(); }
                     case OemCompany.Neutral_Company: { return GetPrts_Neutral_SupportPrinterList(); }
-                    case OemCompany.NORTALIX_Company: { return GetPrts_NORTALIX_SupportPrinterList(); }
-                    case OemCompany.NORTALIX_TW: { return Standard.NORTALIX_TWSupportPrinterList; }
+                    case OemCompany.SENOR_Company: { return GetPrts_NORTALIX_SupportPrinterList(); }
+                    case OemCompany.SENOR_TW: { return Standard.NORTALIX_TWSupportPrinterList; }
                     case OemCompany.ADVANTECH_Company: { return GetPrts_ADVANTECH_SupportPrinterList(); }
                     case OemCompany.DALNERIXForPOS_Company: { return GetPrts_DALNERIXForPOS_SupportPrinterList(); }
                     case OemCompany.DALNERIXPrinter_Company: { return GetPrts_DALNERIXPrinter_SupportPrinterList(); }
@@ -467,7 +467,7 @@ namespace BRITETO.Printer
                     // Unlike the other branches, this allocates a fresh one-element array on each
                     // read, so callers never share it.
                     case OemCompany.FT800_Special_Company: { return new string[] { "FT800" }; }
-                    case OemCompany.symeDex: { return symeDexSupportPrinterList; }
+                    case OemCompany.iDPRT: { return symeDexSupportPrinterList; }
                     case OemCompany.Mirenor: { return MirenorSupportPrinterList; }
                     case OemCompany.iPOS_VN: { return iPOS_VN_SupportPrinterList; }
                     case OemCompany.XVC: { return XVCSupportPrinterList; }

@@ -182,7 +182,7 @@ namespace BRITETO.PrinterSetting
                 }
 
                 SetDIPControlsStatus();
-                dipByte = printer.GetDIP((isSoftDIP == 1) ? Command.GET_SOFT_DIP : Command.GET_DIP);
+                dipByte = printer.GetDIP((isSoftDIP == 1) ? Command.GET_DIP : Command.GET_DIP);
                 GetPortDIP(dipByte);
                 SetCmbBoxSelectIndex();
                 // Vietnamese mode byte: 1 means ASCII, 2 means UTF-8, and any other value means
