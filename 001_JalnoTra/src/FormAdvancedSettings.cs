@@ -38,6 +38,10 @@ namespace JalnoTra
         /// </summary>
         private bool M_In(params string[] tmpfLists)
         {
+            if (string.IsNullOrEmpty(strPrinterName))
+            {
+                return false;
+            }
             foreach (string tmpsList in tmpfLists)
             {
                 if (tmpsList != null && tmpsList.Contains(strPrinterName))
@@ -86,9 +90,10 @@ namespace JalnoTra
             btnMaintenanceCounter.Visible = M_In(GlobalConst.IsbtnMaintenanceCounter) && M_IsFRD();
             btnSetManufactureDate.Visible = M_In(GlobalConst.IsbtnSetManufactureDate) && M_IsFRD();
             btnSetPaperWidth.Visible = M_In(GlobalConst.IsbtnSetPaperWidth);
-            btnEthernetSetting.Visible = M_In(GlobalConst.IsbtnEthernetSetting)
+            tmpbVisible = M_In(GlobalConst.IsbtnEthernetSetting)
                 && tmpObjBriteto.Permission_IsbtnEthernetSetting_Type != GlobalConstVar.CV_Permission_IsbtnEthernetSetting__01_VisibleIsN;
-            btnDomainSetting.Visible = btnEthernetSetting.Visible;
+            btnEthernetSetting.Visible = tmpbVisible;
+            btnDomainSetting.Visible = tmpbVisible;
             btnBritetoConfigurationSet.Visible = M_In(GlobalConst.FTN_btnBritetoConfigurationSet_Visible__01_IsY);
             btnBritetoComSet.Visible = M_In(GlobalConst.FTN_ComBaudRate_GetAndSetStyle__01_RIsY_WIsY, GlobalConst.FTN_Rj45ComBaudRate_GetAndSetStyle__01_RIsY_WIsY);
             btnSetBTFunction.Visible = M_In(GlobalConst.IsbtnSetBTFunction)

@@ -64,7 +64,7 @@ namespace BRITETO.Printer
             // GlobalDalnerixVar.IsFactory. Whenever it is false, the flag ends up true no matter
             // what the two list checks above decided. Only when it is true do those list results
             // survive.
-            if (IsFactory == false)
+            if (IsFactory_1 == false)
             {
                 Permission_Set_CommPort_SetIsN = true;//出厂模式可改
             }

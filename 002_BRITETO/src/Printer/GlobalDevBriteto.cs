@@ -44,6 +44,13 @@ namespace BRITETO.Printer
 		public static bool MY_CreateBritetoIs = false;
 		private static bool _iWhichProtocol_IsGet = false;
 		/// <summary>
+		/// The shared exception handler, under the name the methods below use.
+		/// </summary>
+		private static class MyCurrentProvider
+		{
+			public static IMyExceptionHandler ExceptionHandler { get { return BRITETO.Printer.MyCurrentProvider.ExceptionHandler; } }
+		}
+		/// <summary>
 		/// Model state is reset before the I/O callbacks are registered with the command layer.
 		/// </summary>
 		public static void DoCreate()

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using BRITETO.ProvideBase;
 using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
+using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
 
 
 namespace BRITETO.ControlsInfo.Res

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Management;
 using System.IO.Ports;
 using BRITETO.Printer;
+using BRITETO_LIB = BRITETO.Printer;
 
 namespace BRITETO.Printer.Settings
 {
@@ -12,7 +13,7 @@ namespace BRITETO.Printer.Settings
 
 
         /// <summary>J键连续输出</summary>
-        private Command_Key kicd = new Command_Key();
+        private Command_Key kicd;
 
         private PrinterGDS P_GDS;
         private bool owd8f;
