@@ -18,7 +18,7 @@ namespace JalnoTra
         private string strPrinterName = "";
 
         public bool IsFactory { get; set; }
-        public bool IsCustomer { get; set; }
+        public bool IsCustomer { get; set; } = true;
         public bool IsRAD { get; set; }
         public bool IsTechnical { get; set; }
         #endregion

@@ -3155,8 +3155,8 @@ namespace BRITETO.Printer
         #region 控制字符, 结果码, 蓝牙长度, 指令超时
         public static byte ASC_FS = 0x1C; // FS
         public static int CV_Result__NUM_1__BINGO = 1; // DictCaption2Value 等: 1 = 找到
-        public static int CV_BtName_NumKeyByCommands_MaxLen31 = 31; // Command_Key 蓝牙名称最大长度
-        public static int CV_BtPwd_NumKeyByCommands_MaxLen4 = 4; // Command_Key 蓝牙密码长度
+        public static byte CV_BtName_NumKeyByCommands_MaxLen31 = 31; // Command_Key 蓝牙名称最大长度
+        public static byte CV_BtPwd_NumKeyByCommands_MaxLen4 = 4; // Command_Key 蓝牙密码长度
         public static int CV_BtName_StrKeyByPrinterGDS_MaxLen150 = 150; // PrinterGDS.GetVal 蓝牙名称
         public static int CV_BtPwd_StrKeyByPrinterGDS_MaxLen150 = 150; // PrinterGDS.GetVal 蓝牙密码
         public static int CV_BritetoExecuteCmd_TimeOut_10Sec = 10000; // 毫秒

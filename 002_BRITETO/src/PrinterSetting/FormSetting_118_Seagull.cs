@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Text;
 using BRITETO.Printer;
+using PrinterConfigure = BRITETO.Printer.PrinterConfigure;
 using System.Threading;
 
 
