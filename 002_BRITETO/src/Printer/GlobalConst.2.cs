@@ -399,7 +399,7 @@ namespace BRITETO.Printer
                 + GlobalPrintConst.GetDef__CModelName_2052() + "," + GlobalPrintConst.GetDef__CModelName_2053() + "," + GlobalPrintConst.GetDef__CModelName_1061()
                 + ",HC-L388,BEST G42D," + GlobalPrintConst.GetDef__CModelName_1064() + "," + GlobalPrintConst.GetDef__CModelName_1073() + ","
                 + GlobalPrintConst.GetDef__CModelName_1075() + ",";
-        public static string IsbtnSetingAD = ",TP801,TP805,TP805L,TP806,TP806BM,TP806L,TP808,TP808-H,TP808S,TP808-i,TP808-Si,TP809,"
+        public static string IsbtnSetingAD = ",PPTII-A(ETH),PPTII-A(LPT),PPTII-A(COM),TP801,TP805,TP805L,TP806,TP806BM,TP806L,TP808,TP808-H,TP808S,TP808-i,TP808-Si,TP809,"
                 + "KP806,KP806PLUS,TS-300,TS-300M,TP80B,TP80C,TP80A,TP80AB,TP80BE,TP80BE-F," + GlobalPrintConst.GetDef__CModelName_TP80BE__F80() + ",TP80BL,"
                 + GlobalPrintConst.GetDef__CModelName_TP80BL__F80U() + ",TP80CL,AG80L," + GlobalPrintConst.GetDef__CModelName_2078() + ","
                 + GlobalPrintConst.GetDef__CModelName_TP80BL__TP85U() + "," + GlobalPrintConst.GetDef__CModelName_TP80BE__TP85E()
@@ -454,7 +454,7 @@ namespace BRITETO.Printer
                 + GlobalPrintConst.GetDef__CModelName_1075() + ",";
         public static string BoardDesi = "," + GlobalPrintConst.GetDef__CModelName_1064() + "," + GlobalPrintConst.GetDef__CModelName_1073() + ","
                 + GlobalPrintConst.GetDef__CModelName_1075() + ",";
-        public static string IsbtnBlackMarkSetting = ",TP805,TP805L,CALNOTIX-POS805L,POS-805,TP806,TP806BM,TP806L,TP806A,RW973,"
+        public static string IsbtnBlackMarkSetting = ",TP807,TP805,TP805L,CALNOTIX-POS805L,POS-805,TP806,TP806BM,TP806L,TP806A,RW973,"
                 + GlobalPrintConst.GetDef__CModelName_TP806__RW973_MKII() + ",RTP-80,TP808,TP808-H,TP808S,"
                 + GlobalPrintConst.GetDef__CModelName_TP808__TP808_CJ() + ",TP808-i,TP808-Si,PR-7120,PR-7120C,"
                 + GlobalPrintConst.GetDef__CModelName_TP808__RW60() + "," + GlobalPrintConst.GetDef__CModelName_TP808__RW60_BT() + ","
@@ -487,7 +487,7 @@ namespace BRITETO.Printer
         public static string IsbtnChangeTO = ",TP80BE,TP80K,";
         public static string IsbtnDLDefaultPrint = "," + GlobalPrintConst.GetDef__CModelName_1057() + ",";
         public static string IsbtnDLEV = ",HT300,HT330,HT3000,HD300,HD2000,DL-X1,DL-X2,DL-X3,DL-X4,";
-        public static string IsbtnSetTPBT = ",TP80NL-W,TP80NS,TP808S,";
+        public static string IsbtnSetTPBT = ",TP80NL-W,TP80NS,TP808S,TP585W,HM-T300PRO,";
         public static string IsbtnSetArabic = ",TP80BE,TP806L,TP80K,POS80K,";
         public static string IsbtnSetEthernetMAC = ",TP80NS,TP80NL,TP80N,TP80NB,TP80BE,TP80K,POS80K,TP80BL,";
         public static string IsbtnHeadLength = ",HT100," + GlobalPrintConst.GetDef__CModelName_HT100__XTX101() + ","
