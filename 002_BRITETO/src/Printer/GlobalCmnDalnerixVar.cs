@@ -46,6 +46,7 @@ namespace BRITETO.Printer
             }
             CreateCurrBritetoIs = false;
             CreateCurrBriteto();
+            CheckOemTC();
 
 
             // Forms are created here once so ShowFrmTestMain and ShowFrmCommands can reuse them;
