@@ -21,7 +21,9 @@ public class StandInPrinterTests
 
             Standard q = dev.Printer();
             byte v = 0;
+            q.OpenPort();
             new Command_Key(q).GetVal(1, Command_Key.PARA_print_density, ref v);
+            q.ClosePort();
             Assert.Equal(7, v);
 
             q.PrintText("Hello stand-in", "gb2312", 1, true);
