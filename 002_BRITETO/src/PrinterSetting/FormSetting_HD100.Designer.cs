@@ -767,7 +767,6 @@ namespace BRITETO.PrinterSetting
             // 
             resources.ApplyResources(this.tabpA, "tabpA");
             this.tabpA.Controls.Add(this.pnlA);
-            this.tabpA.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabpA.Name = "tabpA";
             this.tabpA.ToolTipText = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabpA.UseVisualStyleBackColor = true;
@@ -789,7 +788,6 @@ namespace BRITETO.PrinterSetting
             // 
             resources.ApplyResources(this.tabpB, "tabpB");
             this.tabpB.Controls.Add(this.pnlB);
-            this.tabpB.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabpB.Name = "tabpB";
             this.tabpB.ToolTipText = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabpB.UseVisualStyleBackColor = true;

@@ -804,7 +804,6 @@ namespace BRITETO.PrinterSetting
             // 
             resources.ApplyResources(this.tabpUserParaA, "tabpUserParaA");
             this.tabpUserParaA.Controls.Add(this.pnlUserParaA);
-            this.tabpUserParaA.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabpUserParaA.Name = "tabpUserParaA";
             this.tabpUserParaA.ToolTipText = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabpUserParaA.UseVisualStyleBackColor = true;
@@ -827,7 +826,6 @@ namespace BRITETO.PrinterSetting
             // 
             resources.ApplyResources(this.tabpUserParaB, "tabpUserParaB");
             this.tabpUserParaB.Controls.Add(this.pnlUserParaB);
-            this.tabpUserParaB.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabpUserParaB.Name = "tabpUserParaB";
             this.tabpUserParaB.ToolTipText = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabpUserParaB.UseVisualStyleBackColor = true;

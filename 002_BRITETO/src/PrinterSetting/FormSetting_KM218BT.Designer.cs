@@ -322,7 +322,6 @@ namespace BRITETO.PrinterSetting
             this.tabPage1.Controls.Add(this.label12);
             this.tabPage1.Controls.Add(this.txtBluetoothName);
             this.tabPage1.Controls.Add(this.label11);
-            this.tabPage1.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.ToolTipText = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabPage1.UseVisualStyleBackColor = true;
@@ -473,7 +472,6 @@ namespace BRITETO.PrinterSetting
             this.tabPage2.Controls.Add(this.label19);
             this.tabPage2.Controls.Add(this.txtVOrigin);
             this.tabPage2.Controls.Add(this.label3);
-            this.tabPage2.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.ToolTipText = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             this.tabPage2.UseVisualStyleBackColor = true;

@@ -105,7 +105,6 @@ namespace BRITETO.PrinterSetting
             this.tabPage1.Controls.Add(this.label12);
             this.tabPage1.Controls.Add(this.txtBluetoothName);
             this.tabPage1.Controls.Add(this.label11);
-            this.tabPage1.ImageKey = global::BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             resources.ApplyResources(this.tabPage1, "tabPage1");
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.ToolTipText = global::BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
@@ -182,7 +181,6 @@ namespace BRITETO.PrinterSetting
             this.tabPage3.Controls.Add(this.label20);
             this.tabPage3.Controls.Add(this.cmbPrintDensity);
             this.tabPage3.Controls.Add(this.label10);
-            this.tabPage3.ImageKey = global::BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
             resources.ApplyResources(this.tabPage3, "tabPage3");
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.ToolTipText = global::BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
