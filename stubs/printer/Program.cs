@@ -55,8 +55,10 @@ namespace StandInPrinter
             while (true)
             {
                 Socket s = listener.AcceptSocket();
+                Conn.WaitOlder();
                 int id = Interlocked.Increment(ref n);
-                var t = new Thread(() => new Conn(dev, new SockIo(s), id).Run()) { IsBackground = true };
+                var conn = new Conn(dev, new SockIo(s), id);
+                var t = new Thread(conn.Run) { IsBackground = true };
                 t.Start();
             }
         }
@@ -82,6 +84,7 @@ namespace StandInPrinter
             return n == 0 ? -1 : n;
         }
         public void Write(byte[] data) { s.Send(data); }
+        public int Available { get { try { return s.Available; } catch { return 0; } } }
         public void Close() { try { s.Shutdown(SocketShutdown.Both); } catch { } s.Close(); }
     }
 
@@ -177,7 +180,19 @@ namespace StandInPrinter
         const int IdleMs = 150, StaleMs = 2000;
         int lastData = Environment.TickCount;
 
-        public Conn(Device d, IIo io, int id) { D = d; this.io = io; Id = id; }
+        public Conn(Device d, IIo io, int id) { D = d; this.io = io; Id = id; lock (Live) Live.Add(this); }
+
+        /// <summary>Connections still open; a printer takes bytes in the order they came.</summary>
+        static readonly List<Conn> Live = new List<Conn>();
+        volatile bool busy;
+        bool Pending { get { return busy || (io is SockIo so && so.Available > 0); } }
+
+        /// <summary>A new connection waits (up to 500 ms) until the older ones have taken what was sent on them.</summary>
+        public static void WaitOlder()
+        {
+            for (int end = Environment.TickCount + 500; Environment.TickCount < end; Thread.Sleep(5))
+                lock (Live) if (!Live.Exists(c => c.Pending)) return;
+        }
 
         public void Run()
         {
@@ -199,7 +214,9 @@ namespace StandInPrinter
                     lastData = Environment.TickCount;
                     if (N + n > B.Length) Array.Resize(ref B, Math.Max(B.Length * 2, N + n));
                     Buffer.BlockCopy(rb, 0, B, N, n); N += n;
+                    busy = true;
                     Process(false, false);
+                    busy = false;
                 }
             }
             catch (Exception e) { D.Log("[stand-in] connection " + Id + ": " + e.Message); }
@@ -207,6 +224,7 @@ namespace StandInPrinter
             FlushLine();
             if (Mode != null && (N > 0 || Mode.Name != "dfu header")) D.Log("[stand-in] connection closed during " + Mode.Name + " (incomplete, discarded)");
             io.Close();
+            lock (Live) Live.Remove(this);
             D.Tr(Id, "closed");
         }
 
