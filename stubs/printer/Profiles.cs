@@ -105,7 +105,10 @@ namespace StandInPrinter
                 {"com_baud","9600"},{"com_flow","0"},{"com_wordlength","8"},{"com_stopbits","1"},{"com_parity","0"},
                 {"language_mode","0"},{"emulation","0"},{"firmware_crc","00000000"},{"font_crc","00000000"},
                 {"param_crc","00000000"},{"sysdate","2024-01-01"},{"factory_produce_time","2024-01-01"},
-                {"odm_id","0"},{"buzzer","0"},{"buzzer_volume","3"},{"media_sensor","0"},{"print_mode","0"} };
+                {"odm_id","0"},{"buzzer","0"},{"buzzer_volume","3"},{"media_sensor","0"},{"print_mode","0"},
+                {"paper_ad","1200"},{"nearend","enable"},{"cut_beep","disable"},{"rewind_before_cut","0"},{"4g_set","off"},{"used_city","0"},{"wind_ctrl","0"},
+                {"wlan_switch","on"},{"wlan_mod","sta"},{"wlan_ssid","STAND-IN"},{"wlan_key","12345678"},{"wlan_dhcp","off"},{"wlan_ip","127.0.0.1"},
+                {"wlan_mask","255.0.0.0"},{"wlan_gateway","127.0.0.1"},{"wlan_mac","02:00:00:00:91:02"} };
             for (int i = 0; i < gds.GetLength(0); i++) d["g." + gds[i, 0]] = S(gds[i, 1]);
             d["g.ppl"] = S(O("protocol") == "star" ? "esc" : O("protocol"));
             d["g.manu_id"] = new byte[] { 0x07 };

@@ -181,6 +181,7 @@ namespace BRITETO.Printer
             }
             // Library lookups run after the built-in tables, so a key supplied by both ends up
             // with the library value.
+            if (!LangDllHLoadIs) return; //语言库未装载时保留内置表的文字，不用空串覆盖
             InitLanguageFromD();
             // This must be the last step. It copies library values into four Pos fields,
             // overriding what the built-in tables put there.
@@ -415,6 +416,16 @@ namespace BRITETO.Printer
 
             //ManuElement_ManuElement
             SLang_All_00210350_11 = "打印测试文本";
+            //主窗体菜单与快捷按钮 (语言库缺失时用)
+            SLang_All_00210271_11 = "工具";
+            SLang_All_00210103_11 = "测试打印的命令";
+            SLang_All_00210269_11 = "Io测试功能";
+            SLang_All_00210222_11 = "操作按钮";
+            SLang_All_00210337_11 = "打印配置信息";
+            SLang_All_00210338_11 = "学习标尺";
+            SLang_All_00210339_11 = "向前学习";
+            SLang_All_00210129_20 = "恢复出厂设置";
+            SLang_All_00210169_11 = "求打印头长度";
 
             SLang_All_00210275_11 = "载入方式";
             SLang_All_00210275_51 = "方法";
@@ -1120,6 +1131,16 @@ namespace BRITETO.Printer
 
             //ManuElement_ManuElement
             SLang_All_00210350_11 = "Print test text";
+            //主窗体菜单与快捷按钮 (语言库缺失时用)
+            SLang_All_00210271_11 = "Tool";
+            SLang_All_00210103_11 = "Commands test";
+            SLang_All_00210269_11 = "IO test";
+            SLang_All_00210222_11 = "Operation buttons";
+            SLang_All_00210337_11 = "Print config info";
+            SLang_All_00210338_11 = "Start learning";
+            SLang_All_00210339_11 = "Forward learning";
+            SLang_All_00210129_20 = "Restore factory settings";
+            SLang_All_00210169_11 = "Print head length";
 
             SLang_All_00210275_11 = "Loading mode";
             SLang_All_00210275_51 = "Way";
