@@ -1,6 +1,7 @@
 // Stand-in for a thermal printer device (not the real device): the commands of the advanced-settings
 // and printer-test dialogs (black mark, CLS learn flag, counters, server IP, domain, buzzer, program
-// language, Bluetooth block, TSPL file list, scan trigger). Each answers from or changes the memory.
+// language, saved settings, Bluetooth block, TSPL and font file lists, scan trigger). Each answers
+// from or changes the memory.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -70,10 +71,19 @@ namespace StandInPrinter
             });
 
             // Buzzer: 12 10 n volume, ESC e n cut buzzer mode, 12 28 41 pL pH ... beep times.
-            Add("buzzer volume", "12 10", 3, (c, f) => { c.D.Set("k.404", new[] { f[2] }); c.D.Log("[setting] buzzer volume " + f[2]); });
+            Add("buzzer volume", "12 10", 3, (c, f) => { c.D.Set("buzzer.vol", new[] { f[2] }); c.D.Log("[setting] buzzer volume " + f[2]); });
             Add("cut buzzer", "1B 65", 3, (c, f) => { c.D.Set("cutbuzzer", new[] { f[2] }); c.D.Log("[setting] cut buzzer mode " + f[2]); });
             Add("buzzer times", H("12 28 41"), (b, n, i) => n < 6 ? -1 : b[5] == 0x60 ? 8 : 10, (c, f) => { c.D.Set("buzzer." + f[5].ToString("X2"), Sub(f, 6, f.Length - 6)); c.D.Log("[setting] buzzer " + f[5].ToString("X2") + " = " + Device.Hex(Sub(f, 6, f.Length - 6))); });
+            Add("buzzer query", "12 13", 2, (c, f) => c.Send(c.D.Get("buzzer.vol") ?? new byte[] { 3 }));
             Add("fmt 1B 53", "1B 53", 2, (c, f) => { }, true);
+            // GS ( E fn 6 for the settings FormSaveSetting reads at fixed digit places: the value
+            // zero-padded to 2 (a = 7, 0x63) or 3 (0x64, 0x67) digits.
+            foreach (var w in new[] { new[] { 7, 2 }, new[] { 0x63, 2 }, new[] { 0x64, 3 }, new[] { 0x67, 3 } })
+            {
+                int a = w[0], digits = w[1];
+                Add("GS ( E setting " + a, Cat(H("1D 28 45 02 00 06"), new[] { (byte)a }), Fixed(7), (c, f) =>
+                    c.Send(Cat(new byte[] { 0x37, 0x27, (byte)('0' + a % 10), 0x1F }, Z(c.D.GetI("gse." + a).ToString().PadLeft(digits, '0')))));
+            }
             // FS 80 n: program language shipped (FormSPL).
             Add("program language", "1C 80", 3, (c, f) => { c.D.Set("spl", new[] { f[2] }); c.D.Log("[setting] program language " + f[2]); });
 
@@ -106,6 +116,21 @@ namespace StandInPrinter
                 string s = Encoding.ASCII.GetString(f); int q1 = s.IndexOf('"'), q2 = s.LastIndexOf('"');
                 string name = q1 >= 0 && q2 > q1 ? s.Substring(q1 + 1, q2 - q1 - 1) : "";
                 foreach (var k in c.D.Names("font.")) if (k != "font.total" && (name == "*" || k == "font." + name)) { c.D.Del(k); c.D.Log("[download] file " + k.Substring(5) + " deleted"); }
+            });
+
+            // getval "fonts": the stored fonts and files as "E_name,..."; do "delete" "fonts" "E_name" removes one.
+            Add("getval fonts", Cat(V1, A("getval \"fonts\"\r\n")), Fixed(23), (c, f) =>
+            {
+                var l = new List<string>();
+                foreach (var k in c.D.Names("font.")) if (k != "font.total") l.Add("E_" + k.Substring(5));
+                foreach (var k in c.D.Names("file.")) l.Add("E_" + k.Substring(5));
+                c.Send(Z(string.Join(",", l)));
+            });
+            Add("do delete", Cat(V1, A("do \"delete\" ")), ToEol(17), (c, f) =>
+            {
+                var w = Words(f, 10); string name = w.Count > 2 && w[2].Length > 2 ? w[2].Substring(2) : "";
+                foreach (var k in new[] { "font." + name, "file." + name }) if (c.D.Has(k) && k != "font.total") { c.D.Del(k); c.D.Log("[download] " + k.Replace(".", " ") + " deleted"); }
+                c.Send(Z("OK"));
             });
 
             // do "scan_trigger": the scanned text comes back, 00-terminated.

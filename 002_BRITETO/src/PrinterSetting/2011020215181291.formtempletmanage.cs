@@ -70,6 +70,9 @@ namespace BRITETO.PrinterSetting {
             // When the user says No, or no item is selected for a single delete, text stays empty;
             // the zero-length write and the refresh still run.
             byte[] bytes = System.Text.Encoding.GetEncoding("ASCII").GetBytes(text);
+            if (!this.printer.IsPortOpen) {
+                this.printer.OpenPort();
+            }
             this.printer.WriteData(bytes, bytes.Length);
             // Gives the printer time to act before the file list is read again.
             System.Threading.Thread.Sleep(300);

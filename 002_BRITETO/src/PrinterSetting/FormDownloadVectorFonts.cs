@@ -207,6 +207,10 @@ namespace BRITETO.PrinterSetting
         {
             string s = "";
 
+            if (!this.printer.IsPortOpen)
+            {
+                this.printer.OpenPort();
+            }
             s = pg.GetVal(PrinterGDS.PARA_fonts);  // 返回的这些名字是 字体名
             // An empty reply leaves the existing list as it is, rather than clearing it.
             if (s == "")

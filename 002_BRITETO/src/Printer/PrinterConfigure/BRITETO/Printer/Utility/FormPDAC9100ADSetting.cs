@@ -98,6 +98,7 @@ namespace BRITETO.Printer.PrinterConfigure.BRITETO.Printer.Utility
                 }
                 else if (GlobalConst.ADSetting_PPTIIA.Contains("," + this.printer.ModelName + ","))
                 {
+                    this.printer.OpenPort(true);
                     int val = 0;
                     // The box is updated only when GetVal returns more than zero.
                     if (this.keyCommandManager.GetVal((byte) GlobalDalnerixVar.Area, Command_Key.PARA_AdValue, ref val) > 0)

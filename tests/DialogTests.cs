@@ -1,0 +1,88 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Windows.Forms;
+using BRITETO.Printer;
+using BRITETO.Printer.Settings;
+using JalnoTra;
+using Xunit;
+
+/// <summary>
+/// Dialogs of the printer-test and advanced-settings windows, each through its own handlers
+/// against the stand-in printer.
+/// </summary>
+public class DialogTests
+{
+    static readonly ResourceManager Res = new ResourceManager("JalnoTra.MyResources", typeof(FormDFU).Assembly);
+
+    // An image downloaded through FormDownloadImages is in the list of the image manager.
+    [Fact]
+    public void DownloadedImageIsListedByTheImageManager()
+    {
+        using (var si = new StandIn())
+        {
+            string bmp = Path.Combine(Path.GetTempPath(), "dialogtests.bmp");
+            using (var b = new Bitmap(40, 24))
+            {
+                for (int x = 0; x < 40; x += 2) b.SetPixel(x, x % 24, Color.Black);
+                b.Save(bmp, System.Drawing.Imaging.ImageFormat.Bmp);
+            }
+            BasePrinter printer = si.Printer();
+            var down = new FormDownloadImages(printer, false, BasePrinter.ESC_PROTOCOL, 100000);
+            ((ListBox)down.Controls.Find("lstFiles", true)[0]).Items.Add(bmp);
+            Run(down, "btnDownload_Click");
+
+            var manage = new FormManageImages();
+            manage.SetPrinter(printer, false, BasePrinter.ESC_PROTOCOL);
+            Assert.Equal(new object[] { "01" }, ((ListBox)manage.Controls.Find("lstImages", true)[0]).Items.Cast<object>());
+            Assert.Contains("image 01 stored, 40x24 dots", si.Log);
+        }
+    }
+
+    // The status dialog shows the idle printer: paper present, not printing.
+    [Fact]
+    public void PrinterStatusShowsTheIdlePrinter()
+    {
+        using (var si = new StandIn())
+        {
+            var status = new FormPrinterStatus { WhichProtocol = BasePrinter.ESC_PROTOCOL };
+            status.SetPrinter(si.Printer());
+            Run(status, "btnFreshPrinterStatus_Click");
+            string text = status.Controls.Find("txtBoxPrinterStatus", true)[0].Text;
+            Assert.Contains(Res.GetString("hasPaper"), text);
+            Assert.Contains(Res.GetString("noPrinting"), text);
+        }
+    }
+
+    // A density changed in the DIP dialog is written as DIP bytes the printer then holds.
+    [Fact]
+    public void DipDialogWritesTheSwitchBytesThePrinterHolds()
+    {
+        using (var si = new StandIn("TP801"))
+        {
+            BasePrinter printer = si.Printer("TP801");
+            var dip = new FormSetingDIP();
+            dip.SetPrinter(printer);
+            Run(dip, "FormSetingDIP_Load");
+            Assert.Equal(new byte[] { 0, 0 }, printer.GetDIP(Command.GET_DIP));
+            ((RadioButton)dip.Controls.Find("rdbPrintDensity3", true)[0]).Checked = true;
+            Run(dip, "btnWrite_Click");
+            byte[] held = printer.GetDIP(Command.GET_DIP);
+            Assert.NotEqual(new byte[] { 0, 0 }, held);
+            Assert.Contains("[setting] DIP = " + BitConverter.ToString(held).Replace("-", " "), si.Log);
+        }
+    }
+
+    /// <summary>Calls one of the dialog's own handlers; a timer closes the message boxes it shows.</summary>
+    static void Run(Form f, string handler)
+    {
+        var t = new Timer { Interval = 300 };
+        t.Tick += (o, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.Modal) m.Close(); };
+        t.Start();
+        try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
+        finally { t.Dispose(); }
+    }
+}
