@@ -300,9 +300,12 @@ namespace BRITETO.Printer
             return M_QueryBytes(M_CmdBytes(tmpfCmd), 2);
         }
 
+        /// <summary>
+        /// With an index the printer answers the three switch bytes FormSetingDIP_i9_806L decodes.
+        /// </summary>
         public byte[] GetDIP(Command tmpfCmd, byte tmpfIndex)
         {
-            return M_QueryBytes(UnionArray(M_CmdBytes(tmpfCmd), new byte[] { tmpfIndex }), 2);
+            return M_QueryBytes(UnionArray(M_CmdBytes(tmpfCmd), new byte[] { tmpfIndex }), 3);
         }
 
         /// <summary>
