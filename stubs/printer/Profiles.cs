@@ -22,8 +22,10 @@ namespace StandInPrinter
         /// setval_ok: answer setval with "OK" 00. p1a_ack: answer P1A frames with an 11-byte ack.
         /// absent_keys: comma list of numeric keys the model lacks. anykey: accept keys not in the
         /// table. encoding: how printed text is decoded. version: firmware version text.
+        /// gse_raw: answer GS ( E fn 6 with the value as one byte instead of decimal digits.
+        /// bool_digits: getval answers a value set as "enable" / "disable" with "1" / "0".
         /// </summary>
-        public static readonly string[] OptionNames = { "protocol", "setkey_ack", "savezone_ack", "setval_ok", "p1a_ack", "absent_keys", "anykey", "encoding", "version", "width" };
+        public static readonly string[] OptionNames = { "protocol", "setkey_ack", "savezone_ack", "setval_ok", "p1a_ack", "absent_keys", "anykey", "encoding", "version", "width", "gse_raw", "bool_digits" };
 
         public bool On(string opt) { return Opt.TryGetValue(opt, out var v) && (v == "1" || v == "on" || v == "true"); }
         public string O(string opt) { return Opt.TryGetValue(opt, out var v) ? v : ""; }
@@ -41,9 +43,67 @@ namespace StandInPrinter
             p.Opt["protocol"] = "esc"; p.Opt["setkey_ack"] = "1"; p.Opt["savezone_ack"] = "1";
             p.Opt["setval_ok"] = "0"; p.Opt["p1a_ack"] = "0"; p.Opt["anykey"] = "0"; p.Opt["absent_keys"] = "";
             p.Opt["encoding"] = "gb2312"; p.Opt["version"] = "2.01.05 20240101"; p.Opt["width"] = "576";
+            string[] fam = Family(model);
+            foreach (var item in fam) if (item.IndexOf('.') < 0 || item.IndexOf('.') > item.IndexOf('=')) p.Opt[item.Substring(0, item.IndexOf('='))] = item.Substring(item.IndexOf('=') + 1);
             foreach (var kv in opts) p.Opt[kv.Key] = kv.Value;
             p.Fill();
+            p.Apply(fam);
             return p;
+        }
+
+        /// <summary>
+        /// Model families whose dialogs expect other factory values than those below: the
+        /// comma-wrapped model names, then "name=value" items: an option (protocol, version, ...),
+        /// a numeric key "k.N" (little-endian, as wide as its factory value), a byte of the
+        /// parameter block "blk.N", text in the block from byte N on "bls.N", a GS ( E
+        /// customized value "gse.N" or a string-key value "g.name".
+        /// </summary>
+        static readonly string[,] Families = {
+            // Label printers (TSPL): GDS dialogs read the code page by its number; block dialogs
+            // the print speed (2..6) at byte 126 (HLP-106), 132 (LPG4, D21, KM-108 …) or 78
+            // (N41, KM-218), the paper sensor counted from 1 at 59, and the Bluetooth PIN where
+            // the model keeps it.
+            { ",HT100,HD100,HD300,HD58,", "protocol=tspl g.code_page=437" },
+            { ",HLP106A,HTP-108K,LPG4,KM-108,KM-118,R42,N41,Q21,EW300B,D21,HLP106S-UE,DL-886A,DL-888B,", "protocol=tspl blk.126=4 blk.132=4 blk.78=4 blk.59=1" },
+            { ",KM-108BT,", "protocol=tspl blk.132=4 bls.9=KM-108BT bls.25=0000" },
+            { ",D31,DL-886AW,", "protocol=tspl blk.132=4 bls.199=BT-PRINTER bls.20=0000" },
+            { ",KM-218BT,", "protocol=tspl blk.78=4 bls.215=KM-218BT bls.231=0000" },
+            { ",MPT8,MPT725,", "bls.44=MPT8 bls.66=0000" },
+            // Read their GS I A version into 17 bytes before the block; PIN at 20, class at 80.
+            { ",MLP2,MPD2,", "version=1.01.03 bls.20=0000 bls.80=040680" },
+            // Key-protocol models whose dialogs read the firmware version into 6 bytes and send
+            // setkey without reading an answer; the HM-A300 family prints at 50..125 mm/s.
+            { ",HC-D410,PT568,D25BT,", "version=V1.05 setkey_ack=0 savezone_ack=0" },
+            { ",HM-A300X,HM-A300,bang-S1,", "version=V1.05 setkey_ack=0 savezone_ack=0 k.202=80" },
+            { ",HM-A200U,", "setkey_ack=0 savezone_ack=0 k.202=30" },
+            // Speed as a level 1..2 (HM-T300PRO), the baud rate as a list index (R42P).
+            { ",HM-T300PRO,HM-T260,", "k.202=2" },
+            { ",R42P,", "k.108=1" },
+            // GS ( E settings answered as a byte; print speed (setting 6) 100 mm/s.
+            { ",WT567,PT566,PT567,PT562,PT561,PT561-LF,", "gse_raw=1 bool_digits=1 gse.6=100" },
+        };
+
+        static string[] Family(string model)
+        {
+            for (int i = 0; i < Families.GetLength(0); i++)
+                if (Families[i, 0].Contains("," + model + ",")) return Families[i, 1].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            return new string[0];
+        }
+
+        void Apply(string[] fam)
+        {
+            foreach (var item in fam)
+            {
+                int eq = item.IndexOf('='), dot = item.IndexOf('.');
+                if (dot < 0 || dot > eq) continue;
+                string name = item.Substring(0, eq), v = item.Substring(eq + 1);
+                if (name.StartsWith("blk.")) Defaults["block"][int.Parse(name.Substring(4))] = byte.Parse(v);
+                else if (name.StartsWith("bls.")) S(v).CopyTo(Defaults["block"], int.Parse(name.Substring(4)));
+                else if (name.StartsWith("k.") && !StrKeys.Contains(int.Parse(name.Substring(2)))) Defaults[name] = I(int.Parse(v), Defaults.TryGetValue(name, out var old) ? old.Length : 1);
+                else if (name.StartsWith("gse.")) Defaults[name] = I(int.Parse(v), 4);
+                else Defaults[name] = S(v);
+            }
+            Commands.BlockSum(Defaults["block"]);
         }
 
         static byte[] S(string s) { return Device.Gb.GetBytes(s); }
@@ -59,13 +119,13 @@ namespace StandInPrinter
                 {7,0},{100,0},{106,0},{108,9600},{109,0},{110,0},{111,8},{112,0},{114,0},{115,0},{116,0},{117,1},
                 {118,0},{119,0},{120,1},{121,0},{130,1},{131,1},{132,0},{136,9100},{137,0},{138,0},
                 {142,9600},{143,0},{144,0},{145,8},{146,0},{148,1024},{150,0},{153,0},
-                {200,0},{201,0},{202,5},{203,5},{204,width},{205,0},{206,0},{207,0},{208,0},{209,0},{210,0},
+                {200,0},{201,0},{202,3},{203,2},{204,width},{205,0},{206,0},{207,0},{208,0},{209,0},{210,0},
                 {211,0},{212,0},{213,1},{214,0},{215,0},{216,0},{217,0},{218,0},{219,0},{226,50},{229,1200},
-                {230,0},{233,0},{234,0},{235,5},{236,0},{238,0},{241,0},{243,0},{244,0},{251,0},{269,0},
+                {230,0},{233,0},{234,0},{235,5},{236,0},{238,30},{241,0},{243,0},{244,0},{251,0},{269,0},
                 {300,1},{301,0},{302,0},{303,0},{304,0},{305,0},{306,0},{307,0},{308,0},{309,0},{310,0},
                 {312,Proto},{313,0},{322,0},{326,0},{400,0},{401,0},{402,0},{403,1},{404,3},{405,0},{410,0},
                 {412,0},{414,0},{416,0},{434,0},{441,0},{444,1},{465,0},{489,0},{494,0},{495,3} };
-            int[] wide = { 108, 136, 142, 148, 204, 229 };   // keys kept as 4 / 2 bytes
+            int[] wide = { 108, 136, 142, 148, 204, 229, 238 };   // keys kept as 4 / 2 bytes
             for (int i = 0; i < num.GetLength(0); i++)
             {
                 int k = num[i, 0], len = Array.IndexOf(wide, k) >= 0 ? (k == 108 || k == 142 ? 4 : 2) : 1;
@@ -91,6 +151,13 @@ namespace StandInPrinter
             d["cnt.head"] = I(0, 4); d["cnt.cut"] = I(0, 4);
             d["img.total"] = I(256 * 1024, 4); d["font.total"] = I(2 * 1024 * 1024, 4);
             d["x1.density"] = new byte[] { 75 };
+            // BelviNo values by read code: SN, power-off minutes, hardware, software, packet size,
+            // Bluetooth address, density, speed.
+            d["bv.10"] = S("SN" + Name.Replace(" ", "") + "0001"); d["bv.12"] = I(30, 2); d["bv.14"] = S("HW1.0"); d["bv.15"] = S(O("version"));
+            d["bv.16"] = I(512, 2); d["bv.17"] = new byte[] { 0x02, 0x00, 0x00, 0x00, 0x91, 0x00 }; d["bv.19"] = new byte[] { 3 }; d["bv.1B"] = new byte[] { 4 };
+            d["xs.p"] = new byte[] { 0 }; d["xs.c"] = new byte[] { 75 }; d["xs.s"] = new byte[] { 10 };   // DL-X paper mode, density, speed
+            // Serial interface items of GS ( E fn 11 / 12: baud, parity, flow control, data bits, stop bits.
+            d["gsc.1"] = S("9600"); d["gsc.2"] = S("0"); d["gsc.3"] = S("0"); d["gsc.4"] = S("8"); d["gsc.5"] = S("1");
 
             // String-key (GDS) values: getval "name" -> text + 00. Names aliased to the numeric
             // keys or to the identity above are in Commands.GdsAlias.
@@ -100,12 +167,13 @@ namespace StandInPrinter
                 {"buffree_size","4096"},{"remain_capacity_ram","256"},
                 {"use_capacity_ram","0"},{"boot_version","1.00"},{"font_version","1.00"},{"wifi_version","V1.0.0"},
                 {"hw_str","HW1.0"},{"paper_voltage","1200"},{"paper","1200"},{"cut_version","1.0"},{"board_id","BOARD-01"},
-                {"eth_dhcp","0"},{"eth_ip","127.0.0.1"},{"eth_mask","255.0.0.0"},{"eth_gateway","127.0.0.1"},
+                {"eth_dhcp","off"},{"eth_ip","127.0.0.1"},{"eth_mask","255.0.0.0"},{"eth_gateway","127.0.0.1"},
                 {"eth_mac","02:00:00:00:91:01"},{"bt_mac","02:00:00:00:91:00"},{"wifi_mac","02:00:00:00:91:02"},
-                {"com_baud","9600"},{"com_flow","0"},{"com_wordlength","8"},{"com_stopbits","1"},{"com_parity","0"},
+                {"com_baud","9600"},{"com_flow","0"},{"com_wordlength","8"},{"com_stopbits","1"},{"com_parity","none"},
                 {"language_mode","0"},{"emulation","0"},{"firmware_crc","00000000"},{"font_crc","00000000"},
                 {"param_crc","00000000"},{"sysdate","2024-01-01"},{"factory_produce_time","2024-01-01"},
-                {"odm_id","0"},{"buzzer","0"},{"buzzer_volume","3"},{"media_sensor","0"},{"print_mode","0"},
+                {"odm_id","0"},{"font_language","0"},{"viet_mode","0"},
+                {"fetch_sns","disable"},{"decode","disable"},{"auto_paper_type","disable"},{"feed_cover_in","disable"},{"feed_power_on","disable"},{"buzzer","0"},{"buzzer_volume","3"},{"media_sensor","gap"},{"print_mode","tear"},{"heat_adj","0"},{"tear_off","0"},
                 {"paper_ad","1200"},{"nearend","enable"},{"cut_beep","disable"},{"rewind_before_cut","0"},{"4g_set","off"},{"used_city","0"},{"wind_ctrl","0"},
                 {"wlan_switch","on"},{"wlan_mod","sta"},{"wlan_ssid","STAND-IN"},{"wlan_key","12345678"},{"wlan_dhcp","off"},{"wlan_ip","127.0.0.1"},
                 {"wlan_mask","255.0.0.0"},{"wlan_gateway","127.0.0.1"},{"wlan_mac","02:00:00:00:91:02"} };

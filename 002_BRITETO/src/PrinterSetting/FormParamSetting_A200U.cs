@@ -119,7 +119,7 @@ namespace BRITETO.PrinterSetting
                 // throws, the save is never sent.
                 this.keyCommandManager.DoActive(BRITETO.Printer.PrinterGDS.PARA_unlock_para);
                 this.keyCommandManager.SetVal((byte) BRITETO.Printer.GlobalDalnerixVar.Area, BRITETO.Printer.Command_Key.PARA_paper_mode, (byte) this.cbxParperType.SelectedIndex);
-                this.keyCommandManager.SetVal((byte) BRITETO.Printer.GlobalDalnerixVar.Area, BRITETO.Printer.Command_Key.PARA_print_speed, (byte) this.cbxSpeed.SelectedIndex);
+                this.keyCommandManager.SetVal((byte) BRITETO.Printer.GlobalDalnerixVar.Area, BRITETO.Printer.Command_Key.PARA_print_speed, (byte) int.Parse(this.cbxSpeed.Text));
                 this.keyCommandManager.SetVal((byte) BRITETO.Printer.GlobalDalnerixVar.Area, BRITETO.Printer.Command_Key.PARA_print_density, (byte) this.cbxDensity.SelectedIndex);
                 this.keyCommandManager.SetVal((byte) BRITETO.Printer.GlobalDalnerixVar.Area, BRITETO.Printer.Command_Key.PARA_feed_after_cover_in, (byte) this.cbxFeedAfterClose.SelectedIndex);
                 // Minutes to seconds, e.g. 5 becomes 300. With nothing selected, Text is empty and
