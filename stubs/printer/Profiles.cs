@@ -162,7 +162,7 @@ namespace StandInPrinter
             // String-key (GDS) values: getval "name" -> text + 00. Names aliased to the numeric
             // keys or to the identity above are in Commands.GdsAlias.
             string[,] gds = {
-                {"company","STAND-IN"},{"printer","Stand-in printer"},{"code_page","0"},{"density","8"},{"speed","4"},
+                {"company","STAND-IN"},{"printer","Stand-in printer"},{"code_page","936"},{"density","8"},{"speed","4"},
                 {"dpi","203"},{"print_width","80"},{"paper_width","80"},{"paper_type","0"},{"update_method","BIN"},
                 {"buffree_size","4096"},{"remain_capacity_ram","256"},
                 {"use_capacity_ram","0"},{"boot_version","1.00"},{"font_version","1.00"},{"wifi_version","V1.0.0"},
