@@ -15,61 +15,12 @@ namespace BRITETO.Printer
         private CommandHelperBase M_CmdHelper = new CommandHelperBase();
 
         /// <summary>
-        /// Command names the screens use for CommandHelperBase commands. When a name has its own
-        /// enum value (not an alias of the base member) it is mapped here by name.
-        /// </summary>
-        private static readonly Dictionary<string, Command> M_CmdAlias = new Dictionary<string, Command>
-        {
-            { "GetDeviceAnyInfo1", Command.GET_ID }, { "GetDeviceAnyInfo2", Command.GET_SN },
-            { "GetManufactureName", Command.GET_FACTORY_INFO }, { "GetMAC", Command.GET_MAC },
-            { "GetWirelessName_ZC00", Command.GET_ID_TSPL }, { "GetTheSN_ZC04", Command.GET_SN_TSPL },
-            { "GetManufactureName_ZC00", Command.GET_FACTORY_INFO_TSPL },
-            { "a_GET_DeviceName", Command.GET_PRINTER_NAME }, { "a_GET_FactoryName", Command.GET_FACTORY_INFO },
-            { "a_GET_SerialNumber", Command.GET_SN }, { "a_TSPL_GET_DeviceName", Command.GET_PRINTER_NAME_TSPL },
-            { "a_TSPL_GET_FactoryName", Command.GET_FACTORY_INFO_TSPL }, { "a_TSPL_GET_SerialNumber", Command.GET_SN_TSPL },
-            { "SetWirelessName", Command.SET_ID }, { "SetDeviceAnyInfo1", Command.SET_SN },
-            { "SetModelName", Command.SET_PRINTER_NAME }, { "SetManufactureName", Command.SET_FACTORY_INFO },
-            { "SetMAC", Command.SET_MAC }, { "a_SET_DeviceName", Command.SET_PRINTER_NAME },
-            { "a_SET_FactoryName", Command.SET_FACTORY_INFO }, { "a_SET_SerialNumber", Command.SET_SN },
-            { "SetWirelessName_ZC15", Command.SET_ID_TSPL }, { "SetTheSN_ZC16", Command.SET_SN_TSPL },
-            { "SetModelName_ZC1E", Command.SET_PRINTER_NAME_TSPL }, { "SetManufactureName_ZC1D", Command.SET_FACTORY_INFO_TSPL },
-            { "a_TSPL_SET_DeviceName", Command.SET_PRINTER_NAME_TSPL }, { "a_TSPL_SET_FactoryName", Command.SET_FACTORY_INFO_TSPL },
-            { "a_TSPL_SET_SerialNumber", Command.SET_SN_TSPL },
-            { "PrintDeviceInfo1", Command.PRINT_ID }, { "PrintDeviceInfo2", Command.PRINT_SN }, { "a_PrintSN", Command.PRINT_SN },
-            { "PrintWirelessName_ZC19", Command.PRINT_ID_TSPL }, { "PrintTheSN_ZC1A", Command.PRINT_SN_TSPL },
-            { "a_TSPL_PrintSN", Command.PRINT_SN_TSPL },
-            { "checkChinese", Command.SET_OPENPT_CH }, { "BootModeZH", Command.SET_OPENPT_CH },
-            { "checkEnglish", Command.SET_OPENPT_US }, { "BootModeUS", Command.SET_OPENPT_US },
-            { "ADPOTTELGRI", Command.GET_AD }, { "GetAD", Command.GET_AD },
-            { "ADFPOTTELGRI", Command.GET_ADF }, { "GetADF", Command.GET_ADF },
-            { "ADFPOTTEL", Command.SET_ADF }, { "SetADF", Command.SET_ADF },
-            { "GetHardwareInfo", Command.GET_HARDWARE_SETTING }, { "GET_PRINTER_HARDWARE_INFO", Command.GET_HARDWARE_SETTING },
-            { "GetPrinterOtherInfo", Command.GET_HARDWARE_SETTING },
-            // 硬件DIP = 12 32, 软DIP = 12 27 72 (FormSetingDIP_i9 uses 0x2a / 0x2b the same way)
-            { "GetDIP", Command.GET_HARDWARE_DIP }, { "GetSoftDIP", Command.GET_DIP }, { "GET_SOFT_DIP", Command.GET_DIP },
-            { "GET_SOFTDIP", Command.GET_DIP }, { "WriteDIP", Command.SET_DIP },
-            { "EOT26H", Command.PRINTER_STATUS }, { "EOT27H", Command.PRINTER_OFFLINE_STATUS },
-            { "EOT28H", Command.PRINTER_ERROR_STATUS }, { "EOT29H", Command.GET_PRINTER_PAPER_STATUS },
-        };
-
-        private Command M_BaseCmd(Command tmpfCmd)
-        {
-            Command tmpvCmd;
-            if (M_CmdHelper.QueryCommandLength(tmpfCmd) == 0 && M_CmdAlias.TryGetValue(tmpfCmd.ToString(), out tmpvCmd))
-            {
-                return tmpvCmd;
-            }
-            return tmpfCmd;
-        }
-
-        /// <summary>
         /// The request bytes of a command; the GS I commands that take an index get index 00.
         /// </summary>
         private byte[] M_CmdBytes(Command tmpfCmd)
         {
-            Command tmpvCmd = M_BaseCmd(tmpfCmd);
-            byte[] tmpvBytes = M_CmdHelper.GetCommand(tmpvCmd);
-            switch (tmpvCmd)
+            byte[] tmpvBytes = M_CmdHelper.GetCommand(tmpfCmd);
+            switch (tmpfCmd)
             {
                 case Command.GET_ID:
                 case Command.GET_SN:
