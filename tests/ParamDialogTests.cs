@@ -30,12 +30,35 @@ public class ParamDialogTests
         ChangeAndReadBack("HD58", p => { var f = new FormSetting_HD5880(); f.SetPrinter(p); return f; }, "cmbPrintDensity", "btnWrite_Click");
 
     [Fact]
+    public void GdsLabelDialogSetsTheCodePageValue() =>
+        ChangeAndReadBack("HD100", p => { var f = new FormSetting_HD100(); f.SetPrinter(p); return f; }, "cmbCodepage", "btnWrite_Click");
+
+    [Fact]
     public void DipDialogWritesTheHandshakingSwitch() =>
         ChangeAndReadBack("PM251", p => { var f = new FormSetting_PM271(); f.SetPrinter(p); return f; }, "cmbHandshaking", "btnWrite_Click");
 
     [Fact]
     public void GsParenEDialogWritesTheBaudRate() =>
         ChangeAndReadBack("PT562", p => new FormPT562Setting(p), "cmbBaudRate", "btnWrite_Click");
+
+    [Fact]
+    public void GdsTextDialogWritesTheUsbSerialNumber()
+    {
+        using (var dev = new StandIn("OS486"))
+        {
+            var f = new FormSetting_OS486(dev.Printer("OS486"));
+            Modal(f.Show);
+            Ctl<ComboBox>(f, "cmbUSBSNSwitch").SelectedIndex = 0;
+            Ctl<TextBox>(f, "txtStandBy").Text = "A1B2C3D4";
+            Modal(() => Member(f, t => t.GetMethod("btnSetting_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
+            f.Close();
+            var g = new FormSetting_OS486(dev.Printer("OS486"));
+            Modal(g.Show);
+            Assert.Equal(0, Ctl<ComboBox>(g, "cmbUSBSNSwitch").SelectedIndex);
+            Assert.Equal("A1B2C3D4", Ctl<TextBox>(g, "txtStandBy").Text);
+            g.Close();
+        }
+    }
 
     /// <summary>
     /// Opens the dialog (its Load reads), picks the next item of the combo box, runs the write

@@ -63,7 +63,7 @@ namespace StandInPrinter
             // the print speed (2..6) at byte 126 (HLP-106), 132 (LPG4, D21, KM-108 …) or 78
             // (N41, KM-218), the paper sensor counted from 1 at 59, and the Bluetooth PIN where
             // the model keeps it.
-            { ",HT100,HD100,HD300,HD58,", "protocol=tspl g.code_page=437" },
+            { ",HT100,HD100,HD300,HD58,", "protocol=tspl g.code_page=1252" },
             { ",HLP106A,HTP-108K,LPG4,KM-108,KM-118,R42,N41,Q21,EW300B,D21,HLP106S-UE,DL-886A,DL-888B,", "protocol=tspl blk.126=4 blk.132=4 blk.78=4 blk.59=1" },
             { ",KM-108BT,", "protocol=tspl blk.132=4 bls.9=KM-108BT bls.25=0000" },
             { ",D31,DL-886AW,", "protocol=tspl blk.132=4 bls.199=BT-PRINTER bls.20=0000" },
@@ -81,6 +81,8 @@ namespace StandInPrinter
             { ",R42P,", "k.108=1" },
             // GS ( E settings answered as a byte; print speed (setting 6) 100 mm/s.
             { ",WT567,PT566,PT567,PT562,PT561,PT561-LF,", "gse_raw=1 bool_digits=1 gse.6=100" },
+            // Paper width in dots, emulation, language mode, USB serial number and class as text.
+            { ",OS486,", "g.print_width=576 g.emulation=esc/pos g.language_mode=gb18030 g.shiftjis_mode=disable g.top_margin=2 g.lan_multiconn=single_link g.usb_sn_num=8 g.usb_sn_enable=disable g.usb_if_select=printer_class g.print_column_72mm=48" },
         };
 
         static string[] Family(string model)

@@ -40,12 +40,15 @@ namespace BRITETO.Printer
         };
 
         /// <summary>
-        /// TSPL CODEPAGE names, numbered in order.
+        /// TSPL CODEPAGE names, numbered in order; the printer's code_page value stands in the
+        /// brackets, which the GDS dialogs send.
         /// </summary>
         private static readonly string[] CODEPAGE_TSPL = new string[]
         {
-            "437", "850", "852", "860", "863", "865", "857", "861", "862", "855", "866", "737", "851", "869",
-            "1250", "1251", "1252", "1253", "1254", "1255", "1256", "1257", "1258", "UTF-8"
+            "PC437 (437)", "PC850 (850)", "PC852 (852)", "PC860 (860)", "PC863 (863)", "PC865 (865)", "PC857 (857)",
+            "PC861 (861)", "PC862 (862)", "PC855 (855)", "PC866 (866)", "PC737 (737)", "PC851 (851)", "PC869 (869)",
+            "WPC1250 (1250)", "WPC1251 (1251)", "WPC1252 (1252)", "WPC1253 (1253)", "WPC1254 (1254)", "WPC1255 (1255)",
+            "WPC1256 (1256)", "WPC1257 (1257)", "WPC1258 (1258)", "Unicode (UTF-8)"
         };
 
         /// <summary>
