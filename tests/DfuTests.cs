@@ -59,6 +59,22 @@ public class DfuTests
         bad.Close();
     }
 
+    // The direct firmware update (FileType "YMode") sends the file by YMODEM-1K to the stand-in's
+    // boot loader, which keeps it only when every block CRC and the announced size agree.
+    [Fact]
+    public void YModemUpdateDeliversTheWholeFile()
+    {
+        using (var dev = new StandIn("TP80BE", "--opt", "boot=ymodem"))
+        {
+            byte[] fw = new byte[2500];
+            for (int i = 0; i < fw.Length; i++) fw[i] = (byte)(i * 7);
+            string file = Path.Combine(Path.GetTempPath(), "ymodem_fw.bin");
+            File.WriteAllBytes(file, fw);
+            Assert.True(dev.Printer().YModeDFU(file));
+            Assert.Contains("firmware ymodem_fw.bin stored, 2500 bytes", dev.Log);
+        }
+    }
+
     // A USB DFU 1.1 file: 64 bytes of image, then the suffix (bcdDevice, idProduct, idVendor,
     // bcdDFU, "UFD", bLength 16, dwCRC over all but the last 4 bytes).
     static string WriteDfu(bool broken)

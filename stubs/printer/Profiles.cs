@@ -24,8 +24,9 @@ namespace StandInPrinter
         /// table. encoding: how printed text is decoded. version: firmware version text.
         /// gse_raw: answer GS ( E fn 6 with the value as one byte instead of decimal digits.
         /// bool_digits: getval answers a value set as "enable" / "disable" with "1" / "0".
+        /// boot: "ymodem" makes every TCP connection the YModem boot loader (see Pty.cs).
         /// </summary>
-        public static readonly string[] OptionNames = { "protocol", "setkey_ack", "savezone_ack", "setval_ok", "p1a_ack", "absent_keys", "anykey", "encoding", "version", "width", "gse_raw", "bool_digits" };
+        public static readonly string[] OptionNames = { "protocol", "setkey_ack", "savezone_ack", "setval_ok", "p1a_ack", "absent_keys", "anykey", "encoding", "version", "width", "gse_raw", "bool_digits", "boot" };
 
         public bool On(string opt) { return Opt.TryGetValue(opt, out var v) && (v == "1" || v == "on" || v == "true"); }
         public string O(string opt) { return Opt.TryGetValue(opt, out var v) ? v : ""; }

@@ -57,6 +57,7 @@ namespace StandInPrinter
                 Socket s = listener.AcceptSocket();
                 Conn.WaitOlder();
                 int id = Interlocked.Increment(ref n);
+                if (dev.P.O("boot") == "ymodem") { new Thread(() => YModemRx.OnSocket(dev, new SockIo(s))) { IsBackground = true }.Start(); continue; }
                 var conn = new Conn(dev, new SockIo(s), id);
                 var t = new Thread(conn.Run) { IsBackground = true };
                 t.Start();
