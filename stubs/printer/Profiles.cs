@@ -82,8 +82,6 @@ namespace StandInPrinter
             { ",R42P,", "k.108=1" },
             // GS ( E settings answered as a byte; print speed (setting 6) 100 mm/s.
             { ",WT567,PT566,PT567,PT562,PT561,PT561-LF,", "gse_raw=1 bool_digits=1 gse.6=100" },
-            // Paper width in dots, emulation, language mode, USB serial number and class as text.
-            { ",OS486,", "g.print_width=576 g.emulation=esc/pos g.language_mode=gb18030 g.shiftjis_mode=disable g.top_margin=2 g.lan_multiconn=single_link g.usb_sn_num=8 g.usb_sn_enable=disable g.usb_if_select=printer_class g.print_column_72mm=48" },
         };
 
         static string[] Family(string model)
@@ -166,20 +164,22 @@ namespace StandInPrinter
             // keys or to the identity above are in Commands.GdsAlias.
             string[,] gds = {
                 {"company","STAND-IN"},{"printer","Stand-in printer"},{"code_page","936"},{"density","8"},{"speed","4"},
-                {"dpi","203"},{"print_width","80"},{"paper_width","80"},{"paper_type","0"},{"update_method","BIN"},
+                {"dpi","203"},{"print_width","576"},{"paper_width","80"},{"paper_type","0"},{"update_method","BIN"},
                 {"buffree_size","4096"},{"remain_capacity_ram","256"},
                 {"use_capacity_ram","0"},{"boot_version","1.00"},{"font_version","1.00"},{"wifi_version","V1.0.0"},
                 {"hw_str","HW1.0"},{"paper_voltage","1200"},{"paper","1200"},{"cut_version","1.0"},{"board_id","BOARD-01"},
                 {"eth_dhcp","off"},{"eth_ip","127.0.0.1"},{"eth_mask","255.0.0.0"},{"eth_gateway","127.0.0.1"},
                 {"eth_mac","02:00:00:00:91:01"},{"bt_mac","02:00:00:00:91:00"},{"wifi_mac","02:00:00:00:91:02"},
                 {"com_baud","9600"},{"com_flow","0"},{"com_wordlength","8"},{"com_stopbits","1"},{"com_parity","none"},
-                {"language_mode","0"},{"emulation","0"},{"firmware_crc","00000000"},{"font_crc","00000000"},
+                {"language_mode","gb18030"},{"emulation","esc/pos"},{"firmware_crc","00000000"},{"font_crc","00000000"},
                 {"param_crc","00000000"},{"sysdate","2024-01-01"},{"factory_produce_time","2024-01-01"},
                 {"odm_id","0"},{"font_language","0"},{"viet_mode","0"},
                 {"fetch_sns","disable"},{"decode","disable"},{"auto_paper_type","disable"},{"feed_cover_in","disable"},{"feed_power_on","disable"},{"buzzer","0"},{"buzzer_volume","3"},{"media_sensor","gap"},{"print_mode","tear"},{"heat_adj","0"},{"tear_off","0"},
                 {"paper_ad","1200"},{"nearend","enable"},{"cut_beep","disable"},{"rewind_before_cut","0"},{"4g_set","off"},{"used_city","0"},{"wind_ctrl","0"},
                 {"wlan_switch","on"},{"wlan_mod","sta"},{"wlan_ssid","STAND-IN"},{"wlan_key","12345678"},{"wlan_dhcp","off"},{"wlan_ip","127.0.0.1"},
-                {"wlan_mask","255.0.0.0"},{"wlan_gateway","127.0.0.1"},{"wlan_mac","02:00:00:00:91:02"} };
+                {"wlan_mask","255.0.0.0"},{"wlan_gateway","127.0.0.1"},{"wlan_mac","02:00:00:00:91:02"},
+                {"shiftjis_mode","disable"},{"top_margin","2"},{"lan_multiconn","single_link"},{"usb_sn_num","8"},{"usb_sn_enable","disable"},
+                {"usb_if_select","printer_class"},{"print_column_72mm","48"} };
             for (int i = 0; i < gds.GetLength(0); i++) d["g." + gds[i, 0]] = S(gds[i, 1]);
             d["g.ppl"] = S(O("protocol") == "star" ? "esc" : O("protocol"));
             d["g.manu_id"] = new byte[] { 0x07 };
