@@ -12,7 +12,7 @@ using Xunit;
 // and the access level from Program.ProgramType ("-Factory") enables the factory-only controls.
 public class MainWindowTests
 {
-    static FormFunctionTest Open(string programType)
+    internal static FormFunctionTest Open(string programType)
     {
         // Program is internal to JalnoTra: set the access level the way Main does, by reflection.
         typeof(FormFunctionTest).Assembly.GetType("JalnoTra.Program").GetField("ProgramType").SetValue(null, programType);
@@ -22,7 +22,7 @@ public class MainWindowTests
         return form;
     }
 
-    static T Field<T>(Form form, string name)
+    internal static T Field<T>(Form form, string name)
     {
         return (T)typeof(FormFunctionTest).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
     }

@@ -1,0 +1,103 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BRITETO.ControlsInfo.Res;
+using BRITETO.Printer;
+using BRITETO.Printer.PrinterConfigure;
+using JalnoTra;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+
+// Jobs of the main window and its dialogs, each through its own button or menu handler.
+public class MainWindowJobTests
+{
+    // Connect test of the printer list: success from the stand-in, then the failure message once it is gone.
+    [Fact]
+    public void ConnectTestReportsSuccessThenFailureWithNothingListening()
+    {
+        using (var si = new StandIn())
+        {
+            File.WriteAllText(PrinterConnectSettings.GetXmlFileFullName("PrinterConnectSettings"),
+                "<DocumentElement><PrinterConnectSettings><ID>ct-1</ID><DriverName>TP80BE</DriverName><PortType>TCP/IP</PortType>"
+                + $"<PortSettings>127.0.0.1,{si.Port}</PortSettings><DisplayInfo>TP80BE | TCP/IP | 127.0.0.1,{si.Port} | </DisplayInfo></PrinterConnectSettings></DocumentElement>");
+            using (var form = MainWindowTests.Open(""))
+            {
+                var list = MainWindowTests.Field<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1");
+                Assert.Equal(GlobalLang_ResourceMine.connectSuccess, Message(list.btnConnectTest.PerformClick));
+                si.Dispose();
+                Thread.Sleep(500);
+                Assert.StartsWith(string.Format(ResourceMine.cannotConnectTCPIPPort, "127.0.0.1", si.Port), Message(list.btnConnectTest.PerformClick));
+                form.Close();
+            }
+        }
+    }
+
+    // Complex test: hex bytes sent with send-and-receive reach the stand-in, whose reply is shown in hex.
+    [Fact]
+    public void ComplexTestSendsHexAndReadsTheReply()
+    {
+        using (var si = new StandIn())
+        using (var form = new FormPrintText2(false))
+        {
+            form.SetPrinter(si.Printer());
+            form.Show();
+            Ctl<RichTextBox>(form, "txtBoxTest").Text = "1F 1F 02";
+            Ctl<TextBox>(form, "txtReceiveDataLength").Text = "3";
+            Ctl<CheckBox>(form, "chkSendAndReceive").Checked = true;
+            Message(Ctl<Button>(form, "btnSending").PerformClick);
+            Assert.Equal("45 53 43 ", Ctl<TextBox>(form, "txtReceiveBuffer").Text);
+            form.Close();
+        }
+    }
+
+    // Choosing Chinese closes the main window with Program.isRun set; the window opened again shows Chinese texts.
+    [Fact]
+    public void LanguageSwitchReopensTheWindowInTheOtherLanguage()
+    {
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture, ui = Thread.CurrentThread.CurrentUICulture;
+        FieldInfo isRun = typeof(FormFunctionTest).Assembly.GetType("JalnoTra.Program").GetField("isRun");
+        FormFunctionTest form = MainWindowTests.Open("");
+        try
+        {
+            Assert.Equal("Firmware update(Op)", MainWindowTests.Field<Button>(form, "btnOpFwUpdate").Text);
+            Invoke(form, "chineseToolStripMenuItem_Click");
+            Assert.True(form.IsDisposed && (bool)isRun.GetValue(null));
+            form = MainWindowTests.Open("");
+            Assert.Equal("固件升级(Op)", MainWindowTests.Field<Button>(form, "btnOpFwUpdate").Text);
+        }
+        finally
+        {
+            Invoke(form, "englishToolStripMenuItem_Click");
+            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentUICulture = ui;
+        }
+    }
+
+    static T Ctl<T>(Form form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+    static void Invoke(Form form, string handler) =>
+        form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+
+    /// <summary>Runs an action; a timer closes the message box it shows and returns its text.</summary>
+    static string Message(Action a)
+    {
+        string text = null;
+        var t = new Timer { Interval = 300 };
+        t.Tick += (o, e) =>
+        {
+            foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+            {
+                text = (string)m.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m);
+                m.Close();
+            }
+        };
+        t.Start();
+        try { a(); }
+        finally { t.Dispose(); }
+        return text;
+    }
+}
