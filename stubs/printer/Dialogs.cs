@@ -84,6 +84,8 @@ namespace StandInPrinter
                 Add("GS ( E setting " + a, Cat(H("1D 28 45 02 00 06"), new[] { (byte)a }), Fixed(7), (c, f) =>
                     c.Send(Cat(new byte[] { 0x37, 0x27, (byte)('0' + a % 10), 0x1F }, Z(c.D.GetI("gse." + a).ToString().PadLeft(digits, '0')))));
             }
+            // GS ( E fn 6 a = 8, the code table (key 301) FormCodeTableSetting and FormSetting_PAT read from byte 4: '0' + number.
+            Add("GS ( E code table", H("1D 28 45 02 00 06 08"), Fixed(7), (c, f) => c.Send(new byte[] { 0x37, 0x27, 0x38, 0x1F, (byte)('0' + c.D.GetI("k.301")), 0 }));
             // ESC # # W n , serial LF: USB serial number (FormSetting_SPL900), read back by getval "usb_serial_no".
             Add("USB serial number", H("1B 23 23 57"), (b, n, i) => n < 5 ? -1 : 7 + b[4], (c, f) => c.D.Set(GdsName("usb_serial_no"), Sub(f, 6, f[4])));
             // FS 80 n: program language shipped (FormSPL).

@@ -97,6 +97,18 @@ namespace BRITETO.Printer
         };
 
         /// <summary>
+        /// CODEPAGE_PAT's numbers under the names the code page lists of the other models hold
+        /// (CODEPAGE_ESC's); CODEPAGE_PAT's own names are PAT-120's list (FormSetting_PAT).
+        /// </summary>
+        private static readonly string[] CODEPAGE_PAT_ESC = new string[]
+        {
+            "PC437(USA:Standard Europe)", "Katakana", "PC850(Multilingual)", "PC860(Portuguese)", "PC863(Canadian-French)",
+            "PC865(Nordic)", "PC857(Turkish)", "PC737(Greek)", "WPC1252", "PC866(Cyrillic #2)", "PC852(Latin 2)",
+            "PC858(Euro)", "WPC775", "PC855(Cyrillic)", "PC862(Hebrew)", "PC864(Arabic)", "WPC1251(Cyrillic)",
+            "WPC1253", "WPC1254", "WPC1255", "WPC1256", "WPC1257", "PC928"
+        };
+
+        /// <summary>
         /// 国际字符集 (ESC R n), 16 entries = Permission_InternatCharSet_HighIdx + 1.
         /// </summary>
         private static readonly string[] INTERNET_LANGUAGE = new string[]
@@ -216,7 +228,15 @@ namespace BRITETO.Printer
 
         public string GetPATCodeTableIndex(string tmpfName, string tmpfIndex)
         {
-            return M_MapCodePage(CODEPAGE_PAT, tmpfName, tmpfIndex);
+            return M_MapCodePage(M_PATCodePages, tmpfName, tmpfIndex);
+        }
+
+        /// <summary>
+        /// The PAT list under the names this model's code page list holds.
+        /// </summary>
+        private string[] M_PATCodePages
+        {
+            get { return GlobalConst.PAT_POS.Contains("," + ModelName + ",") ? CODEPAGE_PAT : CODEPAGE_PAT_ESC; }
         }
 
         /// <summary>

@@ -534,7 +534,7 @@ namespace BRITETO.Printer
         /// </summary>
         public void SetCodeTable(string tmpfName)
         {
-            string tmpvIdx = M_MapCodePage(CODEPAGE_PAT, tmpfName, "", false);
+            string tmpvIdx = M_MapCodePage(M_PATCodePages, tmpfName, "", false);
             byte tmpvVal;
             if (!byte.TryParse(tmpvIdx, out tmpvVal))
             {
