@@ -76,6 +76,25 @@ public class DialogTests
         }
     }
 
+    // A code page set in the code page dialog is the one the dialog shows when it is opened again.
+    [Fact]
+    public void CodePageSetIsShownWhenTheDialogIsReopened()
+    {
+        using (var si = new StandIn("TP806L"))
+        {
+            BasePrinter printer = si.Printer("TP806L");
+            var set = new BRITETO.PrinterSetting.FormCodeTableSetting { WhichProtocol = BasePrinter.ESC_PROTOCOL };
+            set.SetPrinter(printer);
+            Run(set, "FormCodeTableSetting_Load");
+            set.Controls.Find("cmbCodeTable", true)[0].Text = "WPC1253";
+            Run(set, "btnSetting_Click");
+            var again = new BRITETO.PrinterSetting.FormCodeTableSetting { WhichProtocol = BasePrinter.ESC_PROTOCOL };
+            again.SetPrinter(printer);
+            Run(again, "FormCodeTableSetting_Load");
+            Assert.Equal("WPC1253", again.Controls.Find("cmbCodeTable", true)[0].Text);
+        }
+    }
+
     /// <summary>Calls one of the dialog's own handlers; a timer closes the message boxes it shows.</summary>
     static void Run(Form f, string handler)
     {
