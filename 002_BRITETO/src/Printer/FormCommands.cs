@@ -9,7 +9,7 @@ namespace BRITETO.Printer
 {
 	/// <summary>
 	/// Diagnostic window for reading and writing printer keys by their raw protocol frames. Closing
-	/// it only hides it, so one instance and its printer objects stay alive for reuse.
+	/// the modeless instance only hides it, so one instance and its printer objects stay alive for reuse.
 	/// </summary>
 	public class FormCommands : System.Windows.Forms.Form
 	{
@@ -2896,14 +2896,16 @@ namespace BRITETO.Printer
         }
 
         /// <summary>
-        /// 禁用关闭，切换成关闭时隐藏
+        /// 禁用关闭（非模态时），切换成关闭时隐藏
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void FormCommands_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The form is hidden instead of closed, so it keeps its controls and printer objects
-            // for the next time it is shown.
+            // The modeless form is hidden instead of closed, so it keeps its controls and printer
+            // objects for the next time it is shown; a modal one (ShowDialog) closes, or its
+            // owner would stay disabled.
+            if (this.Modal) return;
             e.Cancel = true;
             this.Hide();
         }
