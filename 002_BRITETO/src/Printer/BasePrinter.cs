@@ -349,7 +349,8 @@ namespace BRITETO.Printer
 
         #region 写数据
         /// <summary>
-        /// 写数据; false when there is no port or the port refused the data.
+        /// 写数据; opens the port first when it is closed (and leaves it open), as DirectIO does;
+        /// false when there is no port, it does not open or it refused the data.
         /// </summary>
         public bool WriteData(byte[] tmpfBuf, int tmpfLen)
         {
@@ -364,6 +365,7 @@ namespace BRITETO.Printer
             }
             try
             {
+                OpenPort();
                 currentPort.WriteData(tmpfBuf, tmpfOffset, tmpfCount);
                 return true;
             }
