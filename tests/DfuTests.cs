@@ -1,9 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Resources;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BRITETO.EntLib.Ports;
@@ -72,6 +74,35 @@ public class DfuTests
             File.WriteAllBytes(file, fw);
             Assert.True(dev.Printer().YModeDFU(file));
             Assert.Contains("firmware ymodem_fw.bin stored, 2500 bytes", dev.Log);
+        }
+    }
+
+    // The P1A firmware download (model P1A1) finds the printer's machine code (getval "get_mach")
+    // in the file, sends the file in P1A frames and reports success; the stand-in holds it whole.
+    [Fact]
+    public void P1ADownloadDeliversTheWholeFile()
+    {
+        using (var dev = new StandIn("P1A1"))
+        {
+            byte[] fw = new byte[3000];
+            for (int i = 0; i < fw.Length; i++) fw[i] = (byte)(i * 7);
+            Encoding.ASCII.GetBytes("MC000001").CopyTo(fw, 1068);   // the stand-in's code, 16 bytes at 1068
+            Array.Clear(fw, 1076, 8);
+            string file = Path.Combine(Path.GetTempPath(), "p1a_fw.bin");
+            File.WriteAllBytes(file, fw);
+            var form = new Form_BritetoFirmware_DownStyle__01_P1_A(dev.Printer("P1A1"), GlobalConstVar.CV_DownFileType__03_P1_A);
+            form.Show();
+            ((TextBox)typeof(Form_BritetoFirmware_DownStyle__01_P1_A).GetField("txtSelectedFile", Priv).GetValue(form)).Text = file;
+            Button download = (Button)typeof(Form_BritetoFirmware_DownStyle__01_P1_A).GetField("btnDownload", Priv).GetValue(form);
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };   // closes the message boxes (a mismatch query: No)
+            timer.Tick += delegate { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.Modal) m.Close(); };
+            timer.Start();
+            download.PerformClick();
+            Pump(() => download.Visible);
+            timer.Dispose();
+            Assert.True((bool)typeof(Form_BritetoFirmware_DownStyle__01_P1_A).GetField("UscDFUUpdataA__ok", Priv).GetValue(form));
+            Assert.Contains("firmware stored, 3000 bytes, CRC B31B6169", dev.Log);
+            form.Close();
         }
     }
 

@@ -323,7 +323,8 @@ namespace StandInPrinter
                         {
                             var buf = d.Get("p1a.buf"); int no = U16(body, 5), dl = U16(body, 7);
                             if (buf == null) { st = 2; break; }
-                            if (no * 1024 == buf.Length) d.Set("p1a.buf", Cat(buf, Sub(body, 9, dl)));
+                            // The tool sends no end frame: a packet shorter than 1024 bytes is the file's last.
+                            if (no * 1024 == buf.Length) { d.Set("p1a.buf", buf = Cat(buf, Sub(body, 9, dl))); if (dl < 1024) Stored(c, "firmware", buf, null); }
                             else if (no * 1024 + dl != buf.Length) st = 2;   // a repeat of the last packet is fine
                         }
                         break;

@@ -234,7 +234,7 @@ namespace BRITETO.Printer {
 
                 try
                 {
-                    printer.WriteData(response_bytes, 0, response_bytes.Length);
+                    resSucc = printer.WriteData(response_bytes, 0, response_bytes.Length);
                 }
                 catch (Exception eFunWrite)
                 {
@@ -406,7 +406,7 @@ namespace BRITETO.Printer {
                                 {
                                     try
                                     {
-                                        printer.WriteData(response_bytes, 0, response_bytes.Length);
+                                        resSucc = printer.WriteData(response_bytes, 0, response_bytes.Length);
                                     }
                                     catch (Exception eFunWrite)
                                     {

@@ -386,7 +386,7 @@ namespace BRITETO.Printer
             }
             else if (this.UscDFUUpdataA__DownFileType == GlobalConstVar.CV_DownFileType__03_P1_A)
             {
-                M_BritetoFwDownStyle01P1A.BasePrinter__BritetoFirmware_DownStyle__01_P1_A(txtSelectedFile.Text);
+                UscDFUUpdataA__ok = M_BritetoFwDownStyle01P1A.BasePrinter__BritetoFirmware_DownStyle__01_P1_A(txtSelectedFile.Text);
             }
             else if (this.UscDFUUpdataA__DownFileType == GlobalConstVar.CV_DownFileType_Bin_WithDoEnterOtaInHead_WithDoOtaInPacket)
             {
