@@ -38,7 +38,7 @@ public class EditionTests : IDisposable
         GlobalCmnDalnerixVar.CheckOemTC();
     }
 
-    /// <summary>Clicks a button of the window; a timer closes the message boxes it shows and returns their texts.</summary>
+    /// <summary>Clicks a button of the window; a timer answers Yes to the message boxes it shows and returns their texts.</summary>
     static string Click(Form form, string button)
     {
         string texts = "";
@@ -48,7 +48,7 @@ public class EditionTests : IDisposable
             foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
             {
                 texts += m.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(m) + "\n";
-                m.Close();
+                m.DialogResult = DialogResult.Yes;
             }
         };
         t.Start();
@@ -73,6 +73,18 @@ public class EditionTests : IDisposable
         {
             Click(form, "btnOfMainFm_PrintConfigInfo");
             Assert.Contains("===== CONFIGURATION PAGE =====", LogWith(si, "CONFIGURATION PAGE"));
+        }
+    }
+
+    // Once the operator answers Yes, the printer gets the front-learn command getval "front_ad".
+    [Fact]
+    public void QuickFrontLearnSendsItsCommand()
+    {
+        using (var si = new StandIn("N31", "--trace"))
+        using (var form = Open(OemCompany.BrariLor_Company, si, "N31"))
+        {
+            Click(form, "btnOfMainFm_btnFrontLearn");
+            Assert.Contains("getval front_ad", si.Log);
         }
     }
 
