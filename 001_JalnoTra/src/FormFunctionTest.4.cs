@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
@@ -340,7 +341,8 @@ namespace JalnoTra
             ucPrinterListWithConfigure1.btnConnectTest.Enabled = !BRITETO.Printer.GlobalConst.NIsHaveConnectTestPrinterList.Contains(Act_LtT_GetBritetoName(Act_Get_lstPrinter_Text_TrimIsN(), true, ref strBritetoPortType));
 
             System.Diagnostics.Process[] allprocess;
-            allprocess = System.Diagnostics.Process.GetProcesses();
+            // Only the two names are asked for, so no other process that exits meanwhile is read.
+            allprocess = System.Diagnostics.Process.GetProcessesByName("DALNERIXServer").Concat(System.Diagnostics.Process.GetProcessesByName("KMServer")).ToArray();
             // Running DALNERIXServer or KMServer processes are ended, and the flags record which
             // ones were running.
             foreach (System.Diagnostics.Process p in allprocess)

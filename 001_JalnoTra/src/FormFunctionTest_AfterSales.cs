@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
@@ -1865,7 +1866,7 @@ namespace JalnoTra
 			string tmpStr = "";
 			ucPrinterListWithConfigure1.btnConnectTest.Enabled = !GlobalConst.NIsHaveConnectTestPrinterList.Contains(Act_LtT_GetBritetoName(Act_Get_lstPrinter_Text_TrimIsN(), true, ref tmpStr));
             //
-            Process[] temp = Process.GetProcesses();
+            Process[] temp = Process.GetProcessesByName("DALNERIXServer").Concat(Process.GetProcessesByName("KMServer")).ToArray();
             foreach (Process p in temp)
             {
                 if (p.ProcessName == "DALNERIXServer")
