@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -5,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BRITETO.ControlsInfo.Res;
 using BRITETO.Printer;
+using BRITETO.ProvideBase;
 using JalnoTra;
 using Xunit;
 
@@ -48,5 +50,57 @@ public class MainWindowTests
             Assert.False(GlobalConst.IsFactory || Field<ToolStripMenuItem>(form, "mitemTool").Available);
             form.Close();
         }
+    }
+
+    /// <summary>Posts a left click to the control, so the message loop runs it as it runs a user's click (Mono's XplatUI).</summary>
+    static void Click(Control c)
+    {
+        var msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
+        var post = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage",
+            BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+        post.Invoke(null, new object[] { c.Handle, Enum.ToObject(msg, 0x201), (IntPtr)1, (IntPtr)0x50005 });   // WM_LBUTTONDOWN
+        post.Invoke(null, new object[] { c.Handle, Enum.ToObject(msg, 0x202), IntPtr.Zero, (IntPtr)0x50005 }); // WM_LBUTTONUP
+    }
+
+    // Connect test with no printer selected throws the list's ExceptionData; through the handler that
+    // Program.Main joins, the user gets its message in a message box and the main window stays open.
+    [Fact]
+    public void ExceptionDataOfAJobIsShownAndTheProgramGoesOn()
+    {
+        File.WriteAllText(PrinterConnectSettings.GetXmlFileFullName("PrinterConnectSettings"),
+            "<DocumentElement><PrinterConnectSettings><ID>mw-2</ID><DriverName>TP80BE</DriverName><PortType>TCP/IP</PortType>"
+            + "<PortSettings>127.0.0.1,9100</PortSettings><DisplayInfo>TP80BE | TCP/IP | 127.0.0.1,9100 | </DisplayInfo></PrinterConnectSettings></DocumentElement>");
+        string expected = null, shown = null;
+        bool goesOn = false;
+        var t = new Timer { Interval = 300 };
+        t.Tick += (o, e) =>
+        {
+            var main = Application.OpenForms.OfType<FormFunctionTest>().SingleOrDefault();
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+            if (main == null) return;
+            if (box != null)
+            {
+                // The message box keeps its text in a private field.
+                shown = box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(box) as string).FirstOrDefault(v => v == expected);
+                box.Close();
+            }
+            else if (expected == null)
+            {
+                var list = Field<ucPrinterListWithConfigure>(main, "ucPrinterListWithConfigure1");
+                list.lstPrinter.SelectedIndex = -1;
+                expected = Assert.Throws<ExceptionData>(() => list.GetCurrentPortSettings()).Message;
+                Click(list.btnConnectTest);
+            }
+            else
+            {
+                goesOn = main.Visible;
+                main.Close();
+            }
+        };
+        t.Start();
+        try { typeof(FormFunctionTest).Assembly.GetType("JalnoTra.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }); }
+        finally { t.Dispose(); }
+        Assert.NotNull(shown);
+        Assert.True(goesOn);
     }
 }

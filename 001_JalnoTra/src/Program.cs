@@ -43,6 +43,9 @@ namespace JalnoTra
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // UI 线程的异常交给程序的异常处理器 (ExceptionData 显示其信息), 程序继续运行
+            Application.ThreadException += (sender, e) => CurrentProvider.ExceptionHandler.ProcessException(sender, e.Exception);
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
 
             GlobalUtilityVar.DoCreate();
             GlobalUtilityVar.Program_Main(args);

@@ -15,13 +15,15 @@ namespace BRITETO.Printer.Common
 
         /// <summary>
         /// The getter copies the two boxes into the settings, so what is typed reaches the settings
-        /// when PortSettings is read. A box that does not parse throws (FormatException).
+        /// when PortSettings is read. A box that does not parse is refused with ResourceMine.InvalidIP
+        /// (ExceptionData, Prompt), so the dialog's OK stops and the dialog stays open.
         /// </summary>
         public IPortSettings PortSettings
         {
             get
             {
-                portSettings.SetPortProperties(txtIP.Text.Trim(), txtPort.Text.Trim());
+                try { portSettings.SetPortProperties(txtIP.Text.Trim(), txtPort.Text.Trim()); }
+                catch (FormatException ex) { throw new ProvideBase.ExceptionData(ex, PrinterConfigure.ResourceMine.InvalidIP, ProvideBase.ExceptionAction.Prompt); }
                 return portSettings;
             }
             set
