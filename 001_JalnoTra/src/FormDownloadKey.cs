@@ -169,6 +169,7 @@ namespace JalnoTra
             if (string.IsNullOrEmpty(respStr))
             {
                 System.Windows.Forms.MessageBox.Show("The server does not have permissions configured！");
+                return "";
             }
             var tr = Base64Helper.Base64Decode(respStr);
             AllaVelDto cfg=null;
