@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using BRITETO.ControlsInfo.Res;
 using BRITETO.Printer;
-using BRITETO.ProvideBase;
 using JalnoTra;
 using Xunit;
 
@@ -62,16 +61,16 @@ public class MainWindowTests
         post.Invoke(null, new object[] { c.Handle, Enum.ToObject(msg, 0x202), IntPtr.Zero, (IntPtr)0x50005 }); // WM_LBUTTONUP
     }
 
-    // Connect test with no printer selected throws the list's ExceptionData; through the handler that
-    // Program.Main joins, the user gets its message in a message box and the main window stays open.
+    // Connect test with no printer selected throws the list's ExceptionData ("No printer selected."); through
+    // the handler that Program.Main joins, the user gets its message in a message box and the main window stays open.
     [Fact]
     public void ExceptionDataOfAJobIsShownAndTheProgramGoesOn()
     {
         File.WriteAllText(PrinterConnectSettings.GetXmlFileFullName("PrinterConnectSettings"),
             "<DocumentElement><PrinterConnectSettings><ID>mw-2</ID><DriverName>TP80BE</DriverName><PortType>TCP/IP</PortType>"
             + "<PortSettings>127.0.0.1,9100</PortSettings><DisplayInfo>TP80BE | TCP/IP | 127.0.0.1,9100 | </DisplayInfo></PrinterConnectSettings></DocumentElement>");
-        string expected = null, shown = null;
-        bool goesOn = false;
+        string expected = BRITETO.Printer.PrinterConfigure.ResourceMine.hasNoChoicePrinter, shown = null;
+        bool goesOn = false, clicked = false;
         var t = new Timer { Interval = 300 };
         t.Tick += (o, e) =>
         {
@@ -84,12 +83,12 @@ public class MainWindowTests
                 shown = box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(box) as string).FirstOrDefault(v => v == expected);
                 box.Close();
             }
-            else if (expected == null)
+            else if (!clicked)
             {
                 var list = Field<ucPrinterListWithConfigure>(main, "ucPrinterListWithConfigure1");
                 list.lstPrinter.SelectedIndex = -1;
-                expected = Assert.Throws<ExceptionData>(() => list.GetCurrentPortSettings()).Message;
                 Click(list.btnConnectTest);
+                clicked = true;
             }
             else
             {

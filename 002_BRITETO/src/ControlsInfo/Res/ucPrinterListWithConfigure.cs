@@ -564,6 +564,7 @@ namespace BRITETO.ControlsInfo.Res
         #region setResourcesMessage
         private void setResourcesMessage()
         {
+            this.hasNoChoicePrinter = BRITETO.Printer.PrinterConfigure.ResourceMine.hasNoChoicePrinter;
             this.printerListIsNull = BRITETO.Printer.PrinterConfigure.ResourceMine.printerListIsNull;
             this.justSupplyComTest = BRITETO.Printer.PrinterConfigure.ResourceMine.justSupplyComTest;
             this.connectSuccess = BRITETO.Printer.PrinterConfigure.ResourceMine.connectSuccess;
