@@ -18,9 +18,7 @@ public class EditionTests : IDisposable
     /// <summary>Opens the edition's window, its printer list holding the stand-in as the model.</summary>
     static Form Open(OemCompany edition, StandIn si, string model)
     {
-        File.WriteAllText(PrinterConnectSettings.GetXmlFileFullName("PrinterConnectSettings"),
-            $"<DocumentElement><PrinterConnectSettings><ID>ed-1</ID><DriverName>{model}</DriverName><PortType>TCP/IP</PortType>"
-            + $"<PortSettings>127.0.0.1,{si.Port}</PortSettings><DisplayInfo>{model} | TCP/IP | 127.0.0.1,{si.Port} | </DisplayInfo></PrinterConnectSettings></DocumentElement>");
+        StandIn.List($"ed-1 {model} {si.Port}");
         typeof(FormFunctionTest).Assembly.GetType("JalnoTra.Program").GetField("ProgramType").SetValue(null, "");
         Standard.company = edition;
         GlobalCmnDalnerixVar.CreateOTCIs = false;
@@ -38,24 +36,8 @@ public class EditionTests : IDisposable
         GlobalCmnDalnerixVar.CheckOemTC();
     }
 
-    /// <summary>Clicks a button of the window; a timer answers Yes to the message boxes it shows and returns their texts.</summary>
-    static string Click(Form form, string button)
-    {
-        string texts = "";
-        var t = new System.Windows.Forms.Timer { Interval = 300 };
-        t.Tick += (o, e) =>
-        {
-            foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-            {
-                texts += m.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(m) + "\n";
-                m.DialogResult = DialogResult.Yes;
-            }
-        };
-        t.Start();
-        try { ((Button)form.Controls.Find(button, true)[0]).PerformClick(); }
-        finally { t.Dispose(); }
-        return texts;
-    }
+    /// <summary>Clicks a button of the window; returns the texts of the message boxes it shows, each answered Yes.</summary>
+    static string Click(Form form, string button) => StandIn.Messages(((Button)form.Controls.Find(button, true)[0]).PerformClick);
 
     /// <summary>The stand-in's log once it holds text (or after 3 s).</summary>
     static string LogWith(StandIn si, string text)

@@ -10,7 +10,6 @@ using BRITETO.Printer;
 using BRITETO.Printer.PrinterConfigure;
 using JalnoTra;
 using Xunit;
-using Timer = System.Windows.Forms.Timer;
 
 // Jobs of the main window and its dialogs, each through its own button or menu handler.
 public class MainWindowJobTests
@@ -21,16 +20,14 @@ public class MainWindowJobTests
     {
         using (var si = new StandIn())
         {
-            File.WriteAllText(PrinterConnectSettings.GetXmlFileFullName("PrinterConnectSettings"),
-                "<DocumentElement><PrinterConnectSettings><ID>ct-1</ID><DriverName>TP80BE</DriverName><PortType>TCP/IP</PortType>"
-                + $"<PortSettings>127.0.0.1,{si.Port}</PortSettings><DisplayInfo>TP80BE | TCP/IP | 127.0.0.1,{si.Port} | </DisplayInfo></PrinterConnectSettings></DocumentElement>");
+            StandIn.List("ct-1 TP80BE " + si.Port);
             using (var form = MainWindowTests.Open(""))
             {
                 var list = MainWindowTests.Field<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1");
-                Assert.Equal(GlobalLang_ResourceMine.connectSuccess, Message(list.btnConnectTest.PerformClick));
+                Assert.Equal(GlobalLang_ResourceMine.connectSuccess, StandIn.Messages(list.btnConnectTest.PerformClick));
                 si.Dispose();
                 Thread.Sleep(500);
-                Assert.StartsWith(string.Format(ResourceMine.cannotConnectTCPIPPort, "127.0.0.1", si.Port), Message(list.btnConnectTest.PerformClick));
+                Assert.StartsWith(string.Format(ResourceMine.cannotConnectTCPIPPort, "127.0.0.1", si.Port), StandIn.Messages(list.btnConnectTest.PerformClick));
                 form.Close();
             }
         }
@@ -48,7 +45,7 @@ public class MainWindowJobTests
             Ctl<RichTextBox>(form, "txtBoxTest").Text = "1F 1F 02";
             Ctl<TextBox>(form, "txtReceiveDataLength").Text = "3";
             Ctl<CheckBox>(form, "chkSendAndReceive").Checked = true;
-            Message(Ctl<Button>(form, "btnSending").PerformClick);
+            StandIn.Messages(Ctl<Button>(form, "btnSending").PerformClick);
             Assert.Equal("45 53 43 ", Ctl<TextBox>(form, "txtReceiveBuffer").Text);
             form.Close();
         }
@@ -81,23 +78,4 @@ public class MainWindowJobTests
 
     static void Invoke(Form form, string handler) =>
         form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-
-    /// <summary>Runs an action; a timer closes the message box it shows and returns its text.</summary>
-    static string Message(Action a)
-    {
-        string text = null;
-        var t = new Timer { Interval = 300 };
-        t.Tick += (o, e) =>
-        {
-            foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-            {
-                text = (string)m.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m);
-                m.Close();
-            }
-        };
-        t.Start();
-        try { a(); }
-        finally { t.Dispose(); }
-        return text;
-    }
 }

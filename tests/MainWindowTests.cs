@@ -31,9 +31,7 @@ public class MainWindowTests
     [Fact]
     public void OpensWithThePrinterListAndFactoryControls()
     {
-        File.WriteAllText(PrinterConnectSettings.GetXmlFileFullName("PrinterConnectSettings"),
-            "<DocumentElement><PrinterConnectSettings><ID>mw-1</ID><DriverName>TP80BE</DriverName><PortType>TCP/IP</PortType>"
-            + "<PortSettings>127.0.0.1,9100</PortSettings><DisplayInfo>TP80BE | TCP/IP | 127.0.0.1,9100 | </DisplayInfo></PrinterConnectSettings></DocumentElement>");
+        StandIn.List("mw-1 TP80BE 9100");
         using (var form = Open("-Factory"))
         {
             var list = Field<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1");
@@ -66,9 +64,7 @@ public class MainWindowTests
     [Fact]
     public void ExceptionDataOfAJobIsShownAndTheProgramGoesOn()
     {
-        File.WriteAllText(PrinterConnectSettings.GetXmlFileFullName("PrinterConnectSettings"),
-            "<DocumentElement><PrinterConnectSettings><ID>mw-2</ID><DriverName>TP80BE</DriverName><PortType>TCP/IP</PortType>"
-            + "<PortSettings>127.0.0.1,9100</PortSettings><DisplayInfo>TP80BE | TCP/IP | 127.0.0.1,9100 | </DisplayInfo></PrinterConnectSettings></DocumentElement>");
+        StandIn.List("mw-2 TP80BE 9100");
         string expected = BRITETO.Printer.PrinterConfigure.ResourceMine.hasNoChoicePrinter, shown = null;
         bool goesOn = false, clicked = false;
         var t = new Timer { Interval = 300 };

@@ -1,6 +1,11 @@
 using System;
 using System.Diagnostics;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BRITETO.ControlsInfo.Res;
 using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
 
@@ -40,6 +45,33 @@ public sealed class StandIn : IDisposable
     }
 
     public string Log => File.ReadAllText(LogFile);
+
+    /// <summary>Writes the program's printer list: TCP/IP rows on 127.0.0.1 given as "ID model port".</summary>
+    public static void List(params string[] rows)
+    {
+        File.WriteAllText(PrinterConnectSettings.GetXmlFileFullName("PrinterConnectSettings"), "<DocumentElement>"
+            + string.Concat(rows.Select(r => r.Split(' ')).Select(r => $"<PrinterConnectSettings><ID>{r[0]}</ID><DriverName>{r[1]}</DriverName><PortType>TCP/IP</PortType>"
+            + $"<PortSettings>127.0.0.1,{r[2]}</PortSettings><DisplayInfo>{r[1]} | TCP/IP | 127.0.0.1,{r[2]} | </DisplayInfo></PrinterConnectSettings>")) + "</DocumentElement>");
+    }
+
+    /// <summary>Runs an action; a timer answers Yes to the message boxes it shows and returns their texts, one a line.</summary>
+    public static string Messages(Action a)
+    {
+        var texts = new List<string>();
+        var t = new Timer { Interval = 300 };
+        t.Tick += (o, e) =>
+        {
+            foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+            {
+                texts.Add((string)m.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(m));
+                m.DialogResult = DialogResult.Yes;
+            }
+        };
+        t.Start();
+        try { a(); }
+        finally { t.Dispose(); }
+        return string.Join("\n", texts);
+    }
 
     public void Dispose()
     {

@@ -20,9 +20,7 @@ public class ToolMenuTests
     /// <summary>The main window listing TCP/IP printer rows given as "ID model port".</summary>
     static FormFunctionTest Open(params string[] rows)
     {
-        File.WriteAllText(PrinterConnectSettings.GetXmlFileFullName("PrinterConnectSettings"), "<DocumentElement>"
-            + string.Concat(rows.Select(r => r.Split(' ')).Select(r => $"<PrinterConnectSettings><ID>{r[0]}</ID><DriverName>{r[1]}</DriverName><PortType>TCP/IP</PortType>"
-            + $"<PortSettings>127.0.0.1,{r[2]}</PortSettings><DisplayInfo>{r[1]} | TCP/IP | 127.0.0.1,{r[2]} | </DisplayInfo></PrinterConnectSettings>")) + "</DocumentElement>");
+        StandIn.List(rows);
         typeof(FormFunctionTest).Assembly.GetType("JalnoTra.Program").GetField("ProgramType").SetValue(null, "-Factory");
         GlobalCmnDalnerixVar.CheckOemTC();
         var form = new FormFunctionTest(new string[0]);
