@@ -76,22 +76,26 @@ public class DialogTests
         }
     }
 
-    // A code page set in the code page dialog is the one the dialog shows when it is opened again.
-    [Fact]
-    public void CodePageSetIsShownWhenTheDialogIsReopened()
+    // A code page set in the code page dialog is the one the dialog shows when it is opened again
+    // (TP806L by GS ( E, TP585 by key 301); the main window closes the port after each dialog.
+    [Theory]
+    [InlineData("TP806L", "WPC1253")]
+    [InlineData("TP585", "ABICOMP")]
+    public void CodePageSetIsShownWhenTheDialogIsReopened(string model, string codePage)
     {
-        using (var si = new StandIn("TP806L"))
+        using (var si = new StandIn(model))
         {
-            BasePrinter printer = si.Printer("TP806L");
+            BasePrinter printer = si.Printer(model);
             var set = new BRITETO.PrinterSetting.FormCodeTableSetting { WhichProtocol = BasePrinter.ESC_PROTOCOL };
             set.SetPrinter(printer);
             Run(set, "FormCodeTableSetting_Load");
-            set.Controls.Find("cmbCodeTable", true)[0].Text = "WPC1253";
+            set.Controls.Find("cmbCodeTable", true)[0].Text = codePage;
             Run(set, "btnSetting_Click");
+            printer.ClosePort();
             var again = new BRITETO.PrinterSetting.FormCodeTableSetting { WhichProtocol = BasePrinter.ESC_PROTOCOL };
             again.SetPrinter(printer);
             Run(again, "FormCodeTableSetting_Load");
-            Assert.Equal("WPC1253", again.Controls.Find("cmbCodeTable", true)[0].Text);
+            Assert.Equal(codePage, again.Controls.Find("cmbCodeTable", true)[0].Text);
         }
     }
 

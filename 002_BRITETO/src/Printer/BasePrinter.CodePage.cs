@@ -18,7 +18,8 @@ namespace BRITETO.Printer
 
         #region 代码页表
         /// <summary>
-        /// ESC/POS 代码页 (ESC t n numbering; the vendor pages take free numbers).
+        /// ESC/POS 代码页 (ESC t n numbering; the vendor pages take free numbers). Last the VISCII
+        /// page under the title FormCodeTableSetting adds for the models allowed it.
         /// </summary>
         private static readonly object[,] CODEPAGE_ESC = new object[,]
         {
@@ -36,7 +37,7 @@ namespace BRITETO.Printer
             { 53, "CP1048" }, { 54, "ISO-8859-1(West Europe)" }, { 55, "ISO-8859-3(Latin 3)" },
             { 56, "ISO-8859-4(Baltic)" }, { 57, "ISO-8859-5(Cyrillic)" }, { 58, "ISO-8859-6(Arabic)" },
             { 59, "ISO-8859-8(Hebrew)" }, { 60, "ISO-8859-9(Turkish)" }, { 61, "CP790" }, { 62, "CP790-2" },
-            { 255, "Default" },
+            { 255, "Default" }, { 69, "VISCII:69" },
         };
 
         /// <summary>
@@ -74,6 +75,22 @@ namespace BRITETO.Printer
             "WPC1257", "WPC1258(Vietnamese)", "MIK(Cyrillic)", "PC755(Latin 2)", "Iran", "Iran II", "Latvian",
             "ISO-8859-1(WestEur)", "ISO-8859-3", "ISO-8859-4(Baltic)", "ISO-8859-5", "ISO-8859-6(Arabic)", "ISO-8859-8",
             "ISO-8859-9(Turkish)", "PC856", "PC3848(ABICOMP)", "MONGOLIAN", "VISCII", "CP790", "CP1048", "CP790-2"
+        };
+
+        /// <summary>
+        /// CODEPAGE_PPTII_A's numbers under the names of the list the TP585L models show (CODEPAGE_ESC's);
+        /// CODEPAGE_PPTII_A's own names are the list of the PPTII-A with the newer font.
+        /// </summary>
+        private static readonly string[] CODEPAGE_PPTII_A_ESC = new string[]
+        {
+            "PC437(USA:Standard Europe)", "Katakana", "PC850(Multilingual)", "PC860(Portuguese)", "PC863(Canadian-French)",
+            "PC865(Nordic)", "PC857(Turkish)", "PC737(Greek)", "ISO8859-7(Greek)", "WPC1252", "PC866(Cyrillic #2)",
+            "PC852(Latin 2)", "PC858(Euro)", "KU42", "TIS11(Thai)", "TIS18(Thai)", "PC720", "WPC775", "PC855(Cyrillic)",
+            "PC862(Hebrew)", "PC864(Arabic)", "ISO8859-2(Latin2)", "ISO8859-15(Latin9)", "WPC1252", "ISO8859-7(Greek)",
+            "WPC1250", "WPC1251(Cyrillic)", "WPC1253", "WPC1254", "WPC1255", "WPC1256", "WPC1257", "WPC1258",
+            "MIK(Cyrillic/Bulgarian)", "CP755(East Europe,Latvian 2)", "Iran", "Iran II", "Latvian", "ISO-8859-1(West Europe)",
+            "ISO-8859-3(Latin 3)", "ISO-8859-4(Baltic)", "ISO-8859-5(Cyrillic)", "ISO-8859-6(Arabic)", "ISO-8859-8(Hebrew)",
+            "ISO-8859-9(Turkish)", "PC856", "ABICOMP", "MONGOLIAN", "VISCII:69", "CP790", "CP1048", "CP790-2"
         };
 
         private static readonly string[] CODEPAGE_A200U = new string[]
@@ -218,7 +235,7 @@ namespace BRITETO.Printer
 
         public string GetCodeTableIndex_PPTII_A(string tmpfName, string tmpfIndex)
         {
-            return M_MapCodePage(CODEPAGE_PPTII_A, tmpfName, tmpfIndex);
+            return M_MapCodePage(GlobalConst.PPTII_A_COM_NewParameterSetting.Contains("," + ModelName + ",") ? CODEPAGE_PPTII_A : CODEPAGE_PPTII_A_ESC, tmpfName, tmpfIndex);
         }
 
         public string GetA200UCodeTableIndex(string tmpfName, string tmpfIndex)
@@ -241,7 +258,7 @@ namespace BRITETO.Printer
 
         /// <summary>
         /// Code page names for a list number (CODEPAGE_DALNERIX, _HMA_T300: the ESC/POS table
-        /// without "Default"; _MPTII: the MPT-II list). Every name maps back with GetCodeTableIndex.
+        /// without "Default" and VISCII; _MPTII: the MPT-II list). Every name maps back with GetCodeTableIndex.
         /// </summary>
         public string[] GetCodePageList(int tmpfList)
         {
@@ -249,7 +266,7 @@ namespace BRITETO.Printer
             {
                 return (string[])CODEPAGE_MPTII.Clone();
             }
-            int n = CODEPAGE_ESC.GetLength(0);
+            int n = CODEPAGE_ESC.GetLength(0) - 1;
             string[] tmpvList = new string[n - 1];
             for (int i = 0; i < n - 1; i++)
             {

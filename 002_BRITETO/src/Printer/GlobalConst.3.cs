@@ -92,12 +92,9 @@ namespace BRITETO.Printer
                 + GlobalPrintConst.GetDef__CModelName_2070() + "," + GlobalPrintConst.GetDef__CModelName_2056() + "," + GlobalPrintConst.GetDef__CModelName_1069()
                 + "," + GlobalPrintConst.GetDef__CModelName_2071() + ",CX418," + GlobalPrintConst.GetDef__CModelName_1074()
                 + ",TP-450E,SAT15TUS,SAT15T2U,SAT23TUS,SAT23TUSE,SAT38TUSE,SATQ10BT,SATQ10USE,TP58 BT,";
-        public static string IsbtnCodePageSetting_Read = ",TP80BE,TP80BE-F," + GlobalPrintConst.GetDef__CModelName_TP80BE__F80() + ",TP80BL,"
-                + GlobalPrintConst.GetDef__CModelName_TP80BL__F80U() + ",TP80CL,TP806L,AG80L," + GlobalPrintConst.GetDef__CModelName_2078() + ","
-                + GlobalPrintConst.GetDef__CModelName_TP80BL__TP85U() + "," + GlobalPrintConst.GetDef__CModelName_TP80BE__TP85E()
-                + ",T3180,TP80N-W,TP80NB-W,POS80N-W,POS80NB-W," + GlobalPrintConst.GetBas__CModelName_1062() + ",TP585,"
-                + GlobalPrintConst.GetBas__CModelName_TP585L() + ",TP585i,TP585W,TP582L,PPTII-A(ETH),PPTII-A(LPT),PPTII-A(COM),"
-                + GlobalPrintConst.GetDef__CModelName_PPTII_A_COM__TP57() + ",";
+        // 由 GS ( E 读码页的机型: 写码页走 SetCodeTable (CodepageSave) 或 ESC t 的; TP585L、PPTII-A (新字库)
+        // 与 CodePageKey_322 的机型由 FormCodeTableSetting 的各自分支读它们写的键.
+        public static string IsbtnCodePageSetting_Read = ",TP806L,TP809-F,TP-450E,PPTII-A(ETH),PPTII-A(LPT),";
         public static string NoABICOMP = ",SMP-M250,MPD2,MPT-II(BT4.0),MPT-II,MPT-III,MPTII-LV,SMP-M240L,MLP2,MPTEII,MPT8,";
         public static string TP585LCodepageSetting = ",TP585," + GlobalPrintConst.GetBas__CModelName_TP585L() + ",TP585i,TP585W,TP582L,";
         public static string CodePageKey_322 = ",TP80BE,TP80BE-F," + GlobalPrintConst.GetDef__CModelName_TP80BE__F80() + ",TP80BL,"
