@@ -42,11 +42,11 @@ public class MainWindowJobTests
         {
             form.SetPrinter(si.Printer());
             form.Show();
-            Ctl<RichTextBox>(form, "txtBoxTest").Text = "1F 1F 02";
-            Ctl<TextBox>(form, "txtReceiveDataLength").Text = "3";
-            Ctl<CheckBox>(form, "chkSendAndReceive").Checked = true;
-            StandIn.Messages(Ctl<Button>(form, "btnSending").PerformClick);
-            Assert.Equal("45 53 43 ", Ctl<TextBox>(form, "txtReceiveBuffer").Text);
+            MainWindowTests.Field<RichTextBox>(form, "txtBoxTest").Text = "1F 1F 02";
+            MainWindowTests.Field<TextBox>(form, "txtReceiveDataLength").Text = "3";
+            MainWindowTests.Field<CheckBox>(form, "chkSendAndReceive").Checked = true;
+            StandIn.Messages(MainWindowTests.Field<Button>(form, "btnSending").PerformClick);
+            Assert.Equal("45 53 43 ", MainWindowTests.Field<TextBox>(form, "txtReceiveBuffer").Text);
             form.Close();
         }
     }
@@ -73,8 +73,6 @@ public class MainWindowJobTests
             Thread.CurrentThread.CurrentUICulture = ui;
         }
     }
-
-    static T Ctl<T>(Form form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
     static void Invoke(Form form, string handler) =>
         form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });

@@ -25,7 +25,7 @@ public class MainWindowTests
 
     internal static T Field<T>(Form form, string name)
     {
-        return (T)typeof(FormFunctionTest).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
     }
 
     [Fact]

@@ -17,15 +17,11 @@ public class ToolMenuTests
 {
     const BindingFlags Priv = BindingFlags.NonPublic | BindingFlags.Instance;
 
-    /// <summary>The main window listing TCP/IP printer rows given as "ID model port".</summary>
+    /// <summary>The main window (-Factory) listing TCP/IP printer rows given as "ID model port".</summary>
     static FormFunctionTest Open(params string[] rows)
     {
         StandIn.List(rows);
-        typeof(FormFunctionTest).Assembly.GetType("JalnoTra.Program").GetField("ProgramType").SetValue(null, "-Factory");
-        GlobalCmnDalnerixVar.CheckOemTC();
-        var form = new FormFunctionTest(new string[0]);
-        form.Show();
-        return form;
+        return MainWindowTests.Open("-Factory");
     }
 
     /// <summary>
@@ -53,7 +49,7 @@ public class ToolMenuTests
                 }
         };
         t.Start();
-        try { ((ToolStripMenuItem)typeof(FormFunctionTest).GetField(item, Priv).GetValue(form)).PerformClick(); }
+        try { MainWindowTests.Field<ToolStripMenuItem>(form, item).PerformClick(); }
         finally { t.Dispose(); }
         return shown;
     }
@@ -66,7 +62,7 @@ public class ToolMenuTests
         using (var si = new StandIn())
         using (var form = Open("tm-1 TP801 1", "tm-2 TP801 " + si.Port))
         {
-            var list = (ucPrinterListWithConfigure)typeof(FormFunctionTest).GetField("ucPrinterListWithConfigure1", Priv).GetValue(form);
+            var list = MainWindowTests.Field<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1");
             list.lstPrinter.SelectedValue = "tm-1";
             form.Action_CheckSetCurrentPrinter(false);
             list.lstPrinter.SelectedValue = "tm-2";
