@@ -3490,6 +3490,7 @@ namespace JalnoTra
 
 		private void mitemGetBritetoName_Click(object sender, EventArgs e)
 		{
+			Action_CheckSetCurrentPrinter(false);
 			GlobalDevBriteto.CheckDevBritetoName();
 		}
 
