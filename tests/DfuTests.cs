@@ -132,6 +132,7 @@ public class DfuTests
     {
         string message = null;
         OpenFileDialog dlg = (OpenFileDialog)typeof(FormDFU).GetField("openFileDialog1", Priv).GetValue(form);
+        dlg.InitialDirectory = Path.GetDirectoryName(file);   // else Mono opens its last or Desktop folder, which may not exist
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
         timer.Interval = 50;
         timer.Tick += delegate
