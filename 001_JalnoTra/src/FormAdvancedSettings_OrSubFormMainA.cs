@@ -40,6 +40,14 @@ namespace JalnoTra
 			bool tmpf_ToClearReadBuf,
 			bool tmpf_ToSupportBidi)
 		{
+			// The port is opened only when asked and not already open, so repeated calls do not
+			// reopen it.
+			if ( tmpf_ToOpenPort == true
+				&& tmpf_printer.IsPortOpen == false)
+			{
+				tmpf_printer.OpenPort();
+			}
+
 			// Old data is read out before the protocol query so it is not taken for the query's
 			// reply.
 			if ( tmpf_ToClearReadBuf == true
@@ -61,14 +69,6 @@ namespace JalnoTra
 			if (tmpf_ToSupportBidi == true)
 			{
 				Boolean tmpf_SupportBidi = tmpf_printer.SupportBidi;
-			}
-
-			// The port is opened only when asked and not already open, so repeated calls do not
-			// reopen it.
-			if ( tmpf_ToOpenPort == true
-				&& tmpf_printer.IsPortOpen == false)
-			{
-				tmpf_printer.OpenPort();
 			}
 
 		}
@@ -171,6 +171,11 @@ namespace JalnoTra
 					// sequences chosen below.
 					String tmpf_String = "\x1b\x1c\x26\x20\x56\x31\x20\x64\x6f\x20\x22\x6c\x6f\x63\x61\x74\x5f\x6c\x65\x61\x72\x6e\x22\x0d\x0a\x02";
 					Byte[] b = System.Text.ASCIIEncoding.Default.GetBytes(tmpf_String);
+
+					if (tmpf_printer.IsPortOpen == false)
+					{
+						tmpf_printer.OpenPort();
+					}
 
 					tmpf_printer.WriteData(b, b.Length);				
 				}
