@@ -13,7 +13,7 @@ namespace JalnoTra
 	public class FormBlackMarkSetting : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// This holds the last reply to the read command. Write compares each control against it,
+		/// This holds the last reply to the read command, updated with what each write sends. Write compares each control against it,
 		/// so only changed settings are sent. Until a read succeeds it is all zeros.
 		/// </summary>
 		private byte[] bArrRead=new byte[10]; //读取时存放返回的数据
@@ -197,6 +197,7 @@ namespace JalnoTra
                     // Set when either offset is sent. VFCmd is then appended after all other
                     // commands.
                     bool hasFeed = false;
+                    byte[] written = (byte[])bArrRead.Clone();
 
                     byte[] VFCmd = new byte[] { 0x1D, 0x28, 0x4D, 0x02, 0x00, 0x01, 0x01 };
 
@@ -206,6 +207,7 @@ namespace JalnoTra
                     {
                         tBuffer1 = new byte[] { 0x12, 0xB9, 0xA4, 0xB3, 0xCC, 0xC3, 0xFC, 0xC1, 0xEE, 0xF4, 0x01, 0x4F, 0x00 };
                         tBuffer1[12] = (byte)((this.chkUseBlackMark.Checked) ? 1 : 0);
+                        written[0] = tBuffer1[12];
                         // Vendor commands are prepended (tBuffer1, buf), while the offset and
                         // length commands below are appended (buf, tBuffer1).
                         buf = printer.UnionArray(tBuffer1, buf);
@@ -214,6 +216,7 @@ namespace JalnoTra
 					// 传感器位置:左...
                     if (bArrRead[1] != (this.rdoLeft.Checked ? 0 : this.rdoCenter.Checked ? 1 : 2))
                     {
+                        written[1] = (byte)(this.rdoLeft.Checked ? 0 : this.rdoCenter.Checked ? 1 : 2);
                         // Byte 11 stays 0x4C for the left sensor and is replaced by 'M' for center
                         // or 'N' for the second left position.
                         tBuffer1 = new byte[] { 0x12, 0xB9, 0xA4, 0xB3, 0xCC, 0xC3, 0xFC, 0xC1, 0xEE, 0xF4, 0x01, 0x4C };                        
@@ -234,6 +237,7 @@ namespace JalnoTra
                     {
                         tBuffer1 = new byte[] { 0x12, 0xB9, 0xA4, 0xB3, 0xCC, 0xC3, 0xFC, 0xC1, 0xEE, 0xF4, 0x01, 0x46, 0x00 };
                         tBuffer1[12] = (byte)((this.chkBlackMarkAutoLocate.Checked) ? 1 : 0);
+                        written[2] = tBuffer1[12];
                         buf = printer.UnionArray(tBuffer1, buf);
                     }
 
@@ -242,6 +246,7 @@ namespace JalnoTra
                     {
 						tBuffer1= new byte[]{0x12,0xB9,0xA4,0xB3,0xCC,0xC3,0xFC,0xC1,0xEE,0xF4,0x01, 0x43,0x00};								
 						tBuffer1[12]=(byte)((this.chkAutoCutPaper.Checked)?1:0);
+						written[3] = tBuffer1[12];
                         buf = printer.UnionArray(tBuffer1, buf);
 					}
 
@@ -258,6 +263,9 @@ namespace JalnoTra
                         n = (int)Math.Round(Math.Abs(n) / iDpi); //转换为实际进纸量
                         tBuffer1[7] = (byte)(n % 256);
                         tBuffer1[8] = (byte)(n / 256);
+                        written[4] = tBuffer1[6];
+                        written[5] = tBuffer1[7];
+                        written[6] = tBuffer1[8];
                         buf = printer.UnionArray(buf, tBuffer1);
                         hasFeed = true;
                     }
@@ -269,6 +277,9 @@ namespace JalnoTra
                         tBuffer1 = new byte[] { 0x1D, 0x28, 0x46, 0x04, 0x00, 0x02, 0x00, 0x00, 0x00 };
                         tBuffer1[6] = (byte)((n > 0) ? 0 : 1);//进纸量 方向
                         n = (int)Math.Round(Math.Abs(n) / iDpi); //转换为实际进纸量
+                        written[7] = tBuffer1[6];
+                        written[8] = (byte)(n % 256);
+                        written[9] = (byte)(n / 256);
 
                         tBuffer1[7] = (byte)(n % 256);
                         tBuffer1[8] = (byte)(n / 256);
@@ -299,6 +310,7 @@ namespace JalnoTra
                         if (hasFeed)
                             buf = printer.UnionArray(buf, VFCmd);
                         printer.WriteData(buf, buf.Length);
+                        bArrRead = written;
                         // Models in IsbtnBlackMarkSettingNoRestar get the CodePageOK message, and
                         // all others get SavingSettingOK. The model name is wrapped in single
                         // quotes here, unlike the comma form in PrinterName.
