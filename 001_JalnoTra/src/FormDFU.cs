@@ -24,6 +24,7 @@ namespace JalnoTra
 
         private USBDevice usbDevice_ = null;
         private USBDeviceInfo deviceInfo = null;
+        private System.Threading.Thread dfuThread = null;
 
         public bool DFU_OK = false;
 
@@ -336,6 +337,7 @@ namespace JalnoTra
             this.btnCancel.Visible = true;
 
             System.Threading.Thread DFUThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.Thread_DFU));
+            this.dfuThread = DFUThread;
             DFUThread.Start();
         }
 
@@ -365,6 +367,10 @@ namespace JalnoTra
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            if (this.dfuThread != null && this.dfuThread.IsAlive)
+            {
+                return;
+            }
             this.Close();
         }
 
