@@ -92,10 +92,9 @@ namespace JalnoTra
                 // other name, both machine code flags stay false and the result stays true.
                 if (GlobalCmnVar.ContainsBritetoName(GlobalDalnerixVar.PrinterBasName, GlobalConst.FTN_BritetoMachineCode_ToDoGet__01_IsY))
                 {
-                    // This reads from the form's printer field, not from tmpfBritetoObj, so the port
-                    // opened above belongs to the passed object. The wait flag is always false
-                    // here.
-                    tmpfResult = GlobalDevBriteto.GetBritetoMachineCode(ref tmpfMachineCode_Str, printer, (PrinterGDS)null, (Command_Key)null, ref tmpfResponse_Str_Tmp, tmpfWaitResponse);
+                    // This reads from tmpfBritetoObj, the same object whose port was opened above.
+                    // The wait flag is always false here.
+                    tmpfResult = GlobalDevBriteto.GetBritetoMachineCode(ref tmpfMachineCode_Str, tmpfBritetoObj, (PrinterGDS)null, (Command_Key)null, ref tmpfResponse_Str_Tmp, tmpfWaitResponse);
                     if (tmpfResult)
                     {
                         tmpfMachineCode_Str = tmpfMachineCode_Str.Trim();
