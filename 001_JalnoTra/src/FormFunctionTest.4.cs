@@ -80,6 +80,8 @@ namespace JalnoTra
                 // ReadData switches image handling from manage mode to F-mode download.
                 if (GlobalConst.TP585L_NewVersion.Contains(strPrinterName))
                 {
+                    if (this.portChanged)
+                        this.SetCurrentPrinter();
                     byte[] sendData = { 0x1B, 0x1C, (byte)'&', (byte)' ',
                                               (byte)'V', (byte)'1', (byte)' ',
                                               (byte)'g', (byte)'e', (byte)'t', (byte)'k', (byte)'e', (byte)'y',
@@ -169,11 +171,11 @@ namespace JalnoTra
         private void DataReceivedAction(byte[] data)
         {
             byte[] tempBuffer = new byte[16];
-            int ret = this.currentPort.ReadData(tempBuffer, 0, 16);
+            int ret = 0;
 
             if (data == null || data.Length == 0)
             {
-                this.currentPort.ReadData(tempBuffer, 0, 16);
+                ret = this.currentPort.ReadData(tempBuffer, 0, 16);
                 data = new byte[ret];
                 for (int i = 0; i < ret; ++i)
                 {
