@@ -675,10 +675,13 @@ namespace JalnoTra
 			}
 			finally
 			{
-				// The timeout is logged and the port is closed on every path after the try is
-				// entered, including the early returns.
-				BRITETO.Printer.GlobalUtilityVar.TempLog(printer.ReadTimeout.ToString());
-				printer.ClosePort();
+				// When a printer is set, the timeout is logged and the port is closed on every path
+				// after the try is entered, including the early returns.
+				if ((object)printer != null)
+				{
+					BRITETO.Printer.GlobalUtilityVar.TempLog(printer.ReadTimeout.ToString());
+					printer.ClosePort();
+				}
 			}
 		}
 
