@@ -1036,7 +1036,7 @@ namespace JalnoTra
                         // protocol for this restore.
                         if (GlobalConst.StarProtocol.Contains(strPrinterName) && printer.iWhichProtocol == BasePrinter.ESC_PROTOCOL)
                         {
-                            if (printer.IsPortOpen)
+                            if (!printer.IsPortOpen)
                             {
                                 printer.OpenPort();
                             }
@@ -1058,12 +1058,10 @@ namespace JalnoTra
                         FormManageImages manageImages = new FormManageImages();
                         manageImages.SetPrinter(printer, false, printer.iWhichProtocol);
                         manageImages.ShowDialog();
-                        // The restore uses the literal 1, which assumes ESC_PROTOCOL equals 1. The
-                        // switch below also treats case 1 as a text command, so this value needs
-                        // checking before it is relied on.
-                        if (GlobalConst.StarProtocol.Contains(strPrinterName) && tempWhich == 1)
+                        // The restore runs only when the original protocol was ESC.
+                        if (GlobalConst.StarProtocol.Contains(strPrinterName) && tempWhich == BasePrinter.ESC_PROTOCOL)
                         {
-                            if (printer.IsPortOpen)
+                            if (!printer.IsPortOpen)
                             {
                                 printer.OpenPort();
                             }
@@ -1185,7 +1183,7 @@ namespace JalnoTra
                             int tempWhich2 = printer.iWhichProtocol;
                             if (GlobalConst.StarProtocol.Contains(strPrinterName))
                             {
-                                if (printer.IsPortOpen)
+                                if (!printer.IsPortOpen)
                                 {
                                     printer.OpenPort();
                                 }
