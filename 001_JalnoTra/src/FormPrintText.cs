@@ -22,6 +22,7 @@ namespace JalnoTra
         /// While it is set, sending uses the chunk list instead of the text box.
         /// </summary>
         private bool isOutMemory = false;
+        private bool isSendingChunk = false;
         private bool isUS;
         public void SetIsUS(bool isus)
         {
@@ -65,7 +66,7 @@ namespace JalnoTra
             {
                 this.txtPath.Text = this.ofdSelect.FileName;
                 string path = txtPath.Text.Trim();
-                using (System.IO.BinaryReader br = new System.IO.BinaryReader(File.Open(path, FileMode.Open)))
+                using (System.IO.BinaryReader br = new System.IO.BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     // 1024 * 400 = 409,600 bytes per chunk.
                     const int BufferLengh = 1024 * 400;
@@ -117,10 +118,18 @@ namespace JalnoTra
 
         private void PrintFile()
         {
-            for (int i = 0; i < SendString.Count; i++)
+            isSendingChunk = true;
+            try
             {
-                this.messageInfo = SendString[i].ToString();
-                Printing();
+                for (int i = 0; i < SendString.Count; i++)
+                {
+                    this.messageInfo = SendString[i].ToString();
+                    Printing();
+                }
+            }
+            finally
+            {
+                isSendingChunk = false;
             }
         }
 
@@ -286,7 +295,7 @@ namespace JalnoTra
             int temp;
             string strReturn = "";
             txtinfo.Replace("0x", "");
-            string[] hexStr = txtinfo.Split(' ');
+            string[] hexStr = txtinfo.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string txtValue in hexStr)
             {
                 txtValue.Replace("0x", " ");
@@ -318,7 +327,7 @@ namespace JalnoTra
             foreach (int t in bytes)
             {
                 messageValue = string.Format("0x{0:X2}", t) + " ";
-                bytes[k++] = Convert.ToByte(messageValue);
+                bytes[k++] = Convert.ToByte(messageValue.Trim(), 16);
             }
             return bytes;
         }
@@ -336,7 +345,7 @@ namespace JalnoTra
         }
 
         /// <summary>
-        /// This sends messageInfo in the current mode. Text is sent in the system default encoding
+        /// This sends messageInfo in the current mode. Text is sent in the printer's encoding
         /// with "\n" widened to "\r\n".
         /// </summary>
         public void PrintTestInfo()
@@ -344,19 +353,26 @@ namespace JalnoTra
             string messageValue = this.messageInfo;
             bool isText = this.rbtnText.Checked;
             int i;
-            // In chunked mode each stored chunk is routed back through Printing, which decides
-            // again between stop, single send and repeat.
-            if (isOutMemory)
+            // In chunked mode each stored chunk is sent in turn in the current mode.
+            if (isOutMemory && !isSendingChunk)
             {
-                for (i = 0; i < SendString.Count; i++)
+                isSendingChunk = true;
+                try
                 {
-                    messageInfo = SendString[i].ToString();
-                    Printing();
+                    for (i = 0; i < SendString.Count; i++)
+                    {
+                        messageInfo = SendString[i].ToString();
+                        PrintTestInfo();
+                    }
+                }
+                finally
+                {
+                    isSendingChunk = false;
                 }
             }
             else if (isText)
             {
-                byte[] rel = System.Text.Encoding.Default.GetBytes(messageValue.Replace("\n", "\r\n"));
+                byte[] rel = System.Text.Encoding.GetEncoding(printer.GetLanguageString()).GetBytes(messageValue.Replace("\n", "\r\n"));
                 printer.DirectIO(rel, 0, rel.Length);
             }
             else
