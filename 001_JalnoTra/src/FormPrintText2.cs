@@ -159,6 +159,9 @@ namespace JalnoTra
                 try
                 {
                     reader.BaseStream.Position = 0;
+                    this.intReadFileTimes = 0;
+                    this.isOutMemory = false;
+                    this.txtBoxTest.Enabled = true;
                     SendString = new ArrayList();
                     while (true)
                     {
@@ -219,6 +222,8 @@ namespace JalnoTra
                 messageInfo = SendString[i].ToString();
                 this.Printing();
             }
+            // Later timer ticks send the whole editor text.
+            messageInfo = txtBoxTest.Text;
         }
 
         private void btnSending_Click(object sender, System.EventArgs e)
@@ -281,7 +286,7 @@ namespace JalnoTra
                 MessageBox.Show(choiceFile);
                 return;
             }
-            messageInfo = txtBoxTest.Text;
+            if (!this.isOutMemory) messageInfo = txtBoxTest.Text;
 
 			#region 将测试部分重构
 			if (rbtnHex.Checked == true) //下发十六进制数据
@@ -578,7 +583,7 @@ namespace JalnoTra
                 string strReceiveDesc = "";
                 string strReceiveErrno = "";
 
-                string tem1 = txtBoxTest.Text;
+                string tem1 = this.isOutMemory ? messageInfo : txtBoxTest.Text;
                 // The flag is true for text mode, not hex mode. The else branch is the hex parser.
                 bool hex = rbtnText.Checked;//文本或者十六进制选项
                 if (hex == true)
@@ -663,14 +668,14 @@ namespace JalnoTra
                             {
                                 Buf = Convert.ToByte(msg, 16);
                                 // intLength counts only the bytes that parsed. buffer is sized by
-                                // the token count, so it can be longer than intLength. The
-                                // single-send path passes intLength so that the unused tail is not
-                                // sent.
+                                // the token count and cut to intLength below, so skipped tokens
+                                // add no bytes.
                                 buffer[intLength++] = Buf;
                             }
                         }
                         catch { }
                     }
+                    Array.Resize(ref buffer, intLength);
                     if (BRITETO.Printer.GlobalConst.CommandTestQueryBuffSize.Contains("," + printer.ModelName + ",") && buffer.Length > printer.GetBufferFreeSize())
                     {
                         btnSending.Text = btnStart;
@@ -711,6 +716,8 @@ namespace JalnoTra
                             }
                             catch { }
                         }
+                        Array.Resize(ref buffer, j);
+                        intLength = j;
                     }
                     if (checkBoxRecycle.Checked == true)
                     {
