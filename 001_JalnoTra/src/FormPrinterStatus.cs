@@ -210,7 +210,7 @@ public class FormPrinterStatus : Form
 						System.Threading.Thread.Sleep(20);
 						tCountRead = printer.ReadData(ref pStatus ,0, pStatus.Length);
 
-						this.txtBoxPrinterStatus.Text = (pStatus[0] == 0x00)?MyResources.msgPR:MyResources.msgPNR;
+						this.txtBoxPrinterStatus.Text = (tCountRead <= 0) ? MyResources.ReciveDataError : ((pStatus[0] == 0x00)?MyResources.msgPR:MyResources.msgPNR);
 					}						
 
 					catch (System.Exception ex)
@@ -1127,7 +1127,7 @@ public class FormPrinterStatus : Form
 			//n count 
 			byte tmpC1 = (byte)((tmpRead[7]  &  0xF0) >> 1);
 			byte tmpC2 = (byte)(tmpRead[7]  &  0x0F );
-			int tmpCountNum = ((int)(tmpC1 & tmpC2)) >>1 ;
+			int tmpCountNum = ((int)(tmpC1 | tmpC2)) >>1 ;
 
 			tmpMessageStr += MyResources.ETBCommandCount + tmpCountNum + "\r\n";
 
