@@ -47,6 +47,8 @@ namespace JalnoTra
                 this.Invoke(new MethodInvoker(delegate { btnScanTest.Enabled = true; }));
                 return;
             }
+            try
+            {
             if (!this.printer.IsPortOpen)
             {
                 this.printer.OpenPort();
@@ -123,7 +125,15 @@ namespace JalnoTra
                 }
                 this.Invoke(new MethodInvoker(delegate { btnScanTest.Enabled = true; }));
             }
-
+            }
+            catch (Exception exp)
+            {
+                this.Invoke(new MethodInvoker(delegate
+                {
+                    btnScanTest.Enabled = true;
+                    CurrentProvider.ExceptionHandler.ProcessException(this, exp);
+                }));
+            }
         }
         private void btnScanTest_Click(object sender, EventArgs e)
         {
