@@ -72,9 +72,10 @@ namespace JalnoTra
         }
         private void CheckValue(object sender, EventArgs e)
         {
-            // Caps the value at 255 so byte.Parse on save does not overflow; text that is not a
-            // number makes int.Parse throw.
-            if (((TextBox)sender).Text.Trim().Length > 0 && int.Parse(((TextBox)sender).Text.Trim()) > 255)
+            // Caps the value at 255 so byte.Parse on save does not overflow; text that does not
+            // parse as an int is left as typed.
+            int value;
+            if (((TextBox)sender).Text.Trim().Length > 0 && int.TryParse(((TextBox)sender).Text.Trim(), out value) && value > 255)
                 ((TextBox)sender).Text = "255";
         }
         private void EnterSelectAll(object sender, EventArgs e)
