@@ -710,6 +710,8 @@ namespace JalnoTra
             }
             if (sender == this.btnDisableNearEnd)
             {
+                try
+                {
                 if (!printer.IsPortOpen)
                 {
                     printer.OpenPort();
@@ -738,13 +740,23 @@ namespace JalnoTra
                     printer.WriteData(data, data.Length);
                 }
                 MessageBox.Show(MyResources.SavingSettingOK);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                finally
+                {
                 if (printer.IsPortOpen)
                 {
                     printer.ClosePort();
                 }
+                }
             }
             if (sender == this.btnEnableNearEnd)
             {
+                try
+                {
                 if (!printer.IsPortOpen)
                 {
                     printer.OpenPort();
@@ -766,9 +778,17 @@ namespace JalnoTra
                     printer.WriteData(data, data.Length);
                 }
                 MessageBox.Show(MyResources.SavingSettingOK);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                finally
+                {
                 if (printer.IsPortOpen)
                 {
                     printer.ClosePort();
+                }
                 }
             }
         }
