@@ -451,14 +451,18 @@ namespace JalnoTra
 
         /// <summary>
         /// Spaces anywhere in the text are removed before parsing. Accepted values are 1 to 4094; 0
-        /// and 4095 are rejected. Text that is not a number makes Convert.ToInt32 throw.
+        /// and 4095 are rejected. Text that is not a number is rejected.
         /// </summary>
         public Boolean isInRange(String txt)
         {
             Boolean flag = true;
 
             txt = txt.Replace(" ", "");
-            int val = Convert.ToInt32(txt);
+            int val;
+            if (!int.TryParse(txt, out val))
+            {
+                return false;
+            }
 
             if(val <= 0 || val >=4095)
             {
