@@ -19,8 +19,8 @@ namespace JalnoTra
 		/// </summary>
 		private static byte[] writeByte = new byte[5];
 		/// <summary>
-		/// Masks indexed by bit position with 7 as the high bit, e.g. position 7 gives 128 and
-		/// position 0 gives 1; GetBit and SetBit both index it, so pos must be 0 to 7.
+		/// Masks indexed by bit position with 0 as the high bit, e.g. position 0 gives 128 and
+		/// position 7 gives 1; GetBit and SetBit both index it, so pos must be 0 to 7.
 		/// </summary>
 		private static byte[] bitsHelper = new byte[]
 		{
@@ -588,7 +588,7 @@ namespace JalnoTra
 			}
 		}
 		/// <summary>
-		/// Decodes two switch bytes. Byte 0 holds, from high to low bit, line feed, handshaking,
+		/// Decodes two switch bytes. Byte 0 holds, from low to high bit, line feed, handshaking,
 		/// data length, parity check, parity select and three baud bits. Byte 1 holds boot mode,
 		/// bell, cutter, busy, two density bits, print label and the DPI or sensor bit.
 		/// </summary>
@@ -855,7 +855,7 @@ namespace JalnoTra
 			}
 		}
 		/// <summary>
-		/// Sets or clears one bit, e.g. clearing position 7 of 255 ANDs it with 127 and gives 127.
+		/// Sets or clears one bit, e.g. clearing position 0 of 255 ANDs it with 127 and gives 127.
 		/// </summary>
 		private void SetBit(ref byte data, int pos, bool istrue)
 		{
@@ -1163,9 +1163,9 @@ namespace JalnoTra
 			{
 				this.SetBit(ref writeByte[4], 1, false);
 			}
-			// Bit 0 is always written from rdcDPI, even on models that read this bit as the
-			// near-end sensor.
-			if (this.rdcDPI == 1)
+			// Bit 0 is written from rdcDPI, or from the near-end sensor on models that read this
+			// bit as the near-end sensor.
+			if ((this.IsDPISetting ? this.rdcDPI : this.rdcNearEndSensorStatus) == 1)
 			{
 				this.SetBit(ref writeByte[4], 0, true);
 				return;
