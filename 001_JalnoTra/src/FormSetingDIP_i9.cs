@@ -210,6 +210,7 @@ namespace JalnoTra
 
                     case 1:
                         this.txtPort.Text = MyResources.COM;
+                        this.groupBox9.Enabled = true;
                         this.IsCOMPort = true;
                         break;
 
@@ -1436,9 +1437,9 @@ namespace JalnoTra
             {
                 this.SetBit(ref writeByte[4], 1, false);
             }
-            // The DPI field is always written into position 0, even on models where that bit is
-            // the near-end sensor.
-            if (this.rdcDPI == 1)
+            // Position 0 takes the DPI field, or the near-end sensor field on models where that
+            // bit is the near-end sensor.
+            if ((this.IsDPISetting ? this.rdcDPI : this.rdcNearEndSensorStatus) == 1)
             {
                 this.SetBit(ref writeByte[4], 0, true);
             }
