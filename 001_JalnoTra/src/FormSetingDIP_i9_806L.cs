@@ -957,7 +957,7 @@ namespace JalnoTra
                 this.SetBit(ref writeByte[4], 1, true);
             else
                 this.SetBit(ref writeByte[4], 1, false);
-            if (this.rdcDPI == 1)
+            if ((this.IsDPISetting ? this.rdcDPI : this.rdcNearEndSensorStatus) == 1)
                 this.SetBit(ref writeByte[4], 0, true);
             else
                 this.SetBit(ref writeByte[4], 0, false);
