@@ -151,10 +151,10 @@ namespace JalnoTra
                 case Action.Read:
                     String[] saveInfo = null;
                     String str = File.ReadAllText(SaveFilePath);
-                    // The log holds ",,length,"; when the text has no comma after its first
-                    // character the fallback ",," splits into three empty parts. For ",,12," the
+                    // The log holds ",,length,"; when the text has no comma at all the fallback
+                    // ",," splits into three empty parts. For ",,12," the
                     // split gives ["", "", "12", ""].
-                    saveInfo = (str.Trim().IndexOf(',') > 0 ? str : ",,").Split(',');
+                    saveInfo = (str.Trim().IndexOf(',') >= 0 ? str : ",,").Split(',');
                     if (checkPrintSN.Checked)
                     {
                         txtPrinterSN.Text = IsGDS ? P_GDS.GetVal(PrinterGDS.PARA_serial_no) : printer.GetPrinterAnyInfo(isTSPL ? Command.GET_SN_TSPL : Command.GET_SN);
