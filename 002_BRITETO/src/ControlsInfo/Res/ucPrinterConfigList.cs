@@ -87,6 +87,7 @@ namespace BRITETO.ControlsInfo.Res
             if (cmbConfigList.SelectedIndex < 0)
             {
                 MessageBox.Show(hasNoChoicePrinter);
+                return "";
             }
             // Single quotes in the ID are doubled so that the DataTable.Select filter stays one
             // string literal. An ID that matches no row throws IndexOutOfRangeException at [0].
@@ -139,7 +140,7 @@ namespace BRITETO.ControlsInfo.Res
             // The argument is only used to reject blank input, and a null argument throws from
             // Trim. The row is still looked up from the combo's selected ID, as in the overload
             // above.
-            if (strPrinterInfo.Trim().Length == 0)
+            if (strPrinterInfo.Trim().Length == 0 || cmbConfigList.SelectedIndex < 0)
             {
                 throw new ExceptionData(new Exception(), this.hasNoChoicePrinter, ExceptionAction.Prompt);
             }
