@@ -358,6 +358,7 @@ namespace BRITETO.ControlsInfo.Res
             if (this.lstPrinter.SelectedIndex < 0)
             {
                 MessageBox.Show(this.hasNoChoicePrinter);
+                return strReturn;
             }
             DataRow dr = dtPrinters.Select("ID='" + this.lstPrinter.SelectedValue.ToString().Trim() + "'")[0];
             strReturn = dr["DriverName"].ToString();
