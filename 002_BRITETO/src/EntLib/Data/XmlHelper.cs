@@ -31,8 +31,8 @@ namespace BRITETO.EntLib.Data
             else if (index == 1)
                 strXmlFilePath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "Config\\Language.xml";
 
-            // An empty file has no root element, so the later Load calls throw and each method
-            // falls back to its swallowed-error result.
+            // An empty file has no root element; Insert skips loading it so a first element can be
+            // added, and the other methods fall back to their swallowed-error result.
             try
             {
                 if (!File.Exists(strXmlFilePath))
@@ -168,7 +168,8 @@ namespace BRITETO.EntLib.Data
             try
             {
                 XmlDocument xDoc = new XmlDocument();
-                xDoc.Load(strXmlFilePath);
+                if (new FileInfo(strXmlFilePath).Length > 0)
+                    xDoc.Load(strXmlFilePath);
                 XmlNode xNode = xDoc.SelectSingleNode(node);
 
                 //µ±element="""Ê±£¬±íÊ¾ÒªÏò½ÚµãÖĞ²åÈëÌØÕ÷Öµ£¬·ñÔòÏò½ÚµãÖĞ²åÈëÐÂ½Úµã
