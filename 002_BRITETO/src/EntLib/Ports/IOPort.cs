@@ -996,15 +996,15 @@ namespace BRITETO.EntLib.Ports
         /// </exception>
         public void WriteData(byte[] buffer, int offset, int count, int Retry, int Sleep)
         {
-            // The whole buffer from offset is written again on each try while written_count adds
-            // up, so a timed-out partial write can resend bytes already sent.
+            // Each try writes only the bytes not yet sent, starting after those already counted
+            // in written_count.
             int i = 0;
             int written_count = 0;
             int writed_count = 0;
             do
             {
                 writed_count = 0;
-                this.lastResult = dalnerix_io_write(port, buffer, offset, count, ref writed_count);
+                this.lastResult = dalnerix_io_write(port, buffer, offset + written_count, count - written_count, ref writed_count);
                 written_count += writed_count;
                 // Stops at the first error other than timeout, or once the summed count reaches
                 // count; a timeout with too few bytes sleeps and tries again.
@@ -1257,9 +1257,9 @@ namespace BRITETO.EntLib.Ports
                 foreach (string info in strUsbInfo.Split('|'))
                 {
                     string[] device = info.Split(';');
-                    // With exactly two fields device[2] throws, and the catch below then ends the
-                    // whole scan, returning only the devices found before it.
-                    if (device.Length >= 2)
+                    // Entries with fewer than three fields are skipped, since device[2] is read
+                    // below.
+                    if (device.Length >= 3)
                     {
                         string devName = device[1].Replace("\0", "").Trim();
                         string vid_pid = device[2].Replace("\0", "").Trim();
