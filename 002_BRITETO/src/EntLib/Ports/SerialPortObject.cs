@@ -406,9 +406,8 @@ namespace BRITETO.EntLib.Ports
                         toWrite = remainSize;
                         remainSize = 0;
                     }
-                    // ToInt32 overflows an address above 2 GB in a 64-bit process, so this only
-                    // works for 32-bit address values.
-                    Marshal.Copy(new IntPtr(buffer.ToInt32() + toWriteBufferOffset), tmp, 0, toWrite);
+                    // The address is computed as a 64-bit value, so buffers at any address work.
+                    Marshal.Copy(new IntPtr(buffer.ToInt64() + toWriteBufferOffset), tmp, 0, toWrite);
                     // Goes through the byte overload, so each chunk gets that overload's CTS wait
                     // as well.
                     this.WriteData(tmp,0,toWrite);
@@ -484,10 +483,10 @@ namespace BRITETO.EntLib.Ports
                             Thread.Sleep(5);
                         }
 
-                        // If CtsHolding never goes true within the poll, the rest of the data is
-                        // dropped without any error. A chunk is written only after CTS has been
+                        // If CtsHolding never goes true within the poll, a TimeoutException is
+                        // thrown. A chunk is written only after CTS has been
                         // seen.
-                        if (allow_write) break;
+                        if (allow_write) throw new TimeoutException("CTS was not asserted within the wait period.");
 
                         comPort.Write(msg, i, toWrite);
                         ttlWritten += toWrite;
@@ -553,7 +552,7 @@ namespace BRITETO.EntLib.Ports
                             }
                             Thread.Sleep(5);
                         }
-                        if (allow_write) break;
+                        if (allow_write) throw new TimeoutException("CTS was not asserted within the wait period.");
 
                         comPort.Write(msg, i, toWrite);
                         if (count > 1024)
@@ -700,7 +699,7 @@ namespace BRITETO.EntLib.Ports
                             }
                             Thread.Sleep(5);
                         }
-                        if (allow_write) break;
+                        if (allow_write) throw new TimeoutException("CTS was not asserted within the wait period.");
                         comPort.Write(msg, i, toWrite);
                         if (count > 1024)
                         {
@@ -1084,7 +1083,7 @@ namespace BRITETO.EntLib.Ports
             // Throws InvalidCastException if PortSettings is some other IPortSettings, which can't
             // happen here since the field is a SerialPortSettings.
             SerialPortSettings settings = (SerialPortSettings)port.PortSettings;
-            return string.Format("{0} ({1},{2},{3},{4},{5},{6})", new Object[]{ 
+            return string.Format("{0} ({1},{2},{3},{4},{5})", new Object[]{ 
                 settings.PortName,
                 settings.BaudRate,
                 settings.DataBits,
