@@ -10,7 +10,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// Sets every Permission_* member from the connected model's name. Most members are set on
         /// every call, so calling it again after the model changes gives a fresh result. The WiFi
-        /// name-length flags are the exception and can keep a value left from an earlier call. A
+        /// name-length flags are also written on every call. A
         /// model is listed in a GlobalConst string, and this code only works if each list has
         /// commas around every name, for example ",ABC,DEF,".
         /// </summary>
@@ -410,19 +410,21 @@ namespace BRITETO.Printer
             // are separate members from these states.
             Permission_Set_WifiStaWifiName_LenState = GlobalConstVar.CV_WifiNameLen_00_Unknown;
             Permission_Set_WifiApWifiName_LenState = GlobalConstVar.CV_WifiNameLen_00_Unknown;
-            // Len31 and Len26 are only written on some branches. A Len31 model never has its Len26
-            // flag cleared, and no branch ever sets Len31 to false. Either flag can therefore keep
-            // a value left from an earlier model.
+            // Len31 and Len26 are both written on every branch, so neither keeps a value left
+            // from an earlier model.
             if (GlobalConst.FTN_WifiStaWifiName_Len31IsY.Contains("," + TheModelName + ","))
             {
                 Permission_Set_WifiStaWifiName_Len31IsY = true;
+                Permission_Set_WifiStaWifiName_Len26IsY = false;
             }
             else if (GlobalConst.FTN_WifiStaWifiName_Len26IsY.Contains("," + TheModelName + ","))
             {
+                Permission_Set_WifiStaWifiName_Len31IsY = false;
                 Permission_Set_WifiStaWifiName_Len26IsY = true;
             }
             else
             {
+                Permission_Set_WifiStaWifiName_Len31IsY = false;
                 Permission_Set_WifiStaWifiName_Len26IsY = false;
             }
 
