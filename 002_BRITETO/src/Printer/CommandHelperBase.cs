@@ -647,6 +647,8 @@ namespace BRITETO.Printer
         {
             switch (command)
             {
+                case Command.FONT_PREPARE_DOWNLOAD:
+                    return 2;
                 #region Space
                 case Command.IMAGE_QUERY_IMAGES:
                     return 9;
