@@ -30,10 +30,12 @@ namespace BRITETO.Printer.Common
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            this.DialogResult=System.Windows.Forms.DialogResult.OK;
             // Enum.Parse takes the enum member name or its numeric text; with no selection
-            // SelectedItem is null and this line throws.
+            // the dialog stays open and the settings are left as they are.
+            if (cmbBaudRate.SelectedItem == null)
+                return;
             this.serialPortSettings.BaudRate = (SerialPortBaudRates)Enum.Parse(typeof(SerialPortBaudRates), cmbBaudRate.SelectedItem.ToString());
+            this.DialogResult=System.Windows.Forms.DialogResult.OK;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
