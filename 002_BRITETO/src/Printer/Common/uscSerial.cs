@@ -73,9 +73,9 @@ namespace BRITETO.Printer.Common
 
             //デフォ
             {
-                // Throws when no ports are listed. PortName is kept separate from portSettings and
+                // Left empty when no ports are listed. PortName is kept separate from portSettings and
                 // does not select anything in the combo.
-                this.PortName = this.cmbComPorts.Items[0].ToString();
+                this.PortName = this.cmbComPorts.Items.Count > 0 ? this.cmbComPorts.Items[0].ToString() : "";
                 {
                     if (Standard.company == OemCompany.VL)
                     {
