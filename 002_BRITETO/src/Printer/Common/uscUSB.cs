@@ -70,6 +70,21 @@ namespace BRITETO.Printer.Common
                 this.cmbDeviceList.Text = value;
             }
         }
+
+        /// <summary>
+        /// The printer model the port is set up for. SetShow shows the auto-detect and position
+        /// fields only for the models in FTN_N_UsbAuto_Printer1400.
+        /// </summary>
+        public string ModelName
+        {
+            get { return this._modelName; }
+
+            set
+            {
+                this._modelName = value;
+                this.SetShow();
+            }
+        }
         #endregion 添加的界面属性
 
         #region Constructor

@@ -353,7 +353,7 @@ namespace BRITETO.Printer.PrinterConfigure
                 //20190412追加 19-27（Back1400）と19-28（Back1400）で自動、手動切替の画面を表示
                 if (GlobalUtilityVar.PortSettingsPosIs
                     && GlobalConst.FTN_N_UsbAuto_Printer1400.Contains("," + printerDriver + ",")
-                    ) uscUSBPort.SetShow();
+                    ) uscUSBPort.ModelName = printerDriver;
             }
             else if (portType.ToUpper().Contains("TCP"))
             {
@@ -628,7 +628,7 @@ namespace BRITETO.Printer.PrinterConfigure
 
 
             if (uscUSBPort != null) {
-                uscUSBPort.SetShow();
+                uscUSBPort.ModelName = cmbPrinterDrivers.Text;
             }
             // The model name is wrapped in commas so that only whole entries of the comma list
             // match; "A1" matches ",A1," but not ",A10,".
