@@ -1716,6 +1716,11 @@ namespace BRITETO.Printer
         /// </summary>
         private void Action_DoEnterOta(BasePrinter tmpfBritetoObj, PrinterGDS tmpfBritetoGdsObj, Command_Key tmpfCommandKey)
         {
+            if (tmpfBritetoObj == null)
+            {
+                GlobalCmnVar.ShowDefMsg(GlobalCmnVar.GetLangStr("打印机连接失败！"));
+                return;
+            }
             bool isOpenPort = tmpfBritetoObj.IsPortOpen;
             bool isEndOpenPort = false;
             try
@@ -1760,6 +1765,11 @@ namespace BRITETO.Printer
         /// </summary>
         private void Action_GetvalPackLength(BasePrinter tmpfBritetoObj, PrinterGDS tmpfBritetoGdsObj, Command_Key tmpfCommandKey)
         {
+            if (tmpfBritetoObj == null)
+            {
+                GlobalCmnVar.ShowDefMsg(GlobalCmnVar.GetLangStr("打印机连接失败！"));
+                return;
+            }
             bool isOpenPort = tmpfBritetoObj.IsPortOpen;
             bool isEndOpenPort = false;
             try
@@ -1804,7 +1814,7 @@ namespace BRITETO.Printer
                                           ) / 1024*1024;
                             break;
                         }
-                    } while (tmpTimeoutMs > 0||bC==0);
+                    } while (tmpTimeoutMs > 0);
                     GlobalCmnVar.ShowDefMsg(GlobalCmnVar.GetLangStr("PackLength:")+ tmpiPackLength.ToString());
                 }
                 finally
@@ -1830,6 +1840,11 @@ namespace BRITETO.Printer
         /// </summary>
         private void Action_Hex1d7555aa(BasePrinter tmpfBritetoObj, PrinterGDS tmpfBritetoGdsObj, Command_Key tmpfCommandKey)
         {
+            if (tmpfBritetoObj == null)
+            {
+                GlobalCmnVar.ShowDefMsg(GlobalCmnVar.GetLangStr("打印机连接失败！"));
+                return;
+            }
             bool isOpenPort = tmpfBritetoObj.IsPortOpen;
             bool isEndOpenPort = false;
             try
@@ -1898,6 +1913,11 @@ namespace BRITETO.Printer
         /// </summary>
         private void Action_DoKey(BasePrinter tmpfBritetoObj, PrinterGDS tmpfBritetoGdsObj, Command_Key tmpfCommandKey)
         {
+            if (tmpfBritetoObj == null)
+            {
+                GlobalCmnVar.ShowDefMsg(GlobalCmnVar.GetLangStr("打印机连接失败！"));
+                return;
+            }
             bool isOpenPort = tmpfBritetoObj.IsPortOpen;
             bool isEndOpenPort = false;
             try
@@ -2759,7 +2779,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// Decodes a pasted get or set frame in hex to show its area (byte 15) and integer key
         /// (bytes 16..17). For example, "... 01 71 00 ..." at those positions gives Area1 = 1 and
-        /// IntKey1 = 113. No exception handler is present here.
+        /// IntKey1 = 113. Malformed or too short input ends it with a message.
         /// </summary>
         private void btnGetKeyFromIKeyCmdHexStr_Click(object sender, EventArgs e)
         {
@@ -2798,9 +2818,9 @@ namespace BRITETO.Printer
             iOld = "[ "+ this.cmbIKeyCmdHexStr.Text + "]";
 
             CmdHexStr = this.cmbIKeyCmdHexStr.Text;
-            // The second pass splits on space, comma and line breaks. Consecutive separators
-            // create empty tokens.
-            string[] sCmdHexStrArr = CmdHexStr.Split(new char[] { ' ', ',', '\r', '\n' });
+            // The second pass splits on space, comma and line breaks. Empty tokens from
+            // consecutive separators are dropped.
+            string[] sCmdHexStrArr = CmdHexStr.Split(new char[] { ' ', ',', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             string tmpvTestStr = "";
             string tmpvTestStr00 = "";
             tmpvTestICmdIndex = 0;
@@ -2808,7 +2828,15 @@ namespace BRITETO.Printer
             {
                 // Each token must be valid hex, or ToByte throws; this is the validation step. The
                 // converted value is discarded.
-                System.Convert.ToByte(CmdHexSegItem,16);
+                try
+                {
+                    System.Convert.ToByte(CmdHexSegItem,16);
+                }
+                catch (Exception)
+                {
+                    GlobalCmnVar.ShowDefMsg("Tip2:" + tmpvTestICmdIndex + ":" + CmdHexSegItem);
+                    return;
+                }
                 // s11 is the last piece from the first pass, so every entry in Tip1 repeats that
                 // piece.
                 tmpvTestStr = tmpvTestStr + " " + s11;
@@ -2819,6 +2847,11 @@ namespace BRITETO.Printer
             tmpvTestStr00 = "[" + tmpvTestStr00 + "]";
 
             // The frame must have at least 18 tokens so that indices 15..17 exist.
+            if (sCmdHexStrArr.Length <= iIntKeyIndexB)
+            {
+                GlobalCmnVar.ShowDefMsg("Tip2:" + tmpvTestStr00);
+                return;
+            }
             tmpvAreaHexStr = sCmdHexStrArr[iAreaIndex];
             iArea = System.Convert.ToByte(sCmdHexStrArr[iAreaIndex], 16);
             tmpvIKeyCmdHexStr = sCmdHexStrArr[iIntKeyIndexA] + " " + sCmdHexStrArr[iIntKeyIndexB];
