@@ -111,8 +111,13 @@ namespace BRITETO.Printer
                     this.ok = this.DownOpFirmware(this.txtSelectedFile.Text);
                 // The completion handler runs on the UI thread through Invoke, because it touches
                 // controls and shows a message box.
-                if (this.lblStatus != null && !this.isShowErr)
-                    this.lblStatus.Invoke(new EventHandler(this.downloadCompleted), new object[] { this, new EventArgs() });
+                try
+                {
+                    if (this.lblStatus != null && !this.isShowErr && !this.lblStatus.IsDisposed)
+                        this.lblStatus.Invoke(new EventHandler(this.downloadCompleted), new object[] { this, new EventArgs() });
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }
 
         #endregion Thread Func
@@ -202,6 +207,10 @@ namespace BRITETO.Printer
         private void btnDownload_Click(object sender, EventArgs e)
         {
             //Checks
+            if (this.downloadThread != null && this.downloadThread.IsAlive)
+            {
+                return;
+            }
             if (string.IsNullOrEmpty(this.txtSelectedFile.Text))
             {
                 MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.noChoiceFile);
