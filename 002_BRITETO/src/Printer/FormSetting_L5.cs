@@ -824,9 +824,9 @@ namespace BRITETO.Printer
           tmpfrlt = Int16.TryParse(StrV_PowerDown_Value, out tmpfrgblV16i);
           if (tmpfrlt)
           {
-            // In this style the chosen value is always multiplied by 60 before SetVal, with no
-            // value-style check, and the same Int16 range limit applies.
-            tmpfrgblV16i = (Int16)(tmpfrgblV16i * 60);
+            // In this style the chosen value is always divided by 60 before SetVal, with no
+            // value-style check, turning it back into the minutes the printer reports.
+            tmpfrgblV16i = (Int16)(tmpfrgblV16i / 60);
             StrV_PowerDown_Value = tmpfrgblV16i.ToString();
             tmpfBritetoGdsObj.SetVal(PrinterGDS.PARA_suspend_tm, StrV_PowerDown_Value);
           }
