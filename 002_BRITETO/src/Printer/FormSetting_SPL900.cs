@@ -66,8 +66,10 @@ namespace BRITETO.Printer
                 this.cmbPrintColumn.Text = p_gds.GetVal(PrinterGDS.PARA_print_column_72mm);
                 this.txtStandBy.Text = p_gds.GetVal(PrinterGDS.PARA_usb_serial_no);
             }
-            catch
+            catch (Exception err)
             {
+                MessageBox.Show(err.Message);
+                this.btnSetting.Enabled = false;
                 return;
             }
             finally
@@ -87,7 +89,8 @@ namespace BRITETO.Printer
         {
             // Validation runs before the port is touched, so a wrong serial length writes nothing
             // to the printer.
-            if (cmbUSBSNSwitch.SelectedIndex == 0 && txtStandBy.Text.Trim().Length != int.Parse(cmbUSBSNLen.Text))
+            int snLen;
+            if (cmbUSBSNSwitch.SelectedIndex == 0 && (!int.TryParse(cmbUSBSNLen.Text, out snLen) || txtStandBy.Text.Trim().Length != snLen))
             {
                 MessageBox.Show(ResourceMine.USBLenErr);
                 return;
