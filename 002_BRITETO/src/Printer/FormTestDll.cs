@@ -83,6 +83,11 @@ namespace BRITETO.Printer
             if (LangDllHLoadIs)
             {
                 GlobalCmnVar.FreeLibrary(LangDllH);
+                The_Delegate_LangInit = null;
+                The_Delegate_LangUnInit = null;
+                The_Delegate_LangSetLanguageID = null;
+                The_Delegate_LangGet = null;
+                The_Delegate_LangReadIni = null;
                 LangDllHLoadIs = false;
             }
         }
