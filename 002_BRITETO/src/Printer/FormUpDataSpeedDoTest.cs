@@ -221,9 +221,22 @@ namespace BRITETO.Printer
         }
         private bool M_UdstStartEnabledIsY = false;
 
+        private bool M_UdstBRunIsY = false;
+
         private void btnUdstBStart_Click(object sender, EventArgs e)
         {
-            Action_DoTmUdstB(M_BritetoObj, M_BritetoGdsObj, M_BritetoCmkObj);
+            if (M_UdstBRunIsY) { M_UdstBRunIsY = false; return; }
+            M_UdstBRunIsY = true;
+            btnUdstBStart.Text = M_Lang_UdstStop;
+            try
+            {
+                Action_DoTmUdstB(M_BritetoObj, M_BritetoGdsObj, M_BritetoCmkObj);
+            }
+            finally
+            {
+                M_UdstBRunIsY = false;
+                if (!btnUdstBStart.IsDisposed) { btnUdstBStart.Text = M_Lang_UdstStart; }
+            }
         }
 
         private void rtxtUdstInfo_AddALine(string tmpvALineStr)
@@ -275,9 +288,9 @@ namespace BRITETO.Printer
                     // not parse falls back to 255.
                     if (tmpv_ReadIntLen < 1) { tmpv_ReadIntLen = 1; txtUdstReadLen.Text = tmpv_ReadIntLen.ToString(); }
                     tmpv_ReadedIntArray = new byte[tmpv_ReadIntLen];
-                    // The loop has no condition and ends only at the break below. When "read
-                    // forever" is checked, that break is never reached. A count of 0 logs the end
-                    // message at once and performs no reads.
+                    // The loop has no condition and ends only at a break. When "read forever" is
+                    // checked, it ends when the button is clicked again or the form is disposed.
+                    // A count of 0 logs the end message at once and performs no reads.
                     for (tmpv_Ik = 0; ; tmpv_Ik++)
                     {
                         tmpv_Log = "";
@@ -302,6 +315,8 @@ namespace BRITETO.Printer
                         catch { }
                         rtxtUdstInfo_AddALine(tmpv_Log);
                         rtxtUdstInfo.Refresh();
+                        Application.DoEvents();
+                        if (!M_UdstBRunIsY || this.IsDisposed) { break; }
                     }
                 }
                 finally
