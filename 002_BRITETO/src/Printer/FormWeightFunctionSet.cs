@@ -251,9 +251,16 @@ namespace BRITETO.Printer
                 }
                 // --
             }
-            catch
+            catch (Exception ex)
             {
-
+                string tmpfER1 = "";
+                bool tmpfIsGetED = false;
+                GlobalCmnVar.TempLog(ex.Message);
+                MyCurrentProvider.ExceptionHandler.GetProcessExceptionMsg(this, ex, ref tmpfER1, ref tmpfIsGetED);
+                if (tmpfIsGetED == false)
+                {
+                    tmpfTip1 = tmpfER1;
+                }
             }
             finally
             {
@@ -478,9 +485,16 @@ namespace BRITETO.Printer
                 }
                 // --
             }
-            catch
+            catch (Exception ex)
             {
-
+                string tmpfER1 = "";
+                bool tmpfIsGetED = false;
+                GlobalCmnVar.TempLog(ex.Message);
+                MyCurrentProvider.ExceptionHandler.GetProcessExceptionMsg(this, ex, ref tmpfER1, ref tmpfIsGetED);
+                if (tmpfIsGetED == false)
+                {
+                    tmpfTip1 = tmpfER1;
+                }
             }
             finally
             {
