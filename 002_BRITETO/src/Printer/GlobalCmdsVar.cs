@@ -154,9 +154,15 @@ namespace BRITETO.Printer
 		{
 			if (CmdsDllHLoadIsY == true)
 			{
-				// The delegate fields are not cleared here, so after FreeCmdsDll they still point
-				// into the unloaded library; a later LoadCmdsDll skips rebinding them because each
-				// loader checks for null first.
+				// The delegate fields are cleared before the library is released, so the wrappers
+				// skip their calls afterwards and a later LoadCmdsDll binds them again.
+				foreach (System.Reflection.FieldInfo tmpField in typeof(GlobalCmdsVar).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+				{
+					if (typeof(Delegate).IsAssignableFrom(tmpField.FieldType))
+					{
+						tmpField.SetValue(null, null);
+					}
+				}
 				GlobalCmnVar.FreeLibrary(CmdsDllH);
 				CmdsDllHLoadIsY = false;
 			}
