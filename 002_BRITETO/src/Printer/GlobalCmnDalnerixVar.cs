@@ -283,7 +283,7 @@ namespace BRITETO.Printer
             // Only strips the trailing comma when it is the first comma left, so "A,B," is
             // returned unchanged while "AB," becomes "AB".
             t_findCommaIndex_ = t_ModelName1.IndexOf(",");
-            if (t_findCommaIndex_ == (t_ModelName1.Length - 1))
+            if (t_findCommaIndex_ >= 0 && t_findCommaIndex_ == (t_ModelName1.Length - 1))
             {
                 t_ModelName1 = t_ModelName1.Substring(0, t_findCommaIndex_);
             }
