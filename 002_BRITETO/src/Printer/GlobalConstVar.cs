@@ -1446,7 +1446,7 @@ namespace BRITETO.Printer
         // CoFTN_PosDeli_MainForm - 
         public static int CoFTN_PosDeli_MainForm_picLogo_Visible__00_Unknown = 0;
         public static int CoFTN_PosDeli_MainForm_picLogo_Visible__01_IsY = 1;
-        public static int CoFTN_PosDeli_MainForm_picLogo_Visible__02_IsN = 1;
+        public static int CoFTN_PosDeli_MainForm_picLogo_Visible__02_IsN = 2;
 
         #region @@ PmsRes(PermissionResult)
 
