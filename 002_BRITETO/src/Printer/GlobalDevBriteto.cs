@@ -750,11 +750,11 @@ namespace BRITETO.Printer
 					GlobalDalnerixVar.ClearReadBuffer(GlobalDevBriteto.MY_PriObj);
 					if (!doneByCmds)
 					{
-						GlobalDevBriteto.GetHeadLength_ByCmds(ref tmpfHeadLen, ref tmpfMsgOld, tmpfPrinterName, tmpfPrinterNameForDifferenceFunction, false, ref doneByCmds);
+						bool byCmdsOk = GlobalDevBriteto.GetHeadLength_ByCmds(ref tmpfHeadLen, ref tmpfMsgOld, tmpfPrinterName, tmpfPrinterNameForDifferenceFunction, false, ref doneByCmds);
 						// Once ByCmds has run (doneByCmds true), the fallback chain below is
 						// skipped. This holds even when its reply lacked the result prefix, and
 						// then this method returns false.
-						if (doneByCmds)
+						if (doneByCmds && byCmdsOk)
 						{
 							headLen = tmpfHeadLen;
 							succ = true;
