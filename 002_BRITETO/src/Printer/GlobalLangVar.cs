@@ -2281,8 +2281,8 @@ namespace BRITETO.Printer
             {
                 LangDllH = GlobalCmnVar.LoadLibrary(LangDllFile);
 
-                // Exports are bound only on the first load. Later loads reuse the delegates
-                // already created.
+                // Exports are bound on every load, because FreeLangDll clears the delegates
+                // when it releases the library.
                 if (The_Delegate_LangInit == null)
                 {
                     // If an export is missing, GetProcAddress returns zero and
@@ -2325,6 +2325,11 @@ namespace BRITETO.Printer
                 // Released only when this class loaded it, so the handle is never freed twice
                 // through here.
                 GlobalCmnVar.FreeLibrary(LangDllH);
+                The_Delegate_LangInit = null;
+                The_Delegate_LangUnInit = null;
+                The_Delegate_LangSetLanguageID = null;
+                The_Delegate_LangGet = null;
+                The_Delegate_LangReadIni = null;
                 LangDllHLoadIs = false;
             }
         }
