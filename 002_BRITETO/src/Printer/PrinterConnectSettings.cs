@@ -123,7 +123,7 @@ namespace BRITETO.Printer
             , string portType, string portSettings, string displayInfo, string note)
         {
             dtPrinterConnectSettings.Rows.Add(Guid.NewGuid().ToString(),                
-                driverName, portType, displayInfo, portSettings, note);
+                driverName, portType, portSettings, displayInfo, note);
         }
         public static void AddNewRowDriverAll(DataTable dtPrinterConnectSettings
             , string driverName, string PhysicalName, string portType, string portSettings
