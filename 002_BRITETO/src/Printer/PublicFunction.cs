@@ -520,7 +520,7 @@ namespace BRITETO.Printer
         public static bool CheckIP(string IPAdd)
         {
             // Each part must be 0–255, written as four dot-separated numbers.
-            Regex regex = new Regex(@"((?:(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d)))\.){3}(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d))))");
+            Regex regex = new Regex(@"^((?:(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d)))\.){3}(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d))))$");
             return regex.IsMatch(IPAdd);
 
         }
