@@ -242,6 +242,7 @@ namespace BRITETO.Printer.Settings
                         // Payload is the file name, a zero byte, then the size in decimal ASCII;
                         // together they must fit in 128 bytes or the copy throws into the catch.
                         // ASCII maps each char to one byte, so sF.Length is the separator offset.
+                        Array.Clear(bCMD, 0, bCMD.Length);
                         bTmp = Encoding.GetEncoding("ASCII").GetBytes(sF);
                         for (i = 0; i < bTmp.Length; i++)
                         {
@@ -270,9 +271,9 @@ namespace BRITETO.Printer.Settings
                             MessageBox.Show(PrinterConfigure.ResourceMine.ReadDataNotSucess);
                             return;
                         }
-                        // An ACK for block 0 is ignored; the first data block goes out only on the
-                        // following 'C'.
-                        if (readBuffer[0] == 0x06) return;
+                        // An ACK for block 0 is ignored; the first data block goes out only on a
+                        // 'C', which may arrive in the same read as the ACK.
+                        if (readBuffer[0] == 0x06 && NumInByteCnt(readBuffer, 0x43) == 0) return;
                         iStep = 3;
                         bDataT = new byte[1029];
 
@@ -337,7 +338,7 @@ namespace BRITETO.Printer.Settings
                             MessageBox.Show(PrinterConfigure.ResourceMine.ReadDataNotSucess);
                             return;
                         }
-                        if (readBuffer[0] == 0x06) return;
+                        if (readBuffer[0] == 0x06 && NumInByteCnt(readBuffer, 0x43) == 0) return;
                         iStep = 6;
                         // An all-zero block 0 tells the receiver that no more files follow.
                         bCMD = new byte[128];
