@@ -311,6 +311,7 @@ namespace BRITETO.Printer.Settings
 					if (localDevReadDOActiveRes == true)
 					{
 						localDevDOActiveRes = P_GDS.DevReadDoActiveRes_DoSaveParamZone(ref do_save_param_zone_Res);
+						if (!localDevDOActiveRes)	throw new Exception(PrinterConfigure.ResourceMine.SettingsFailure);
 					}
 				}
 
