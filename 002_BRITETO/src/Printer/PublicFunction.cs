@@ -207,6 +207,21 @@ namespace BRITETO.Printer
             }
         }
 
+        /// <summary>
+        /// Reads a number box value. Text that is not a number gives 0, and a digit string too long
+        /// for int gives int.MaxValue, so the callers clamp both.
+        /// </summary>
+        public static int ParseBoxValue(string tmpfText)
+        {
+            int mfV;
+            if (int.TryParse(tmpfText, out mfV)) { return mfV; }
+            foreach (char mfC in tmpfText)
+            {
+                if (mfC < '0' || mfC > '9') { return 0; }
+            }
+            return int.MaxValue;
+        }
+
 
        
         /// <summary>

@@ -702,7 +702,7 @@ namespace BRITETO.Printer.Settings
             else//端口握手设置 不支持机型[在.cs中查找：InitLanguage_SetShow(printer.ModelName);]
             { cmbHandshaking.Enabled = true; }
 
-            if (M_ToGet_Resolution || M_ToSet_Resolution)
+            if (!M_ToGet_Resolution && !M_ToSet_Resolution)
             { comboBox9.Enabled = false; comboBox9.SelectedIndex = -1; }
             else
             { comboBox9.Enabled = true; }
@@ -1815,11 +1815,11 @@ namespace BRITETO.Printer.Settings
 			    {
 			       txtBeepTimes.Text="1";
 			    }
-			    else if(int.Parse(txtBeepTimes.Text.Trim())>255)
+			    else if(PublicFunction.ParseBoxValue(txtBeepTimes.Text.Trim())>255)
 			    {
 				   txtBeepTimes.Text="255";
 				}
-				else if(int.Parse(txtBeepTimes.Text.Trim())<1)
+				else if(PublicFunction.ParseBoxValue(txtBeepTimes.Text.Trim())<1)
 				{
 				  txtBeepTimes.Text="1";
 				}
@@ -1830,11 +1830,11 @@ namespace BRITETO.Printer.Settings
 			    {
 			       txtBeepingTime.Text="1";
 			    }
-			    else if(int.Parse(txtBeepingTime.Text.Trim())>64)
+			    else if(PublicFunction.ParseBoxValue(txtBeepingTime.Text.Trim())>64)
 			    {
 				   txtBeepingTime.Text="64";
 				}
-				else if(int.Parse(txtBeepingTime.Text.Trim())<1)
+				else if(PublicFunction.ParseBoxValue(txtBeepingTime.Text.Trim())<1)
 				{
 				  txtBeepingTime.Text="1";
 				}
@@ -1845,11 +1845,11 @@ namespace BRITETO.Printer.Settings
 			    {
 			       txtTimeForStopBeeping.Text="1";
 			    }
-			    else if(int.Parse(txtTimeForStopBeeping.Text.Trim())>64)
+			    else if(PublicFunction.ParseBoxValue(txtTimeForStopBeeping.Text.Trim())>64)
 			    {
 				   txtTimeForStopBeeping.Text="64";
 				}
-				else if(int.Parse(txtTimeForStopBeeping.Text.Trim())<1)
+				else if(PublicFunction.ParseBoxValue(txtTimeForStopBeeping.Text.Trim())<1)
 				{
 				  txtTimeForStopBeeping.Text="1";
 				}
