@@ -17,6 +17,8 @@ namespace BRITETO.Printer.Settings
         private void btnOK_Click(object sender, EventArgs e)
         {
             //#Res008604(BritetoNo181E9)(20211003-120300)# ==========
+            List<byte[]> tmpfList_AdThresholdData = new List<byte[]>();
+            bool tmpfBool_AdThresholdSaveNow = false;
             if (GlobalConst.FormConfigurationPrinting_AD_POS80K.Contains("," + printer.ModelName + ","))
             {
                 // This check runs before CheckTheData. For these models, a threshold that is not
@@ -34,7 +36,7 @@ namespace BRITETO.Printer.Settings
                     Byte[] tData = new byte[tA1.Length + tA2.Length];
                     tA1.CopyTo(tData, 0);
                     tA2.CopyTo(tData, tA1.Length);
-                    printer.WriteData(tData, tData.Length);
+                    tmpfList_AdThresholdData.Add(tData);
                 }
                 else
                 {
@@ -55,6 +57,7 @@ namespace BRITETO.Printer.Settings
                     Byte[] tData = new byte[tA1.Length + tA2.Length];
                     tA1.CopyTo(tData, 0);
                     tA2.CopyTo(tData, tA1.Length);
+                    tmpfList_AdThresholdData.Add(tData);
                 }
                 else
                 {
@@ -77,10 +80,10 @@ namespace BRITETO.Printer.Settings
                     Byte[] tData = new byte[tA1.Length + tA2.Length];
                     tA1.CopyTo(tData, 0);
                     tA2.CopyTo(tData, tA1.Length);
-                    printer.WriteData(tData, tData.Length);
-                    // The threshold is saved immediately, apart from the later save step for the
-                    // other settings.
-                    P_GDS.DoActive(PrinterGDS.DO_save_param_zone); //保存参数。
+                    tmpfList_AdThresholdData.Add(tData);
+                    // The threshold is saved straight after it is written, apart from the later
+                    // save step for the other settings.
+                    tmpfBool_AdThresholdSaveNow = true;
                 }
                 else
                 {
@@ -140,6 +143,15 @@ namespace BRITETO.Printer.Settings
                 if (!IsopenPort)
                 {
                     printer.OpenPort();
+                }
+
+                foreach (byte[] tmpfAry_AdThreshold in tmpfList_AdThresholdData)
+                {
+                    printer.WriteData(tmpfAry_AdThreshold, tmpfAry_AdThreshold.Length);
+                }
+                if (tmpfBool_AdThresholdSaveNow)
+                {
+                    P_GDS.DoActive(PrinterGDS.DO_save_param_zone); //保存参数。
                 }
 
                 // On these models, the unlock must come before any SetVal call, or the writes that
