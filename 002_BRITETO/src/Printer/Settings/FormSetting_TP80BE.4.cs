@@ -476,6 +476,7 @@ namespace BRITETO.Printer.Settings
 				}
 				return;
 			}
+			bool retOld = printer.IsPortOpen;
 			#region GlobalConst.FormConfigurationPrinting_AD_POS80K
 			if (GlobalConst.FormConfigurationPrinting_AD_POS80K.Contains("," + printer.ModelName + ","))
 			{
@@ -493,6 +494,8 @@ namespace BRITETO.Printer.Settings
 					byte[] bye = new byte[bPS.Length + bys.Length];
 					bPS.CopyTo(bye, 0);
 					bys.CopyTo(bye, bPS.Length);
+					if (!printer.IsPortOpen)
+						printer.OpenPort();
 					printer.WriteData(bye, bye.Length);
 					// Each model block asks for the parameter zone to be saved right after its
 					// write.
@@ -519,6 +522,8 @@ namespace BRITETO.Printer.Settings
 					byte[] adr = new byte[adPS.Length + bys.Length];
 					adPS.CopyTo(adr, 0);
 					bys.CopyTo(adr, adPS.Length);
+					if (!printer.IsPortOpen)
+						printer.OpenPort();
 					printer.WriteData(adr, adr.Length);
 					P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
 				}
@@ -544,6 +549,8 @@ namespace BRITETO.Printer.Settings
 					byte[] adr = new byte[adPS.Length + adINT.Length];
 					adPS.CopyTo(adr, 0);
 					adINT.CopyTo(adr, adPS.Length);
+					if (!printer.IsPortOpen)
+						printer.OpenPort();
 					printer.WriteData(adr, adr.Length);
 					P_GDS.DoActive(PrinterGDS.DO_save_param_zone);
 				}
@@ -554,7 +561,6 @@ namespace BRITETO.Printer.Settings
 				}
 			}
 			#endregion
-			bool retOld = printer.IsPortOpen;
 			try
 			{
 				// Arrow is stored as the cursor to restore; SetCursorStop in finally brings it
@@ -563,7 +569,7 @@ namespace BRITETO.Printer.Settings
 				GlobalCmnVar.Cursor_OfTemp_OfOld_Value = Cursors.Arrow;
 				GlobalCmnVar.SetCursorStart(this);
 
-				if (!retOld)
+				if (!printer.IsPortOpen)
 					printer.OpenPort();
 
 				// Listed models get the unlock command before the threshold is written, but only
