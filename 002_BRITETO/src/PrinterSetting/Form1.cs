@@ -729,8 +729,11 @@ namespace BRITETO.PrinterSetting
                             d1[3] = 32;
                             // On these models the selected index itself, 0 to 2, is sent as the
                             // code-page byte.
-                            d1[4] = Convert.ToByte(comboBox1.SelectedIndex);
-                            printer.WriteData(d1, d1.Length);
+                            if (comboBox1.SelectedIndex >= 0)
+                            {
+                                d1[4] = Convert.ToByte(comboBox1.SelectedIndex);
+                                printer.WriteData(d1, d1.Length);
+                            }
                         }
                         else
                         {
