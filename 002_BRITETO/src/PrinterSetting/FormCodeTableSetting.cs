@@ -44,10 +44,10 @@ namespace BRITETO.PrinterSetting
             if (GlobalConst.PPTII_A_COM_NewParameterSetting.Contains("," + printer.ModelName + ","))
             {
                 // Judge this printer is TP585-III
+                // Records whether the port was already open.
+                bool isEnter = printer.IsPortOpen;
                 try
                 {
-                    // Records whether the port was already open.
-                    bool isEnter = printer.IsPortOpen;
                     if (!isEnter)
                     {
                         printer.OpenPort();
@@ -70,6 +70,16 @@ namespace BRITETO.PrinterSetting
                 }
                 catch
                 {
+                }
+                finally
+                {
+                    if (!isEnter)
+                    {
+                        if (printer.IsPortOpen)
+                        {
+                            printer.ClosePort();
+                        }
+                    }
                 }
             }
 
