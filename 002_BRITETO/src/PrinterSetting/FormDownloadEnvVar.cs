@@ -212,10 +212,11 @@ namespace BRITETO.PrinterSetting
                 MessageBox.Show(ResourceMine.downloadSuccess);
                 this.Close();
             }
-            catch
+            catch (Exception Err)
             {
-                // Any exception ends the download without a message; the finally block still
+                // Any exception ends the download with its message shown; the finally block still
                 // closes the port.
+                MessageBox.Show(Err.Message);
                 return;
             }
             finally
