@@ -140,7 +140,7 @@ namespace BRITETO.PrinterSetting
 
                 //通过二进制读取文件
                 using (BinaryReader br =
-                    new BinaryReader(File.Open(fileName, FileMode.Open)))
+                    new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
                 {
                     byte[] cmd = null;
                     string sCMD = "";
@@ -153,6 +153,7 @@ namespace BRITETO.PrinterSetting
                     {
                         sCMD = "DOWNLOAD F,";
                     }
+                    sCMD += "\"" + Path.GetFileName(fileName) + "\"," + br.BaseStream.Length + ",";
                     cmd = Encoding.GetEncoding("ASCII").GetBytes(sCMD);
                     printer.WriteData(cmd, cmd.Length);
                     byte[] bdata = new byte[1024];
@@ -168,6 +169,8 @@ namespace BRITETO.PrinterSetting
                             reallen = br.BaseStream.Read(bdata, 0, bdata.Length);
                             printer.WriteData(bdata, reallen);
                         } while (reallen != 0 && reallen >= bdata.Length);
+                        // The command line ends with CR LF after the file bytes.
+                        printer.WriteData(new byte[] { 0x0D, 0x0A }, 2);
                     }
                     catch (Exception Err)
                     {
