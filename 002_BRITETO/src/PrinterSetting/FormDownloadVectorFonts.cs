@@ -273,6 +273,7 @@ namespace BRITETO.PrinterSetting
             // The location is read here on the UI thread, so the worker thread never reads the
             // combo box.
             iPosi = comboBoxPicPosition.SelectedIndex;
+            this.GetSpace();
             this.ok = false;
             downloadThread = new System.Threading.Thread(DownloadFonts);
             downloadThread.IsBackground = true;
@@ -292,8 +293,19 @@ namespace BRITETO.PrinterSetting
             this.ok = this.printer.Download_FileManage(this.textBox1.Text, "fonts", 0, this.iRemainSpace, iPosi, "");
             // Completion is marshalled onto the UI thread. Passing this rather than btnCancel as
             // the sender makes sure the result message is shown.
-            if (this.label4 != null)
-                this.label4.Invoke(new EventHandler(this.downloadCompleted), this, new EventArgs());
+            if (this.label4 != null && !this.label4.IsDisposed)
+            {
+                try
+                {
+                    this.label4.Invoke(new EventHandler(this.downloadCompleted), this, new EventArgs());
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
         }
 
         private void ReceiveNotice(DownloadNoticeEventArgs e)
