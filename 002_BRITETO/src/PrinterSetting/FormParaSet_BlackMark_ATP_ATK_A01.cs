@@ -796,6 +796,12 @@ namespace BRITETO.PrinterSetting
 
             if (sender == txtStartPageBritetoPosition)
             {
+                int tmpIntV;
+                if (int.TryParse(txtStartPageBritetoPosition.Text.Trim(), out tmpIntV) == false)
+                {
+                    txtStartPageBritetoPosition.Text = "0";
+                }
+
                 if (int.Parse(txtStartPageBritetoPosition.Text.Trim()) < M_StartPageprtPosition_ValueMin)
                 {
                     txtStartPageBritetoPosition.Text = M_StartPageprtPosition_ValueMin.ToString();
@@ -977,6 +983,12 @@ namespace BRITETO.PrinterSetting
 
             if (sender == txtFeedAfterLocation)
             {
+                int tmpIntV;
+                if (int.TryParse(txtFeedAfterLocation.Text.Trim(), out tmpIntV) == false)
+                {
+                    txtFeedAfterLocation.Text = "0";
+                }
+
                 if (int.Parse(txtFeedAfterLocation.Text.Trim()) < M_FeedAfterLocation_ValueMin)
                 {
                     txtFeedAfterLocation.Text = M_FeedAfterLocation_ValueMin.ToString();
