@@ -111,6 +111,12 @@ namespace BRITETO.PrinterSetting
 				((TextBox)sender).Text = "0";
 				return;
 			}
+			int value;
+			if (!int.TryParse(txtMarkLength.Text.Trim(), out value))
+			{
+				txtMarkLength.Text = "0";
+				return;
+			}
 			// Clamps the value to 0..15. For example, typing "20" leaves "15".
 			if (int.Parse(txtMarkLength.Text.Trim()) > 15)
 			{
