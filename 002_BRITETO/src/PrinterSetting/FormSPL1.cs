@@ -47,7 +47,11 @@ namespace BRITETO.PrinterSetting
                 }
 
                 //コードページ(Code Page）[936 / 950]
-                this.pg.SetVal(PrinterGDS.PARA_code_page, rdoC.Checked ? "936" : "950");
+                if (!this.pg.SetVal(PrinterGDS.PARA_code_page, rdoC.Checked ? "936" : "950"))
+                {
+                    MessageBox.Show(PrinterConfigure.ResourceMine.SettingsFailure);
+                    return;
+                }
 
                 MessageBox.Show(PrinterConfigure.ResourceMine.SavingSettingOK);
 
