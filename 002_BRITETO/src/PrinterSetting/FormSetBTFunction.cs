@@ -36,6 +36,8 @@ namespace BRITETO.PrinterSetting
 		
 		private bool M_Bt_NeedToSendResetrinterCmdWhenSet = false;
 		
+		private bool M_BtSetFailed = false;
+		
 		
 		
 		
@@ -1736,8 +1738,8 @@ namespace BRITETO.PrinterSetting
 				try
 				{
 					// The inner finally closes the port only if this method opened it. The outer
-					// empty catch then swallows any failure, so the caller shows its success
-					// message regardless.
+					// catch then shows any failure and marks it, so the caller can skip its
+					// success message.
 					try
 					{
 						isBritetoOpen = tmpfBritetoObj.IsPortOpen;
@@ -1820,8 +1822,10 @@ namespace BRITETO.PrinterSetting
 						if (needToODR && (!isBritetoOpen) && tmpfBritetoObj.IsPortOpen) tmpfBritetoObj.ClosePort();
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					M_BtSetFailed = true;
+					MessageBox.Show(ex.Message);
 				}
 			}
 		}
@@ -1881,7 +1885,12 @@ namespace BRITETO.PrinterSetting
 				// Per-field Set: unlock, save and the optional reset are all done inside
 				// Action_SetBtName. The combined btnSet path instead passes false and does them
 				// once for all fields.
+				M_BtSetFailed = false;
 				Action_SetBtName(printer, ref tmpfDevDt, true, true, true, true, M_Bt_NeedToSendResetrinterCmdWhenSet);
+				if (M_BtSetFailed == true)
+				{
+					return;
+				}
 				if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_Bt_TipWhenSetSucc__WaitBritetoToRestart) == true)
 				{
 					GlobalCmnVar.ShowDefMsg(GlobalLangVar.SLang_All_00210097_14);
@@ -2045,8 +2054,10 @@ namespace BRITETO.PrinterSetting
 						if (needToODR && (!isBritetoOpen) && tmpfBritetoObj.IsPortOpen) tmpfBritetoObj.ClosePort();
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					M_BtSetFailed = true;
+					MessageBox.Show(ex.Message);
 				}
 			}
 		}
@@ -2057,7 +2068,12 @@ namespace BRITETO.PrinterSetting
 			try
 			{
 				tmpfDevDt = new DevData();
+				M_BtSetFailed = false;
 				Action_SetBtPwd(printer, ref tmpfDevDt, true, true, true, true, M_Bt_NeedToSendResetrinterCmdWhenSet);
+				if (M_BtSetFailed == true)
+				{
+					return;
+				}
 				if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_Bt_TipWhenSetSucc__WaitBritetoToRestart) == true)
 				{
 					GlobalCmnVar.ShowDefMsg(GlobalLangVar.SLang_All_00210097_14);
@@ -2172,8 +2188,10 @@ namespace BRITETO.PrinterSetting
 						if (needToODR && (!isBritetoOpen) && tmpfBritetoObj.IsPortOpen) tmpfBritetoObj.ClosePort();
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					M_BtSetFailed = true;
+					MessageBox.Show(ex.Message);
 				}
 			}
 		}
@@ -2184,7 +2202,12 @@ namespace BRITETO.PrinterSetting
 			try
 			{
 				tmpfDevDt = new DevData();
+				M_BtSetFailed = false;
 				Action_SetBtSimplePairing(printer, ref tmpfDevDt, true, true, true, true, M_Bt_NeedToSendResetrinterCmdWhenSet);
+				if (M_BtSetFailed == true)
+				{
+					return;
+				}
 				if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.FTN_Bt_TipWhenSetSucc__WaitBritetoToRestart) == true)
 				{
 					GlobalCmnVar.ShowDefMsg(GlobalLangVar.SLang_All_00210097_14);
@@ -2501,7 +2524,12 @@ namespace BRITETO.PrinterSetting
 		private void btnSet_Click(object sender, EventArgs e)
 		{
 			
+			M_BtSetFailed = false;
 			Action_DoWrite_BtInfo();
+			if (M_BtSetFailed == true)
+			{
+				return;
+			}
 
 			// The restart-wait tip and the please-restart tip can both appear. When the
 			// please-restart list matches, the generic success tip is skipped.
