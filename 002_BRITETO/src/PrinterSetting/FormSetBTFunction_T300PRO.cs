@@ -1054,7 +1054,7 @@ namespace BRITETO.PrinterSetting
         private void txtBtMask_Leave(object sender, EventArgs e)
         {
             string tmpfTxt = this.txtBtMask.Text.Trim();
-            if (tmpfTxt.Length != 4)
+            if (tmpfTxt.Length < 4)
             {
                 this.txtBtMask.Text = "0000".Substring(0, 4 - tmpfTxt.Length) + tmpfTxt;
             }
@@ -1268,9 +1268,21 @@ namespace BRITETO.PrinterSetting
             #endregion
 
 
-            // tmpfToOpenPort is passed as true, but the write methods do not open the port
-            // themselves.
-            tmpfRes1 = this.Action_DoWrite_BtMask(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
+            // The write methods do not open the port themselves, whatever tmpfToOpenPort says,
+            // so it is opened here and put back to its state on entry afterwards.
+            try
+            {
+                this.printer.OpenPort();
+                tmpfRes1 = this.Action_DoWrite_BtMask(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (!tmpfPortOpenIsY && this.printer.IsPortOpen) this.printer.ClosePort();
+            }
 
 
             if (tmpfRes1)
@@ -1299,7 +1311,19 @@ namespace BRITETO.PrinterSetting
             #endregion
 
 
-            tmpfRes1 = this.Action_DoWrite_BtMulticonn(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
+            try
+            {
+                this.printer.OpenPort();
+                tmpfRes1 = this.Action_DoWrite_BtMulticonn(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (!tmpfPortOpenIsY && this.printer.IsPortOpen) this.printer.ClosePort();
+            }
 
 
             if (tmpfRes1)
@@ -1328,7 +1352,19 @@ namespace BRITETO.PrinterSetting
             #endregion
 
 
-            tmpfRes1 = this.Action_DoWrite_BtSmallApp(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
+            try
+            {
+                this.printer.OpenPort();
+                tmpfRes1 = this.Action_DoWrite_BtSmallApp(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (!tmpfPortOpenIsY && this.printer.IsPortOpen) this.printer.ClosePort();
+            }
 
 
             if (tmpfRes1)
@@ -1357,7 +1393,19 @@ namespace BRITETO.PrinterSetting
             #endregion
 
 
-            tmpfRes1 = this.Action_DoWrite_BtState(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
+            try
+            {
+                this.printer.OpenPort();
+                tmpfRes1 = this.Action_DoWrite_BtState(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                if (!tmpfPortOpenIsY && this.printer.IsPortOpen) this.printer.ClosePort();
+            }
 
 
             if (tmpfRes1)
