@@ -225,7 +225,7 @@ namespace BRITETO.PrinterSetting
                 Thread.Sleep(100);
                 byte[] bytReceived = new byte[256];
                 int intReceiveCount = printer.ReadData(ref bytReceived);
-                for (int i = 0; i < intReceiveCount; i++)
+                for (int i = 0; i < intReceiveCount && intReadCount + i < this.dataReceived.Length; i++)
                 {
                     this.dataReceived[intReadCount + i] = bytReceived[i];
                 }
