@@ -367,6 +367,12 @@ namespace BRITETO.PrinterSetting
         {
             bool isSendSucess = false;
 
+            if (dataReceived[0] != 0x78)
+            {
+                MessageBox.Show(PrinterConfigure.ResourceMine.ReadDataNotSucess);
+                return;
+            }
+
             // intSettingCount only changes the result from the second write on. The first write
             // uses the protocol set by the caller, and later writes ask the printer for it again.
             intSettingCount++;
@@ -600,8 +606,8 @@ namespace BRITETO.PrinterSetting
         //只允许输入数字、"/"和回退键
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
-            // Key code 8 is Backspace. "/" is also let through, and int.Parse in CheckValue throws
-            // if it is still in the text when focus leaves.
+            // Key code 8 is Backspace. "/" is also let through, and CheckValue removes it from the
+            // text when focus leaves.
             if (e.KeyChar < '0' || e.KeyChar > '9')              //是否数字
             {
                 if (e.KeyChar != '/'	  //是否在纸长度文本框中输入"/"
@@ -632,12 +638,11 @@ namespace BRITETO.PrinterSetting
 
         private void CheckValue(object sender, EventArgs e)
         {
-            // An empty box becomes "0" and the check stops there. Range limits apply on the next
-            // leave, so a length field can remain 0 until then.
+            // An empty box becomes "0" and the range limits below are then applied to it.
+            ((TextBox)sender).Text = ((TextBox)sender).Text.Replace("/", "");
             if (((TextBox)sender).Text.Trim() == "")                 //如果内容为空，则赋初值为0
             {
                 ((TextBox)sender).Text = "0";
-                return;
             }
 
             // The length fields are clamped to 38..400. The glue-paper field is clamped to 0..255.
