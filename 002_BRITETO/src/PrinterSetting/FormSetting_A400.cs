@@ -667,17 +667,23 @@ namespace BRITETO.PrinterSetting
 
                 
                 //// write suspend_time
+                if (int.TryParse(cmbStandBy.Text, out intTmp00))
+                {
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0127000051__SleepStandBy_ValueUnit__Type == GlobalConstVar.CV_PmsRes_0127000051__SleepStandBy_ValueUnit__01_Minute_IsY) 
-                    com.SetVal(this.power_type, Command_Key.PARA_suspend_time, int.Parse(cmbStandBy.Text));
+                    com.SetVal(this.power_type, Command_Key.PARA_suspend_time, intTmp00);
                 else
-                    com.SetVal(this.power_type, Command_Key.PARA_suspend_time, int.Parse(cmbStandBy.Text) * 60);
+                    com.SetVal(this.power_type, Command_Key.PARA_suspend_time, intTmp00 * 60);
+                }
 
 
                 //// write power_off_time
+                if (cmbShutdownTime.SelectedIndex >= 0)
+                {
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0128000051__ShutdownTime_ValueMultipleStyle_Type == GlobalConstVar.CV_PmsRes_0128000051__ShutdownTime_ValueMultipleStyle__01_0060_IsY)
                     com.SetVal(this.power_type, Command_Key.PARA_power_off_time, cmbShutdownTime.SelectedIndex * 60);
                 else
                     com.SetVal(this.power_type, Command_Key.PARA_power_off_time, cmbShutdownTime.SelectedIndex * 10);
+                }
 
 
                 //// write position_to_cut
