@@ -522,6 +522,13 @@ namespace BRITETO.PrinterSetting
             {
                 MessageBox.Show(ex.Message);
             }
+            finally
+            {
+                if (printer.IsPortOpen)
+                {
+                    printer.ClosePort();
+                }
+            }
         }
     }
 }
