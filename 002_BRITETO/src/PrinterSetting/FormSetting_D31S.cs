@@ -283,8 +283,8 @@ namespace BRITETO.PrinterSetting{
 	        // text parses as a byte.
 	        dataReceived[132] = byte.Parse(cmbPrintSpeed.Text);
             // Relies on CheckValue having limited the field to 0..255. The key filter still allows
-            // '.', and byte.Parse throws on that.
-            dataReceived[114] = byte.Parse(txtPreventGluePaper.Text);
+            // '.', so any fraction is dropped before parsing.
+            dataReceived[114] = byte.Parse(GlueText());
             if (rdoReprintDisable.Checked){
                 dataReceived[100] = 0;
             }
@@ -344,6 +344,7 @@ namespace BRITETO.PrinterSetting{
                 return;
             }
             if (sender == txtPreventGluePaper){
+                txtPreventGluePaper.Text = GlueText();
                 if (int.Parse(txtPreventGluePaper.Text.Trim()) > 255){
                     txtPreventGluePaper.Text = "255";
                 }
@@ -351,6 +352,10 @@ namespace BRITETO.PrinterSetting{
                     txtPreventGluePaper.Text = "0";
                 }
             }
+        }
+        private string GlueText(){
+            string s = txtPreventGluePaper.Text.Trim().Split('.')[0];
+            return s == "" ? "0" : s;
         }
         /// <summary>
         /// Allows digits, '.' and backspace.
