@@ -313,7 +313,11 @@ namespace BRITETO.PrinterSetting
             }
 
             //vv v1.38以后有效
-            if (int.Parse(this.cmbHeatAdjust.Text) >= 0)
+            if (this.cmbHeatAdjust.SelectedIndex < 0)
+            {
+                // No list item matched the value read, so bytes 130 and 131 keep the printer's value.
+            }
+            else if (int.Parse(this.cmbHeatAdjust.Text) >= 0)
             {
                 dataReceived[130] = Byte.Parse(this.cmbHeatAdjust.Text);
                 dataReceived[131] = 0x00;
