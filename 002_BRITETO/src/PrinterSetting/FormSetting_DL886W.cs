@@ -119,6 +119,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
 
@@ -496,6 +497,11 @@ namespace BRITETO.PrinterSetting
 
 			if(sender==txtPreventGluePaper)
 			{
+				// Text that is not a whole number becomes "0", like an empty box.
+				int glueValue;
+				if(!int.TryParse(txtPreventGluePaper.Text.Trim(), out glueValue))
+                    txtPreventGluePaper.Text = "0";
+
 				// Clamps the glue-paper value to the single byte it is stored in, 0 to 255.
 				if(int.Parse(txtPreventGluePaper.Text.Trim())>255)
                     txtPreventGluePaper.Text = "255";
