@@ -431,10 +431,10 @@ namespace BRITETO.PrinterSetting
 
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
-            // Only digits, '/' and backspace reach the text box.
+            // Only digits and backspace reach the text box.
             if ((e.KeyChar < '0') || (e.KeyChar > '9'))
             {
-                if ((e.KeyChar != '/') && (e.KeyChar != '\b'))
+                if (e.KeyChar != '\b')
                 {
                     e.Handled = true;
                 }
