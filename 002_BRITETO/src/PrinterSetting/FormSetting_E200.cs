@@ -55,6 +55,7 @@ namespace BRITETO.PrinterSetting
         private CheckBox chkImportPassword;
         private int bhid4;
         private byte[] bytTemp = new byte[0x100];
+        private bool settingsRead;
 
         public FormSetting_E200()
         {
@@ -77,7 +78,11 @@ namespace BRITETO.PrinterSetting
             else
             {
                 bool flag = false;
-                if (this.CheckValid())
+                if (!this.settingsRead)
+                {
+                    MessageBox.Show(ResourceMine.ReadDataNotSucess);
+                }
+                else if (this.CheckValid())
                 {
                     // This counter makes a second click while a write is still running only reset
                     // the counter without writing. Every path that does write resets it to zero
@@ -187,12 +192,13 @@ namespace BRITETO.PrinterSetting
         /// <summary>
         /// This runs on every text change. An empty box becomes "0", and each field is clamped to
         /// its range: 0 to 500 for the mark and label lengths, 10 to 9999 for standby, and 0 to
-        /// 9999 for power-off. Text containing '.' passes the keypress filter but makes int.Parse
-        /// throw here.
+        /// 9999 for power-off. Text that is not a whole number, such as text containing '.', also
+        /// becomes "0".
         /// </summary>
         private void CheckValue(object sender, EventArgs e)
         {
-            if (((TextBox) sender).Text.Trim() == "")
+            int parsed;
+            if ((((TextBox) sender).Text.Trim() == "") || !int.TryParse(((TextBox) sender).Text.Trim(), out parsed))
             {
                 ((TextBox) sender).Text = "0";
             }
@@ -613,6 +619,7 @@ namespace BRITETO.PrinterSetting
                 else
                 {
                     this.SplitSetting();
+                    this.settingsRead = true;
                     this.printer.ClosePort();
                 }
             }
