@@ -673,7 +673,12 @@ namespace BRITETO.PrinterSetting
                     return;
                 }
                 // Above 65535 the tear-off value becomes 120, and below -120 it is clamped to
-                // -120. int.Parse throws on text such as "1-", which the key filter allows.
+                // -120. Text that is not a whole number, such as "1-", is left as typed.
+                int iTearOff;
+                if (!int.TryParse(txtTearOff.Text.Trim(), out iTearOff))
+                {
+                    return;
+                }
                 if (int.Parse(txtTearOff.Text.Trim()) > 65535)
                 {
                     this.txtTearOff.Text = "120";
