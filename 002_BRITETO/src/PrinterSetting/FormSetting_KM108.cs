@@ -358,8 +358,8 @@ namespace BRITETO.PrinterSetting
 
 		private void CheckImportNumber(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			// Accepts digits, '/' and backspace (8) only.
-			if((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '/' && e.KeyChar != 8)
+			// Accepts digits and backspace (8) only.
+			if((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
 			{
 				e.Handled = true;
 			}
