@@ -104,8 +104,8 @@ namespace BRITETO.PrinterSetting
 
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
-            // Allows digits, '/' and backspace; other keys are swallowed.
-            if ((((e.KeyChar < '0') || (e.KeyChar > '9')) && (e.KeyChar != '/')) && (e.KeyChar != '\b'))
+            // Allows digits and backspace; other keys are swallowed.
+            if (((e.KeyChar < '0') || (e.KeyChar > '9')) && (e.KeyChar != '\b'))
             {
                 e.Handled = true;
             }
@@ -233,6 +233,7 @@ namespace BRITETO.PrinterSetting
             catch (Exception exception)
             {
                 MessageBox.Show(exception.Message);
+                base.Close();
             }
             finally
             {
