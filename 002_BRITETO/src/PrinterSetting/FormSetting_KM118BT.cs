@@ -464,9 +464,8 @@ namespace BRITETO.PrinterSetting
         /// </summary>
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
-            // Besides digits and backspace, '/' is also let through, so CheckValue may still see
-            // text that int.Parse rejects.
-            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '/' || e.KeyChar == 8)
+            // Only digits and backspace are let through.
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == 8)
                 e.Handled = false; //数字和 退格键可以输入
             else
                 e.Handled = true;
