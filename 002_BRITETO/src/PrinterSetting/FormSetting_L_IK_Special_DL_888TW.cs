@@ -1319,7 +1319,9 @@ namespace BRITETO.PrinterSetting
                 // With nothing selected, paper type 0 is written.
                 T_Str_Arg = ItemPaper == null ? "0" : ItemPaper.Value.ToString();
                 pGDS.SetVal(byteLevel, Printer.Command_Key.PARA_paper_mode, (byte)Convert.ToInt16(T_Str_Arg));//纸张类型, 可读可写, 字节
-                pGDS.SetVal(byteLevel, Printer.Command_Key.PARA_print_density, (byte)cmbPrintDensity.SelectedIndex);//打印浓度, 可读可写, 字节
+                if (cmbPrintDensity.SelectedIndex >= 0) {
+                    pGDS.SetVal(byteLevel, Printer.Command_Key.PARA_print_density, (byte)cmbPrintDensity.SelectedIndex);//打印浓度, 可读可写, 字节
+                }
                 // Speed is converted from the shown text. Empty or non-numeric text throws, which
                 // ends the write in the outer catch before anything is saved.
                 pGDS.SetVal(byteLevel, Printer.Command_Key.PARA_print_speed, Convert.ToByte(cmbPrintSpeed.Text));//打印速度, 可读可写, 字节
