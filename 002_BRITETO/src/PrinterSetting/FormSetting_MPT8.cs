@@ -120,6 +120,7 @@ namespace BRITETO.PrinterSetting
             {
                 MessageBox.Show(Printer.PrinterConfigure.ResourceMine.ReadDataNotSucess);
                 this.printer.ClosePort();
+                this.Close();
                 return;
             }
 
@@ -178,14 +179,14 @@ namespace BRITETO.PrinterSetting
             else
             { this.cmbPrintDensity.SelectedIndex = 0; }
 
-            // Bytes 12 and 14 are tested with "- 1", so a stored value equal to the item count
-            // passes the test. The next line then sets an index one past the end of the list.
-            if (dataReceived[12] - 1 < this.cmbMenuLanguage.Items.Count)
+            // Bytes 12 and 14 are tested against the item count, so a stored value outside the
+            // list falls back to the first item.
+            if (dataReceived[12] < this.cmbMenuLanguage.Items.Count)
             { this.cmbMenuLanguage.SelectedIndex = dataReceived[12]; }
             else
             { this.cmbMenuLanguage.SelectedIndex = 0; }
 
-            if ((int)dataReceived[14] - 1 < this.cmbPaperType.Items.Count)
+            if ((int)dataReceived[14] < this.cmbPaperType.Items.Count)
             { this.cmbPaperType.SelectedIndex = dataReceived[14]; }
             else
             { this.cmbPaperType.SelectedIndex = 0; }
