@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using System.Globalization;
 using BRITETO;
 using BRITETO.Printer;
 using BRITETO.Printer.PrinterConfigure;
@@ -153,6 +154,7 @@ namespace BRITETO.PrinterSetting
             if (!(printer.IsPortOpen))
             {
                 MessageBox.Show(ResourceMine.connectFailure);
+                Close();
                 return;
             }
 
@@ -170,7 +172,7 @@ namespace BRITETO.PrinterSetting
                 byte[] byteRecAgain = new byte[256];
                 int intLength2 = printer.ReadData(ref byteRecAgain);
 
-                for (int i = 0; i < intLength2; i++)
+                for (int i = 0; i < intLength2 && intLength + i < dataReceived.Length; i++)
                 {
                     dataReceived[intLength + i] = byteRecAgain[i];
                 }
@@ -287,7 +289,7 @@ namespace BRITETO.PrinterSetting
             txtValleyThresholdRate.Text = dataReceived[132].ToString();
 
             //Voltage between Label Gap
-            txtVoltageBetweenLabelGap.Text = (Math.Round((dataReceived[127] * 256 + dataReceived[126]) * 3.3 / 4096d, 1)).ToString();
+            txtVoltageBetweenLabelGap.Text = (Math.Round((dataReceived[127] * 256 + dataReceived[126]) * 3.3 / 4096d, 1)).ToString(CultureInfo.InvariantCulture);
         }
         
         private bool CheckValid()
@@ -485,7 +487,7 @@ namespace BRITETO.PrinterSetting
             //Voltage between Label Gap
             int intLaserVoltage = 0;
 
-            intLaserVoltage = (int)(4096f * Convert.ToSingle(txtVoltageBetweenLabelGap.Text) / 3.3);
+            intLaserVoltage = (int)(4096f * Convert.ToSingle(txtVoltageBetweenLabelGap.Text, CultureInfo.InvariantCulture) / 3.3);
             dataReceived[126] = (byte)(intLaserVoltage % 256);
             dataReceived[127] = (byte)(intLaserVoltage / 256);
         }
@@ -580,11 +582,11 @@ namespace BRITETO.PrinterSetting
             }
             else if (sender == txtVoltageBetweenLabelGap)
             {
-                if (float.Parse(txtVoltageBetweenLabelGap.Text.Trim()) > 3.3)
+                if (float.Parse(txtVoltageBetweenLabelGap.Text.Trim(), CultureInfo.InvariantCulture) > 3.3)
                 {
                     txtVoltageBetweenLabelGap.Text = "3.3";
                 }
-                if (float.Parse(txtVoltageBetweenLabelGap.Text.Trim()) < 0)
+                if (float.Parse(txtVoltageBetweenLabelGap.Text.Trim(), CultureInfo.InvariantCulture) < 0)
                 {
                     txtVoltageBetweenLabelGap.Text = "0.0";
                 }
