@@ -305,6 +305,7 @@ namespace BRITETO.PrinterSetting
             int errorcode = Printer.GlobalConstVar.CSKRState_Fail;//错误代码
             bool BIsDevReadDoActiveRes = false;//是否DevReadDoActiveRes()
             bool BSaveSuccessCanIsY = false;
+            bool BSetSuccIsY = true;//设置及保存是否都成功
 
             Int32 Int32_T = 0;
             int errornum = 0;
@@ -367,20 +368,20 @@ namespace BRITETO.PrinterSetting
                     P_Key.SetVal(this.kdw8l, Printer.Command_Key.PARA_bt_name, this.txtBtName.Text.Trim(), false, (Byte)32);
                     if (BIsDevReadSetKeyRes)
                     {
-                        P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_bt_name, b_Success, ref errorcode);
+                        if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_bt_name, b_Success, ref errorcode)) BSetSuccIsY = false;
                     }
 
                     P_Key.SetVal(this.kdw8l, Printer.Command_Key.PARA_bt_pwd, this.txtBtPassword.Text.Trim(), false, (Byte)4);
                     if (BIsDevReadSetKeyRes)
                     {
-                        P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_bt_pwd, b_Success, ref errorcode);
+                        if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_bt_pwd, b_Success, ref errorcode)) BSetSuccIsY = false;
                     }
 
                     // 0 means the box is checked, the same inverted mapping used when reading.
                     P_Key.SetVal(this.kdw8l, Printer.Command_Key.PARA_bt_need_pwd, (Byte)(this.chkBtImportPassword.Checked ? 0 : 1));
                     if (BIsDevReadSetKeyRes)
                     {
-                        P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_bt_need_pwd, b_Success, ref errorcode);
+                        if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_bt_need_pwd, b_Success, ref errorcode)) BSetSuccIsY = false;
                     }
 
                     // Index 0 to 2 becomes density 1 to 3. If nothing is selected, the index is -1
@@ -388,7 +389,7 @@ namespace BRITETO.PrinterSetting
                     P_Key.SetVal(this.kdw8l, Printer.Command_Key.PARA_print_density, (Byte)(this.cmbPrintDensity.SelectedIndex + 1));
                     if (BIsDevReadSetKeyRes)
                     {
-                        P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_print_density, b_Success, ref errorcode);
+                        if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_print_density, b_Success, ref errorcode)) BSetSuccIsY = false;
                     }
 
                     // int.Parse throws on empty or non-numeric text. CheckValue normally replaces
@@ -396,13 +397,13 @@ namespace BRITETO.PrinterSetting
                     P_Key.SetVal(this.kdw8l, Printer.Command_Key.PARA_power_off_time, int.Parse(this.txtPowerDown.Text));
                     if (BIsDevReadSetKeyRes)
                     {
-                        P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_power_off_time, b_Success, ref errorcode);
+                        if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_power_off_time, b_Success, ref errorcode)) BSetSuccIsY = false;
                     }
 
                     P_Key.SetVal(this.kdw8l, Printer.Command_Key.PARA_suspend_time, int.Parse(this.txtStandBy.Text));
                     if (BIsDevReadSetKeyRes)
                     {
-                        P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_suspend_time, b_Success, ref errorcode);
+                        if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_suspend_time, b_Success, ref errorcode)) BSetSuccIsY = false;
                     }
 
                     if (ToSet_PaperMode == true)
@@ -417,7 +418,7 @@ namespace BRITETO.PrinterSetting
                             P_Key.SetVal(kdw8l, Printer.Command_Key.PARA_paper_mode, Byte.Parse(SPaperMode_V));
                             if (BIsDevReadSetKeyRes)
                             {
-                                P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_paper_mode, b_Success, ref errorcode);
+                                if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_paper_mode, b_Success, ref errorcode)) BSetSuccIsY = false;
                             }
                         }
                     }
@@ -429,7 +430,7 @@ namespace BRITETO.PrinterSetting
                         P_Key.SetVal(kdw8l, Printer.Command_Key.PARA_print_width, short.Parse(SPrintWidth_V));
                         if (BIsDevReadSetKeyRes)
                         {
-                            P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_print_width, b_Success, ref errorcode);
+                            if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_print_width, b_Success, ref errorcode)) BSetSuccIsY = false;
                         }
                     }
 
@@ -440,7 +441,7 @@ namespace BRITETO.PrinterSetting
                         P_Key.SetVal(kdw8l, Printer.Command_Key.PARA_buzzer_enable, byte.Parse(SBuzzerEnable_V));
                         if (BIsDevReadSetKeyRes)
                         {
-                            P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_buzzer_enable, b_Success, ref errorcode);
+                            if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_buzzer_enable, b_Success, ref errorcode)) BSetSuccIsY = false;
                         }
                     }
 
@@ -451,7 +452,7 @@ namespace BRITETO.PrinterSetting
                         P_Key.SetVal(kdw8l, Printer.Command_Key.PARA_cut_enable, byte.Parse(SCutEnable_V));
                         if (BIsDevReadSetKeyRes)
                         {
-                            P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_cut_enable, b_Success, ref errorcode);
+                            if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_cut_enable, b_Success, ref errorcode)) BSetSuccIsY = false;
                         }
                     }
 
@@ -462,7 +463,7 @@ namespace BRITETO.PrinterSetting
                         P_Key.SetVal(kdw8l, Printer.Command_Key.PARA_cover_cut, byte.Parse(SCoverCut_V));
                         if (BIsDevReadSetKeyRes)
                         {
-                            P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_cover_cut, b_Success, ref errorcode);
+                            if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_cover_cut, b_Success, ref errorcode)) BSetSuccIsY = false;
                         }
                     }
 
@@ -473,7 +474,7 @@ namespace BRITETO.PrinterSetting
                         P_Key.SetVal(kdw8l, Printer.Command_Key.PARA_feed_after_cover_in, byte.Parse(SActAfterCoverInEnable_V));
                         if (BIsDevReadSetKeyRes)
                         {
-                            P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_feed_after_cover_in, b_Success, ref errorcode);
+                            if (!P_Key.DevReadSetKeyRes(Printer.Command_Key.PARA_feed_after_cover_in, b_Success, ref errorcode)) BSetSuccIsY = false;
                         }
                     }
 
@@ -487,13 +488,14 @@ namespace BRITETO.PrinterSetting
                         if (BIsDevReadDoActiveRes)
                         {
                             BSaveSuccessCanIsY = P_Key.DevReadDoActiveRes_DoSaveParamZone(ref errornum);
+                            if (!BSaveSuccessCanIsY) BSetSuccIsY = false;
                         }
                     }
 
-                    // The notice is shown only when the printer's permission asks for a
-                    // success-and-restart notice. Its text comes from a template with the "[{0}]"
-                    // placeholder removed.
-                    if (Printer.GlobalCmnDalnerixVar.CurrBriteto.Permission_9903010001__Tip_SetSuccTip__Type == Printer.GlobalConstVar.CV_PmsRes_9903010001__Tip_SetSuccTip__02_Succ_Restar_IsY)
+                    // The notice is shown only when every checked write and save succeeded and the
+                    // printer's permission asks for a success-and-restart notice. Its text comes
+                    // from a template with the "[{0}]" placeholder removed.
+                    if (BSetSuccIsY && Printer.GlobalCmnDalnerixVar.CurrBriteto.Permission_9903010001__Tip_SetSuccTip__Type == Printer.GlobalConstVar.CV_PmsRes_9903010001__Tip_SetSuccTip__02_Succ_Restar_IsY)
                     {
                         SError = Printer.GlobalCmnVar.StringFullReplace(Printer.GlobalLangVar.SLang_All_00210097_11, "[{0}]", "");
                         SError += Printer.GlobalLangVar.SLang_All_00210081_11;
