@@ -309,6 +309,11 @@ namespace BRITETO.PrinterSetting
                                     checkValue = GlobalLangVar.SCmn_ResourceMine_InvalidGateway;
                                     return checkValue;
                                 }
+                                else if (!PublicFunction.CheckIP(txtSubnetMask.Text.Trim()))
+                                {
+                                    checkValue = GlobalLangVar.SCmn_ResourceMine_InvalidSubnet;
+                                    return checkValue;
+                                }
                             }
                             //-------------------------------------------------------------------------------------
                             //验证 "tbxDNS"
