@@ -1047,7 +1047,7 @@ namespace BRITETO.PrinterSetting
             string caption1 = "";
             string caption2 = "";
             //项目：0103240052__Set_WifiNeedPwd_WithWifiStaOpen_IfWifiApIsOpen100__01
-            bool tmpFisInWifiAp = false;
+            bool tmpFisInWifiAp = true;
             //项目：0103340052__NoPwdWhenWifiAuthIsOpen__01
             bool tmpFisInWifiAuthIsOpen = false;
 
@@ -1116,7 +1116,7 @@ namespace BRITETO.PrinterSetting
                     }
 
                     // With DHCP settable, a DHCP choice is required. The IP and gateway checks
-                    // below run only when DHCP is not settable and the combo reads Disable.
+                    // below run whenever the combo reads Disable.
                     if (M_ToSet_WifiStaWifiDhcp)
                     {
                         if (cmbWifiStaWifiDhcp.SelectedIndex == -1)
@@ -1127,7 +1127,7 @@ namespace BRITETO.PrinterSetting
                             return result;
                         }
                     }
-                    else if (cmbWifiStaWifiDhcp.SelectedIndex == cmbWifiStaWifiDhcp_SelectedIndex_Disable)
+                    if (cmbWifiStaWifiDhcp.SelectedIndex == cmbWifiStaWifiDhcp_SelectedIndex_Disable)
                     {
                         if (chkWifiStaWifiIpAddr.Checked &&
                             M_ToSet_WifiStaWifiIpAddr)
