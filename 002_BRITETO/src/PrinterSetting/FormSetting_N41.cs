@@ -217,9 +217,9 @@ namespace BRITETO.PrinterSetting
             }
 
             // Byte 78 holds the speed value, and the combo index is that value minus 2, so a
-            // stored value of 2 selects the first item. A stored value of 0 or 1 gives a negative
-            // index.
-            if (dataReceived[78] < this.cmbPrintSpeed.Items.Count + 2)
+            // stored value of 2 selects the first item. A stored value of 0 or 1 falls back to the
+            // first item.
+            if (dataReceived[78] >= 2 && dataReceived[78] < this.cmbPrintSpeed.Items.Count + 2)
                 cmbPrintSpeed.SelectedIndex = dataReceived[78] - 2;
             else 
                 cmbPrintSpeed.SelectedIndex = 0;
