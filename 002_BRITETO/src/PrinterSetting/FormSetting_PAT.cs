@@ -322,6 +322,7 @@ namespace BRITETO.PrinterSetting {
                 byte[] str = new byte[] { 0x1D, 0x28, 0x45, 0x02, 0x00, 0x06, 0x03 };
 
                 this.printer.WriteData(str, str.Length);
+                System.Threading.Thread.Sleep(100);
                 byte[] bytes = new byte[8];
                 this.printer.ReadData(ref bytes, 0, bytes.Length);
                 // Bytes 4 to 6 of the reply are three ASCII characters. Only the exact text "432"
