@@ -102,9 +102,9 @@ namespace BRITETO.PrinterSetting
                 cmbHandshaking.SelectedIndex = ((this.bR[4] >= 0x30) ? this.bR[4] : ((int)0x30)) - 0x30;
 
                 strBuf = pg.GetVal(PrinterGDS.PARA_fetch_sns);
-                // int.Parse throws on non-numeric text, and the catch then skips every field after
-                // this one.
-                this.comboBox3.SelectedIndex = int.Parse(strBuf);
+                // OptionIndex reads the stored enable/disable words; other non-numeric text throws,
+                // and the catch then skips every field after this one.
+                this.comboBox3.SelectedIndex = OptionIndex(strBuf);
                 printer.WriteData(this.R2, this.R2.Length);
                 Thread.Sleep(30);
                 this.bR = new byte[6];
@@ -174,11 +174,11 @@ namespace BRITETO.PrinterSetting
                 strBuf = pg.GetVal(PrinterGDS.PARA_viet_mode);
                 strBuf = strBuf == "" ? "0" : strBuf;
                 this.comboBox12.SelectedIndex = int.Parse(strBuf);
-                this.comboBox7.SelectedIndex = int.Parse(pg.GetVal(PrinterGDS.PARA_decode));
-                this.comboBox8.SelectedIndex = int.Parse(pg.GetVal(PrinterGDS.PARA_auto_paper_type));
-                this.comboBox9.SelectedIndex = int.Parse(pg.GetVal(PrinterGDS.PARA_feed_cover_in));
-                this.comboBox10.SelectedIndex = int.Parse(pg.GetVal(PrinterGDS.PARA_feed_power_on));
-                this.comboBox11.SelectedIndex = int.Parse(pg.GetVal(PrinterGDS.PARA_buzzer));
+                this.comboBox7.SelectedIndex = OptionIndex(pg.GetVal(PrinterGDS.PARA_decode));
+                this.comboBox8.SelectedIndex = OptionIndex(pg.GetVal(PrinterGDS.PARA_auto_paper_type));
+                this.comboBox9.SelectedIndex = OptionIndex(pg.GetVal(PrinterGDS.PARA_feed_cover_in));
+                this.comboBox10.SelectedIndex = OptionIndex(pg.GetVal(PrinterGDS.PARA_feed_power_on));
+                this.comboBox11.SelectedIndex = OptionIndex(pg.GetVal(PrinterGDS.PARA_buzzer));
             }
             catch (Exception ee)
             {
@@ -195,6 +195,13 @@ namespace BRITETO.PrinterSetting
         private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private int OptionIndex(string val)
+        {
+            if (val == "enable") return 1;
+            if (val == "disable") return 0;
+            return int.Parse(val);
         }
 
         private void btnWrite_Click(object sender, EventArgs e)
