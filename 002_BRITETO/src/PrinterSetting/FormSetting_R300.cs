@@ -516,6 +516,16 @@ namespace BRITETO.PrinterSetting
                 return;
             }
 
+            int nVal = 0;
+            double dVal = 0;
+            if (!int.TryParse(((TextBox)sender).Text.Trim(), out nVal))
+            {
+                // Text that is not a whole number becomes "10" when it reads as a larger number,
+                // otherwise "0".
+                ((TextBox)sender).Text = (double.TryParse(((TextBox)sender).Text.Trim(), out dVal) && dVal > 10) ? "10" : "0";
+                return;
+            }
+
             if (sender == this.txtFeedAfterLocation)
             {
                 //送纸偏移量(C)
