@@ -292,6 +292,7 @@ namespace BRITETO.PrinterSetting
             resources.ApplyResources(this.txtPreventGluePaper, "txtPreventGluePaper");
             this.txtPreventGluePaper.Name = "txtPreventGluePaper";
             this.txtPreventGluePaper.TextChanged += new System.EventHandler(this.CheckValue);
+            this.txtPreventGluePaper.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CheckImportNumber);
             // 
             // label4
             // 

@@ -131,6 +131,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
             // TSPL printers get the text-style read command; every other protocol gets the
@@ -412,9 +413,9 @@ namespace BRITETO.PrinterSetting
         /// <param name="e"></param>
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
-            // Only digits, the decimal point and backspace (char 8) are allowed through. All other
+            // Only digits and backspace (char 8) are allowed through. All other
             // keys are swallowed.
-            if ((e.KeyChar < '0' | e.KeyChar > '9') && (e.KeyChar != '.') && (e.KeyChar != 8))
+            if ((e.KeyChar < '0' | e.KeyChar > '9') && (e.KeyChar != 8))
             {
                 e.Handled = true;
             }
