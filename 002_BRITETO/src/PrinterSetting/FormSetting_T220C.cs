@@ -1043,8 +1043,8 @@ namespace BRITETO.PrinterSetting
         {
             if ((e.KeyChar < '0' || e.KeyChar > '9'))
             {
-				// The numeric filter also allows '.' and backspace (8).
-				if ( e.KeyChar != '.' && e.KeyChar != 08)
+				// The numeric filter also allows backspace (8).
+				if ( e.KeyChar != 08)
 				{
 					e.Handled = true;
 				}
@@ -1058,8 +1058,8 @@ namespace BRITETO.PrinterSetting
             }
             if (sender == txtLengthBetweenMark)
             {
-                // int.Parse throws on text such as "1.5" or "." because the shared key filter lets
-                // '.' through; each clamp below assumes whole-number text.
+                // The shared key filter admits only digits and backspace; each clamp below
+                // assumes whole-number text.
                 if (int.Parse(txtLengthBetweenMark.Text.Trim()) > 500)
                 {
                     txtLengthBetweenMark.Text = "500";
@@ -1156,7 +1156,7 @@ namespace BRITETO.PrinterSetting
         {
             if ((e.KeyChar < '0' || e.KeyChar > '9'))
             {
-                // Unlike the shared numeric filter, this one rejects '.'.
+                // Like the shared numeric filter, this one rejects '.'.
                 if (e.KeyChar != 08)
                 {
                     e.Handled = true;
