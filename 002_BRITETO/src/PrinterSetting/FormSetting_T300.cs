@@ -118,6 +118,7 @@ namespace BRITETO.PrinterSetting
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    this.Close();
                 }
                 finally
                 {
@@ -128,7 +129,6 @@ namespace BRITETO.PrinterSetting
                         printer.ClosePort();
                     }
                 }
-                this.Close();
                 return;
             }
             byte[] stateCommand = { 0x12, 0x62 };//0x12,0x62
@@ -376,16 +376,16 @@ namespace BRITETO.PrinterSetting
                 MessageBox.Show(PrinterConfigure.ResourceMine.connectFailure);
                 return;
             }
-            ReplacePrintSetting();//将操作后的数值写回设置数据
-
-            // The checksum must be taken after ReplacePrintSetting, so that it covers the edited
-            // values. Otherwise the block sent to the printer would carry a checksum for the old
-            // values.
-            int sum = CreateCKSum();
-            dataReceived[254] = ((byte)(sum % 256));
-            dataReceived[255] = ((byte)(sum / 256));
             try
             {
+                ReplacePrintSetting();//将操作后的数值写回设置数据
+
+                // The checksum must be taken after ReplacePrintSetting, so that it covers the edited
+                // values. Otherwise the block sent to the printer would carry a checksum for the old
+                // values.
+                int sum = CreateCKSum();
+                dataReceived[254] = ((byte)(sum % 256));
+                dataReceived[255] = ((byte)(sum / 256));
                 bIsSendSucceed = printer.WriteData(stateCommand, stateCommand.Length);
                 if (!bIsSendSucceed)
                 {
@@ -535,9 +535,10 @@ namespace BRITETO.PrinterSetting
         private void CheckValue(object sender, EventArgs e)
         {
             TextBox txtTemp = (TextBox)sender;
-            // An empty box becomes "0". Setting Text fires TextChanged again, and that second pass
-            // then clamps the value to its range.
-            if (txtTemp.Text.Trim() == "")
+            int iValue;
+            // A box that is empty or not a whole number becomes "0". Setting Text fires
+            // TextChanged again, and that second pass then clamps the value to its range.
+            if (txtTemp.Text.Trim() == "" || !int.TryParse(txtTemp.Text.Trim(), out iValue))
             {
                 txtTemp.Text = "0";
             }
