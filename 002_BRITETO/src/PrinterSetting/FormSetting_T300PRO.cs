@@ -569,8 +569,8 @@ namespace BRITETO.PrinterSetting
         }
 
         /// <summary>
-        /// Returns false only when SetCodepage reports failure. If an exception is caught, its
-        /// message goes to tmpfTip1 but true is still returned.
+        /// Returns false when SetCodepage reports failure. If an exception is caught, its
+        /// message goes to tmpfTip1 and false is returned.
         /// </summary>
         private bool Action_DoWrite_Codepage(Printer.BasePrinter tmpfBritetoObj, Printer.PrinterGDS tmpfBritetoGdsObj, Printer.Command_Key tmpfBritetoCommandKeyObj, ref string tmpfTip1)
         {
@@ -620,6 +620,7 @@ namespace BRITETO.PrinterSetting
             catch (Exception ex)
             {
                 tmpfTip1 = ex.Message;
+                return false;
             }
             finally
             {
@@ -651,6 +652,10 @@ namespace BRITETO.PrinterSetting
                 if (bSuccFg == true)
                 {
                     MessageBox.Show(GetSetSuccMsg());
+                }
+                else if (!string.IsNullOrEmpty(tmpfTipX))
+                {
+                    Printer.GlobalCmnVar.ShowDefMsg(tmpfTipX);
                 }
             }
         }
