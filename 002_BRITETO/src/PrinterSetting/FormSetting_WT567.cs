@@ -78,9 +78,9 @@ namespace BRITETO.PrinterSetting
                 cmbHandshaking.SelectedIndex = bR[4] - 0x30;
 
                 TagValue = pg.GetVal(PrinterGDS.PARA_fetch_sns);
-                // An empty stored value counts as 0. A non-numeric one makes int.Parse throw,
-                // which skips every later read.
-                TagValue = (TagValue == "") ? "0" : TagValue;
+                // An empty or "disable" stored value counts as 0 and "enable" as 1. Any other
+                // non-numeric one makes int.Parse throw, which skips every later read.
+                TagValue = (TagValue == "" || TagValue == "disable") ? "0" : (TagValue == "enable") ? "1" : TagValue;
                 comboBox3.SelectedIndex = int.Parse(TagValue);
 
                 printer.WriteData(R2, R2.Length);
@@ -410,14 +410,15 @@ namespace BRITETO.PrinterSetting
         int iPY = 0;
         /// <summary>
         /// iPY holds the last paper type. The speed list is rebuilt only when moving into or out of
-        /// type 3, because types 0 to 2 share one list. Clearing the items also drops the current
-        /// speed selection.
+        /// type 3, because types 0 to 2 share one list. The speed position is kept across the
+        /// rebuild.
         /// </summary>
         private void comboBox5_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             if (comboBox5.SelectedIndex == iPY) return;
             if (comboBox5.SelectedIndex < 3 && iPY < 3) return;
 
+            int iSpeed = comboBox4.SelectedIndex;
             comboBox4.Items.Clear();
             if (comboBox5.SelectedIndex != 3)
             {
@@ -433,6 +434,7 @@ namespace BRITETO.PrinterSetting
                 comboBox4.Items.Add("80mm/s");
                 comboBox4.Items.Add("95mm/s");
             }
+            comboBox4.SelectedIndex = iSpeed;
 
             iPY = comboBox5.SelectedIndex;
         }
