@@ -170,7 +170,7 @@ namespace BRITETO.PrinterSetting
                         {
                             // The device reply is one byte compared against the item values; if no
                             // item matches, the combo keeps no selection, and the write handler
-                            // will then fail on a null item.
+                            // will then report failure without sending anything.
                             if (item.Value == buf[0])
                             {
                                 this.cmbJudgePaperMode.SelectedItem = item;
@@ -316,6 +316,12 @@ namespace BRITETO.PrinterSetting
             int dataLength = 0;
             byte[] cmdBytes = null;
 
+            if (this.cmbJudgePaperMode.SelectedItem == null || this.cmbPrintDensity.SelectedItem == null || this.cmbPrintSpeed.SelectedItem == null)
+            {
+                MessageBox.Show(ResourceMine.SettingsFailure);
+                return;
+            }
+
             bool oldPortOpen = printer.IsPortOpen;
             try
             {
@@ -332,8 +338,7 @@ namespace BRITETO.PrinterSetting
                 byte[] cmdBuf;
                 cmdBuf = new byte[6] { 0x1d, 0x73, 0x65, 0x74, 0x70, 0x00 };//开机提纸模式"setp"
                 ComboBoxItem item = this.cmbJudgePaperMode.SelectedItem as ComboBoxItem;
-                // SelectedItem is null when nothing matched on load, so item.Value would throw
-                // here; the catch block then shows the exception text and nothing further is sent.
+                // Every combo box was checked for a selection above, before anything was sent.
                 cmdBuf[5] = (byte)item.Value;
                 bool writeSuccess = printer.WriteData(cmdBuf, 0, cmdBuf.Length);
                 // Each model falls into one of three reply styles: no reply is expected, the reply
