@@ -64,7 +64,7 @@ namespace BRITETO.ProvideBase
         /// <param name="log"></param>
         public void WriteLine(string log)
         {
-            WriteLogFile(fileFullName, log + "\\r\\n");
+            WriteLogFile(fileFullName, log + "\r\n");
         }
 
         /// <summary>
