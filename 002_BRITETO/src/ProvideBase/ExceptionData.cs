@@ -136,9 +136,9 @@ namespace BRITETO.ProvideBase
         }
 
         #region Data 处理类
-        public static string DATAFIELD_MESSAGE = "";
-        public static string DATAFIELD_EXCEPTIONACTION = "";
-        public static string DATAFIELD_DATAFIELDNAME = "";
+        public static string DATAFIELD_MESSAGE = global::BRITETO.Printer.PrinterConfigure.ResourceMine.DATAFIELD_MESSAGE;
+        public static string DATAFIELD_EXCEPTIONACTION = global::BRITETO.Printer.PrinterConfigure.ResourceMine.DATAFIELD_EXCEPTIONACTION;
+        public static string DATAFIELD_DATAFIELDNAME = global::BRITETO.Printer.PrinterConfigure.ResourceMine.DATAFIELD_DATAFIELDNAME;
 
         /// <summary>
         /// 取得异常类中的拥有信息
