@@ -1612,8 +1612,8 @@ namespace JalnoTra
 
                         if (GlobalConst.StarProtocol.Contains(strPrinterName))
                         {
-                            // The switch back happens only when the saved protocol value is 1.
-                            if (iTmp == 1)
+                            // The switch back happens only when the saved protocol was ESC.
+                            if (iTmp == BasePrinter.ESC_PROTOCOL)
                             {
                                 if (printer.IsPortOpen)
                                 {
