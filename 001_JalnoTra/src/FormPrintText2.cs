@@ -153,7 +153,7 @@ namespace JalnoTra
             {
                 txtPath.Text = ofdSelect.FileName;
                 string path = txtPath.Text.Trim();
-                BinaryReader reader = new BinaryReader(File.Open(path, FileMode.Open));
+                BinaryReader reader = new BinaryReader(File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
                 byte[] buff = new byte[409600];
                 txtBoxTest.Text = "";
                 try
