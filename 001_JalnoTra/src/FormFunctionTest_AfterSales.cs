@@ -1208,7 +1208,7 @@ namespace JalnoTra
                             //
                             if (tempWhich2 == GlobalConstVar.STAR_PROTOCOL)
                             {
-                                if (printer.IsPortOpen)
+                                if (!printer.IsPortOpen)
                                 {
                                     printer.OpenPort();
                                 }
