@@ -99,13 +99,33 @@ public class DialogTests
         }
     }
 
+    // Auto cut set, then cleared and written again without a read: the printer holds it cleared.
+    [Fact]
+    public void BlackMarkSettingRevertedWithoutReadingIsWritten()
+    {
+        using (var si = new StandIn())
+        using (var bm = new FormBlackMarkSetting())
+        {
+            bm.SetPrinter(si.Printer());
+            var cut = (CheckBox)bm.Controls.Find("chkAutoCutPaper", true)[0];
+            Run(bm, "Do", "btnRead");
+            cut.Checked = true;
+            Run(bm, "Do", "btnWrite");
+            cut.Checked = false;
+            Run(bm, "Do", "btnWrite");
+            cut.Checked = true;
+            Run(bm, "Do", "btnRead");
+            Assert.False(cut.Checked);
+        }
+    }
+
     /// <summary>Calls one of the dialog's own handlers; a timer closes the message boxes it shows.</summary>
-    static void Run(Form f, string handler)
+    static void Run(Form f, string handler, string sender = null)
     {
         var t = new Timer { Interval = 300 };
         t.Tick += (o, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.Modal) m.Close(); };
         t.Start();
-        try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }); }
+        try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { sender == null ? f : f.Controls.Find(sender, true)[0], EventArgs.Empty }); }
         finally { t.Dispose(); }
     }
 }
