@@ -119,6 +119,24 @@ public class DialogTests
         }
     }
 
+    // Text sent from the text dialog reaches the printer in the printer's encoding.
+    [Fact]
+    public void PrintTextSendsTextInThePrinterEncoding()
+    {
+        using (var si = new StandIn())
+        using (var form = new FormPrintText(false))
+        {
+            form.SetPrinter(si.Printer());
+            form.Show();
+            ((RadioButton)form.Controls.Find("rbtnText", true)[0]).Checked = true;
+            form.Controls.Find("txtBoxTest", true)[0].Text = "打印测试\n";
+            StandIn.Messages(((Button)form.Controls.Find("btnSending", true)[0]).PerformClick);
+            for (int i = 0; i < 20 && !si.Log.Contains("[print] "); i++) System.Threading.Thread.Sleep(100);
+            Assert.Contains("[print] 打印测试", si.Log);
+            form.Close();
+        }
+    }
+
     /// <summary>Calls one of the dialog's own handlers; a timer closes the message boxes it shows.</summary>
     static void Run(Form f, string handler, string sender = null)
     {
