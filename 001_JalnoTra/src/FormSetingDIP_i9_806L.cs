@@ -256,6 +256,7 @@ namespace JalnoTra
                     break;
                 case 1:
                     this.txtPort.Text = MyResources.COM;
+                    groupBox9.Enabled = true;
                     this.IsCOMPort = true;
                     break;
                 case 2:
