@@ -265,7 +265,7 @@ namespace JalnoTra
                     // Splits the saved file as name,manufacturer,SN length,HTPN; with fewer than
                     // one comma it falls back to ",," so temp has three empty entries and
                     // temp[0..2] stay in range, while temp[3] is read only after a length check.
-                    temp = (_TmpRagStr.Trim().IndexOf(',') > 0 ? _TmpRagStr : ",,").Split(',');//厂商名称、打印机型号、打印机SN长度、打印机网络设备名
+                    temp = (_TmpRagStr.Trim().IndexOf(',') >= 0 ? _TmpRagStr : ",,").Split(',');//厂商名称、打印机型号、打印机SN长度、打印机网络设备名
                     if (checkPrintID.Checked)
                     {
                         try
