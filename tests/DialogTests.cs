@@ -76,6 +76,22 @@ public class DialogTests
         }
     }
 
+    // On DT-210 the last switch of the second DIP byte is the near-end sensor; disabling it there sets that switch.
+    [Fact]
+    public void DipDialogWritesTheNearEndSensorSwitchOnDT210()
+    {
+        using (var si = new StandIn("TP801"))
+        {
+            BasePrinter printer = si.Printer("DT-210");
+            var dip = new FormSetingDIP();
+            dip.SetPrinter(printer);
+            Run(dip, "FormSetingDIP_Load");
+            ((RadioButton)dip.Controls.Find("rdbSensorStatusDisable", true)[0]).Checked = true;
+            Run(dip, "btnWrite_Click");
+            Assert.Equal(0x80, printer.GetDIP(Command.GET_DIP)[1] & 0x80);
+        }
+    }
+
     // A code page set in the code page dialog is the one the dialog shows when it is opened again
     // (TP806L by GS ( E, TP585 by key 301); the main window closes the port after each dialog.
     [Theory]
