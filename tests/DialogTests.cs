@@ -92,6 +92,27 @@ public class DialogTests
         }
     }
 
+    // The SN length saved by a write in the ID/SN dialog is shown again when the dialog reads.
+    [Fact]
+    public void IdSnDialogRestoresTheSavedSnLength()
+    {
+        using (var si = new StandIn())
+        {
+            BasePrinter printer = si.Printer();
+            var write = new FormSetingIDSN_SM();
+            write.SetPrinter(printer);
+            ((CheckBox)write.Controls.Find("checkPrintSN", true)[0]).Checked = false;
+            write.Controls.Find("txtSNL", true)[0].Text = "12";
+            StandIn.Messages(() => write.DoAction(FormSetingIDSN_SM.Action.Write));
+
+            var read = new FormSetingIDSN_SM();
+            read.SetPrinter(printer);
+            ((CheckBox)read.Controls.Find("checkPrintSN", true)[0]).Checked = false;
+            read.DoAction(FormSetingIDSN_SM.Action.Read);
+            Assert.Equal("12", read.Controls.Find("txtSNL", true)[0].Text);
+        }
+    }
+
     // A code page set in the code page dialog is the one the dialog shows when it is opened again
     // (TP806L by GS ( E, TP585 by key 301); the main window closes the port after each dialog.
     [Theory]
