@@ -694,7 +694,8 @@ namespace BRITETO.PrinterSetting
             else//加这个else是因为txtTearOff中可以输入 '-'负号,无法检查是否为空值
             {
                 // IP, mask and gateway octets are capped at 255.
-                if (int.Parse(((TextBox)sender).Text.Trim()) > 255)
+                int value;
+                if (int.TryParse(((TextBox)sender).Text.Trim(), out value) && value > 255)
                 {
                     ((TextBox)sender).Text = "255";
                 }
