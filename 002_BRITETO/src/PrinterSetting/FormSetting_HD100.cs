@@ -613,7 +613,8 @@ namespace BRITETO.PrinterSetting
                 else
                 {
                     // All other boxes handled here are address octets, so they are capped at 255.
-                    if (int.Parse(((TextBox)sender).Text.Trim()) > 255)
+                    int value;
+                    if (int.TryParse(((TextBox)sender).Text.Trim(), out value) && value > 255)
                     {
                         ((TextBox)sender).Text = "255";
                     }
