@@ -201,6 +201,8 @@ namespace JalnoTra
                 // Each near-end branch opens the port if it is closed and closes it again at the
                 // end. The raw command for disable and enable differs only in its last byte, 0x00
                 // or 0x01.
+                try
+                {
                 if (!printer.IsPortOpen)
                     printer.OpenPort();
                 ic1 = true;
@@ -215,12 +217,22 @@ namespace JalnoTra
                 }
 
                 MessageBox.Show(MyResources.SavingSettingOK);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                finally
+                {
                 if (printer.IsPortOpen)
                     printer.ClosePort();
+                }
             }
 
             if (sender == btnEnableNearEnd)
             {
+                try
+                {
                 if (!printer.IsPortOpen)
                     printer.OpenPort();
                 ic1 = true;
@@ -236,8 +248,16 @@ namespace JalnoTra
                 }
 
                 MessageBox.Show(MyResources.SavingSettingOK);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                finally
+                {
                 if (printer.IsPortOpen)
                     printer.ClosePort();
+                }
             }
 
             
