@@ -401,7 +401,12 @@ namespace BRITETO.Printer
             // completion work onto the UI thread.
             if (lblStatus != null && !UscDFUUpdataA__isShowErr)
             {
-                lblStatus.Invoke(new EventHandler(this.UscDFUUpdataA__downloadCompleted), (Object)this, new EventArgs());
+                try
+                {
+                    lblStatus.Invoke(new EventHandler(this.UscDFUUpdataA__downloadCompleted), (Object)this, new EventArgs());
+                }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
             }
 
         }
