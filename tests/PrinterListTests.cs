@@ -30,4 +30,19 @@ public class PrinterListTests
         Assert.Equal("127.0.0.1,9107", row["PortSettings"]);
         Assert.Contains(uc.lstPrinter.Items.Cast<DataRowView>(), r => (string)r["ID"] == f.PrinterID);
     }
+
+    // Printer1400 on USB gets the auto-detect and USB position fields moved into view.
+    [Fact]
+    public void UsbPositionFieldsShowForPrinter1400()
+    {
+        GlobalCmnDalnerixVar.CheckOemTC();
+        DataTable dt;
+        PrinterConnectSettings.InitDataTableFromXML(out dt, "PrinterConnectSettings");
+        using (var f = new FormPrinterConfigure(true, ref dt, ""))
+        {
+            ((ComboBox)f.Controls.Find("cmbPortKind", true)[0]).SelectedItem = "USB";
+            ((ComboBox)f.Controls.Find("cmbPrinterDrivers", true)[0]).SelectedItem = "Printer1400";
+            Assert.NotEqual(1000, f.Controls.Find("txtUsbPos", true)[0].Top);
+        }
+    }
 }
