@@ -60,6 +60,21 @@ public class ParamDialogTests
         }
     }
 
+    [Fact]
+    public void GdsTextDialogReportsAFailedReadAndKeepsSetOff()
+    {
+        var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        var p = new Standard("OS486");
+        p.SetPortsettings(new BRITETO.EntLib.Ports.TCPIPSettings("127.0.0.1", port));
+        var f = new FormSetting_OS486(p);
+        Assert.NotEqual("", StandIn.Messages(f.Show));
+        Assert.False(Ctl<Button>(f, "btnSetting").Enabled);
+        f.Close();
+    }
+
     /// <summary>
     /// Opens the dialog (its Load reads), picks the next item of the combo box, runs the write
     /// handler; a second dialog then shows that item.
