@@ -174,6 +174,22 @@ public class DialogTests
         }
     }
 
+    // A file sent through the TSPL file download dialog is stored by the printer under its name.
+    [Fact]
+    public void TsplFileDownloadIsStoredUnderItsName()
+    {
+        using (var si = new StandIn())
+        {
+            string file = Path.Combine(Path.GetTempPath(), "dialogtests.txt");
+            File.WriteAllText(file, "SIZE 40 mm,30 mm");
+            var down = new BRITETO.PrinterSetting.FormDownloadFile_TSPL { iFreeSpace = 100000 };
+            down.SetPrinter(si.Printer());
+            ((ListBox)down.Controls.Find("lstFileNames", true)[0]).Items.Add(file);
+            Run(down, "btnDownloadF_Click");
+            Assert.Contains("font dialogtests.txt stored, 16 bytes", si.Log);
+        }
+    }
+
     /// <summary>Calls one of the dialog's own handlers; a timer closes the message boxes it shows.</summary>
     static void Run(Form f, string handler, string sender = null)
     {
