@@ -568,11 +568,11 @@ namespace BRITETO.Printer.Settings
 				}
 
 				// Clamped to 1–255 so byte.Parse on OK cannot overflow.
-				if (int.Parse(txtBeepTimes.Text.Trim()) > 255)
+				if (PublicFunction.ParseBoxValue(txtBeepTimes.Text.Trim()) > 255)
 				{
 					txtBeepTimes.Text = "255";
 				}
-				else if(int.Parse(txtBeepTimes.Text.Trim()) < 1)
+				else if(PublicFunction.ParseBoxValue(txtBeepTimes.Text.Trim()) < 1)
 				{
 					txtBeepTimes.Text = "1";
 				}
@@ -585,11 +585,11 @@ namespace BRITETO.Printer.Settings
 				}
 
 				// Beep length is limited to 1–64.
-				if (int.Parse(txtBeepingTime.Text.Trim()) > 64)
+				if (PublicFunction.ParseBoxValue(txtBeepingTime.Text.Trim()) > 64)
 				{
 					txtBeepingTime.Text = "64";
 				}
-				else if (int.Parse(txtBeepingTime.Text.Trim()) < 1)
+				else if (PublicFunction.ParseBoxValue(txtBeepingTime.Text.Trim()) < 1)
 				{
 					txtBeepingTime.Text = "1";
 				}
@@ -602,11 +602,11 @@ namespace BRITETO.Printer.Settings
 				}
 
 				// Pause length is limited to 1–64.
-				if (int.Parse(txtTimeForStopBeeping.Text.Trim()) > 64)
+				if (PublicFunction.ParseBoxValue(txtTimeForStopBeeping.Text.Trim()) > 64)
 				{
 					txtTimeForStopBeeping.Text = "64";
 				}
-				else if (int.Parse(txtTimeForStopBeeping.Text.Trim()) < 1)
+				else if (PublicFunction.ParseBoxValue(txtTimeForStopBeeping.Text.Trim()) < 1)
 				{
 					txtTimeForStopBeeping.Text = "1";
 				}
