@@ -1084,31 +1084,30 @@ namespace JalnoTra
         {
             // Clamps as the user types: beep counts stay in 1..63, times in 1..255, and an empty
             // box becomes 1. Setting Text raises this handler again, and the second run leaves a
-            // valid value unchanged. Keypress filtering keeps the text numeric, but pasted text
-            // can still make int.Parse throw.
+            // valid value unchanged.
             if (sender == this.txtBeepTimes)
             {
                 if (txtBeepTimes.Text.Trim() == "") { this.txtBeepTimes.Text = "1"; }
-                else if (int.Parse(txtBeepTimes.Text.Trim()) > 63) { this.txtBeepTimes.Text = "63"; }
-                else if (int.Parse(txtBeepTimes.Text.Trim()) < 1) { this.txtBeepTimes.Text = "1"; }
+                else if (PublicFunction.ParseBoxValue(txtBeepTimes.Text.Trim()) > 63) { this.txtBeepTimes.Text = "63"; }
+                else if (PublicFunction.ParseBoxValue(txtBeepTimes.Text.Trim()) < 1) { this.txtBeepTimes.Text = "1"; }
             }
             else if (sender == this.txtBeepingTime)
             {
                 if (txtBeepingTime.Text.Trim() == "") { this.txtBeepingTime.Text = "1"; }
-                else if (int.Parse(txtBeepingTime.Text.Trim()) > 255) { this.txtBeepingTime.Text = "255"; }
-                else if (int.Parse(txtBeepingTime.Text.Trim()) < 1) { this.txtBeepingTime.Text = "1"; }
+                else if (PublicFunction.ParseBoxValue(txtBeepingTime.Text.Trim()) > 255) { this.txtBeepingTime.Text = "255"; }
+                else if (PublicFunction.ParseBoxValue(txtBeepingTime.Text.Trim()) < 1) { this.txtBeepingTime.Text = "1"; }
             }
             else if (sender == this.txtTimeForStopBeeping)
             {
                 if (txtTimeForStopBeeping.Text.Trim() == "") { this.txtTimeForStopBeeping.Text = "1"; }
-                else if (int.Parse(txtTimeForStopBeeping.Text.Trim()) > 255) { this.txtTimeForStopBeeping.Text = "255"; }
-                else if (int.Parse(txtTimeForStopBeeping.Text.Trim()) < 1) { this.txtTimeForStopBeeping.Text = "1"; }
+                else if (PublicFunction.ParseBoxValue(txtTimeForStopBeeping.Text.Trim()) > 255) { this.txtTimeForStopBeeping.Text = "255"; }
+                else if (PublicFunction.ParseBoxValue(txtTimeForStopBeeping.Text.Trim()) < 1) { this.txtTimeForStopBeeping.Text = "1"; }
             }
             else if (sender == this.txtEBeepTimes)
             {
                 if (txtEBeepTimes.Text.Trim() == "") { this.txtEBeepTimes.Text = "1"; }
-                else if (int.Parse(txtEBeepTimes.Text.Trim()) > 63) { this.txtEBeepTimes.Text = "63"; }
-                else if (int.Parse(txtEBeepTimes.Text.Trim()) < 1) { this.txtEBeepTimes.Text = "1"; }
+                else if (PublicFunction.ParseBoxValue(txtEBeepTimes.Text.Trim()) > 63) { this.txtEBeepTimes.Text = "63"; }
+                else if (PublicFunction.ParseBoxValue(txtEBeepTimes.Text.Trim()) < 1) { this.txtEBeepTimes.Text = "1"; }
             }
         }
 
