@@ -506,12 +506,12 @@ namespace JalnoTra
                     this.txtBeepTimes.Text = "1";
                     return;
                 }
-                if (int.Parse(this.txtBeepTimes.Text.Trim()) > 63)
+                if (PublicFunction.ParseBoxValue(this.txtBeepTimes.Text.Trim()) > 63)
                 {
                     this.txtBeepTimes.Text = "63";
                     return;
                 }
-                if (int.Parse(this.txtBeepTimes.Text.Trim()) < 1)
+                if (PublicFunction.ParseBoxValue(this.txtBeepTimes.Text.Trim()) < 1)
                 {
                     this.txtBeepTimes.Text = "1";
                     return;
@@ -524,12 +524,12 @@ namespace JalnoTra
                     this.txtBeepingTime.Text = "1";
                     return;
                 }
-                if (int.Parse(this.txtBeepingTime.Text.Trim()) > 255)
+                if (PublicFunction.ParseBoxValue(this.txtBeepingTime.Text.Trim()) > 255)
                 {
                     this.txtBeepingTime.Text = "255";
                     return;
                 }
-                if (int.Parse(this.txtBeepingTime.Text.Trim()) < 1)
+                if (PublicFunction.ParseBoxValue(this.txtBeepingTime.Text.Trim()) < 1)
                 {
                     this.txtBeepingTime.Text = "1";
                     return;
@@ -542,12 +542,12 @@ namespace JalnoTra
                     this.txtTimeForStopBeeping.Text = "1";
                     return;
                 }
-                if (int.Parse(this.txtTimeForStopBeeping.Text.Trim()) > 255)
+                if (PublicFunction.ParseBoxValue(this.txtTimeForStopBeeping.Text.Trim()) > 255)
                 {
                     this.txtTimeForStopBeeping.Text = "255";
                     return;
                 }
-                if (int.Parse(this.txtTimeForStopBeeping.Text.Trim()) < 1)
+                if (PublicFunction.ParseBoxValue(this.txtTimeForStopBeeping.Text.Trim()) < 1)
                 {
                     this.txtTimeForStopBeeping.Text = "1";
                     return;
@@ -560,12 +560,12 @@ namespace JalnoTra
                     this.txtEBeepTimes.Text = "1";
                     return;
                 }
-                if (int.Parse(this.txtEBeepTimes.Text.Trim()) > 63)
+                if (PublicFunction.ParseBoxValue(this.txtEBeepTimes.Text.Trim()) > 63)
                 {
                     this.txtEBeepTimes.Text = "63";
                     return;
                 }
-                if (int.Parse(this.txtEBeepTimes.Text.Trim()) < 1)
+                if (PublicFunction.ParseBoxValue(this.txtEBeepTimes.Text.Trim()) < 1)
                 {
                     this.txtEBeepTimes.Text = "1";
                     return;
