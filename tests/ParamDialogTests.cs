@@ -75,6 +75,21 @@ public class ParamDialogTests
         f.Close();
     }
 
+    // OK in the TP80BE dialog writes the AD threshold of a TP80BL (key 226) to the printer.
+    [Fact]
+    public void Tp80beDialogWritesTheAdThreshold()
+    {
+        using (var dev = new StandIn("TP80BL"))
+        {
+            var f = new BRITETO.Printer.Settings.FormSetting_TP80BE(dev.Printer("TP80BL"));
+            Modal(f.Show);
+            Ctl<TextBox>(f, "txtAdThreshold").Text = "1500";
+            Modal(() => Member(f, t => t.GetMethod("btnOK_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
+            f.Close();
+            Assert.Contains("[setting] key 226 = DC 05 00 00", dev.Log);
+        }
+    }
+
     /// <summary>
     /// Opens the dialog (its Load reads), picks the next item of the combo box, runs the write
     /// handler; a second dialog then shows that item.
