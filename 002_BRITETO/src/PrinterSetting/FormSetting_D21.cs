@@ -96,7 +96,7 @@ namespace BRITETO.PrinterSetting
                 byte[] dataReceived1 = new byte[256];
                 int tempcount = printer.ReadData(ref dataReceived1);
                 int j;
-                for (j = 0; j < tempcount; j++)
+                for (j = 0; j < tempcount && intResult + j < this.dataReceived.Length; j++)
                 {
                     this.dataReceived[intResult + j] = dataReceived1[j];
                 }
@@ -219,6 +219,11 @@ namespace BRITETO.PrinterSetting
         {
             bool flag = false;
             byte[] writeByte = new byte[6] { 90, 90, 90, 67, 87, 32 }; 
+            if (dataReceived[0] != 120)
+            {
+                MessageBox.Show(ResourceMine.ReadDataNotSucess);
+                return;
+            }
             printer.OpenPort(true);
             if (!printer.IsPortOpen)
             {
@@ -318,7 +323,11 @@ namespace BRITETO.PrinterSetting
                 dataReceived[113] = 1;
             }
             //热敏打印头初始值
-            if (int.Parse(this.cmbHeatAdjust.Text) >= 0)
+            if (this.cmbHeatAdjust.SelectedIndex < 0)
+            {
+                // No list item matched the value read, so bytes 130 and 131 keep the printer's value.
+            }
+            else if (int.Parse(this.cmbHeatAdjust.Text) >= 0)
             {
                 dataReceived[130] = (byte)(byte.Parse(this.cmbHeatAdjust.Text));
                 dataReceived[131] = 0;
