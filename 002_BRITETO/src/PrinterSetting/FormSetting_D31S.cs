@@ -72,13 +72,12 @@ namespace BRITETO.PrinterSetting{
             int readBytesCount = printer.ReadData(ref dataReceived);
             Thread.Sleep(100);
             // A reply can arrive in two reads: if the checksum bytes are still zero and fewer than
-            // 256 bytes came in, a second read is appended after the first. The append does no
-            // bounds check, so a first read plus a second read that together pass 256 bytes would
-            // index past the buffer.
+            // 256 bytes came in, a second read is appended after the first, up to the end of the
+            // buffer.
             if (dataReceived[254] == 0x00 && dataReceived[255] == 0x00 && readBytesCount != 256){
                 var data = new byte[256];
                 int count = printer.ReadData(ref data);
-                for (int i = 0; i < count; i++){
+                for (int i = 0; i < count && readBytesCount + i < dataReceived.Length; i++){
                     dataReceived[readBytesCount + i] = data[i];
                 }
             }
@@ -183,6 +182,10 @@ namespace BRITETO.PrinterSetting{
         #region BtnWrite_Click
         private void btnWrite_Click(object sender, EventArgs e){
             bool result = false;
+            if (dataReceived[0] != 0x78){
+                MessageBox.Show(ResourceMine.ReadDataNotSucess);
+                return;
+            }
             #region 蓝牙密码4位限制
             // The PIN must be exactly 4 characters after trimming, matching its 4-byte slot.
             if (this.txtPassword.Text.Trim().Length != 4){
@@ -300,7 +303,10 @@ namespace BRITETO.PrinterSetting{
             {
                 dataReceived[113] = 1;
             }
-	        if(int.Parse(cmbHeatAdjust.Text)>=0){
+	        if (cmbHeatAdjust.SelectedIndex < 0){
+	        	// No list item matched the value read, so bytes 130 and 131 keep the printer's value.
+	        }
+	        else if(int.Parse(cmbHeatAdjust.Text)>=0){
 	        	dataReceived[130] = byte.Parse(cmbHeatAdjust.Text);
 	        	dataReceived[131] = 0;
 	        }
