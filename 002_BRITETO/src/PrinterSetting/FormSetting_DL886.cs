@@ -94,7 +94,7 @@ namespace BRITETO.PrinterSetting
             {
                 byte[] redataReceived = new byte[256];
                 int ixx = printer.ReadData(ref redataReceived);
-                for (int k = 0; k < ixx; k++)
+                for (int k = 0; k < ixx && iRes + k < dataReceived.Length; k++)
                 {
                     dataReceived[iRes + k] = redataReceived[k];
                 }
@@ -215,6 +215,12 @@ namespace BRITETO.PrinterSetting
         private void btnWrite_Click(object sender, System.EventArgs e)
         {
             bool iRet = false;
+
+            if (dataReceived[0] != 'x')
+            {
+                MessageBox.Show(ResourceMine.ReadDataNotSucess);
+                return;
+            }
 
             byte[] bWrite = new byte[6] { 0x5a, 0x5a, 0x5a, 0x43, 0x57, 32 };
 
