@@ -172,14 +172,14 @@ namespace BRITETO.PrinterSetting
 
             intResult = printer.ReadData(ref dataReceived);	//Save the data into dataReceived.
             // Bytes 254 and 255 still being zero after a short read means the block arrived in two
-            // parts. The second read is appended right after the first, so together the two reads
-            // must not pass 256 bytes.
+            // parts. The second read is appended right after the first, up to the end of the
+            // 256-byte buffer.
             if ((dataReceived[254] == 0) && (dataReceived[255] == 0) && (intResult != 256))
             {
                 System.Threading.Thread.Sleep(100);
                 byte[] aCode = new byte[256];
                 int n = printer.ReadData(ref aCode);
-                for (int i = 0; i < n; i++)
+                for (int i = 0; i < n && intResult + i < dataReceived.Length; i++)
                 {
                     dataReceived[intResult + i] = aCode[i];
                 }
@@ -321,6 +321,11 @@ namespace BRITETO.PrinterSetting
         private void btnWrite_Click(object sender, EventArgs e)
         {
             bool result = false;
+            if (dataReceived[0] != 0x78)
+            {
+                MessageBox.Show(ResourceMine.ReadDataNotSucess);
+                return;
+            }
             // From the second write on, the protocol is asked from the printer again instead of
             // using the value set by the caller.
             intSettingCount++;
