@@ -412,6 +412,11 @@ namespace BRITETO.PrinterSetting
         private void btnWrite_Click(object sender, EventArgs e)
         {
             bool res = false;
+            if (this.dataReceived[0] != 0x78)
+            {
+                MessageBox.Show(ResourceMine.ReadDataNotSucess);
+                return;
+            }
             this.intSettingCount++;
             // From the second write onward, the protocol is asked of the printer again instead of
             // using the value the caller set. If it returns any value other than the ESC or TSPL
@@ -605,7 +610,11 @@ namespace BRITETO.PrinterSetting
 
             // The heat list's texts must parse as integers, because a non-numeric item throws
             // here.
-            if (int.Parse(this.cmbHeatAdjust.Text) >= 0)
+            if (this.cmbHeatAdjust.SelectedIndex < 0)
+            {
+                // No list item matched the value read, so bytes 128 and 129 keep the printer's value.
+            }
+            else if (int.Parse(this.cmbHeatAdjust.Text) >= 0)
             {
                 this.dataReceived[128] = byte.Parse(this.cmbHeatAdjust.Text);
                 this.dataReceived[129] = 0X00;
