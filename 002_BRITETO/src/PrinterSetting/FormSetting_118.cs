@@ -157,7 +157,7 @@ namespace BRITETO.PrinterSetting
                 {
                     byte[] tempData = new byte[256];
                     int numberTempData = printer.ReadData(ref tempData, 0, 256, 5);
-                    for (int i = 0; i < numberTempData; i++)
+                    for (int i = 0; i < numberTempData && numberDataRead + i < dataReceived.Length; i++)
                     {
                         dataReceived[numberDataRead + i] = tempData[i];
                     }
