@@ -502,7 +502,8 @@ namespace BRITETO.PrinterSetting
 
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
-            // Only digits, '/' and backspace (8) are allowed through.
+            // Only digits, '/' and backspace (8) are allowed through. CheckValue removes any '/'
+            // when focus leaves.
             if (e.KeyChar < '0' || e.KeyChar > '9')
             {
                 if (e.KeyChar != '/' && e.KeyChar != 8)
@@ -511,11 +512,12 @@ namespace BRITETO.PrinterSetting
         }
         private void CheckValue(object sender, EventArgs e)
         {
-            // Empty text becomes "0" so that the later int.Parse calls on save do not throw.
+            // Empty text becomes "0" so that the later int.Parse calls on save do not throw, and
+            // the range limits below are then applied to it.
+            ((TextBox)sender).Text = ((TextBox)sender).Text.Replace("/", "");
             if (((TextBox)sender).Text.Trim() == "")
             {
                 ((TextBox)sender).Text = "0";
-                return;
             }
             if (sender == txtLabelLength)
             {
