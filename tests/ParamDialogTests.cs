@@ -90,6 +90,29 @@ public class ParamDialogTests
         }
     }
 
+    // Opened while the printer could not be reached, the TSPL block dialog holds no block, so
+    // Write sends none once the printer answers again.
+    [Fact]
+    public void BlockDialogOpenedWithoutThePrinterWritesNoBlock()
+    {
+        using (var dev = new StandIn("KM-118"))
+        {
+            var gone = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            gone.Start();
+            int port = ((System.Net.IPEndPoint)gone.LocalEndpoint).Port;
+            gone.Stop();
+            BasePrinter p = dev.Printer("KM-118");
+            p.SetPortsettings(new BRITETO.EntLib.Ports.TCPIPSettings("127.0.0.1", port));
+            var f = new FormSetting_118 { WhichProtocol = BasePrinter.TSPL_PROTOCOL };
+            f.SetPrinter(p);
+            Modal(f.Show);
+            p.SetPortsettings(dev.Settings);
+            Modal(() => Member(f, t => t.GetMethod("btnWrite_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
+            f.Close();
+            Assert.DoesNotContain("parameter block", dev.Log);
+        }
+    }
+
     /// <summary>
     /// Opens the dialog (its Load reads), picks the next item of the combo box, runs the write
     /// handler; a second dialog then shows that item.
