@@ -510,14 +510,14 @@ namespace BRITETO.PrinterSetting
         }
 
         /// <summary>
-        /// Allows digits, '.' and backspace (8). The '.' also reaches integer-only boxes, where
-        /// int.Parse in CheckValue would then throw.
+        /// Allows digits and backspace (8), and '.' only in the voltage box, the one box that
+        /// holds a decimal; the other boxes are parsed as whole numbers by CheckValue.
         /// </summary>
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar < '0' || e.KeyChar > '9')
             {
-                if (e.KeyChar != '.' && e.KeyChar != 8)
+                if ((e.KeyChar != '.' || sender != txtVoltageBetweenLabelGap) && e.KeyChar != 8)
                 {
                     e.Handled = true;
                 }
