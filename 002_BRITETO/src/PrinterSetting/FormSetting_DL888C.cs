@@ -125,6 +125,7 @@ namespace BRITETO.PrinterSetting
             if (!this.printer.IsPortOpen)
             {
                 MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
             byte[] readbyte_ESC ={ 0x12, 0x62 };
@@ -253,10 +254,10 @@ namespace BRITETO.PrinterSetting
             #endregion
             #region 调节打印速度
 
-            if (dataReceived[132] < (this.cmbPrintSpeed.Items.Count + 2))
+            if (dataReceived[132] >= 2 && dataReceived[132] < (this.cmbPrintSpeed.Items.Count + 2))
             {
                 // The stored speed is offset by 2 from the list index, so a stored 2 selects item
-                // 0. Values past the end of the list fall back to item 0.
+                // 0. Values below 2 or past the end of the list fall back to item 0.
                 this.cmbPrintSpeed.SelectedIndex = dataReceived[132] - 2;
             }
             else
