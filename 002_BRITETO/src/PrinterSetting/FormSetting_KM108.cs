@@ -101,6 +101,7 @@ namespace BRITETO.PrinterSetting
 			if(!printer.IsPortOpen)
 			{
 				MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.connectFailure);
+				Close();
 				return;
 			}
             //start read
@@ -216,8 +217,8 @@ namespace BRITETO.PrinterSetting
                 cmbHeatAdjust.Text = Convert.ToString((int)(-(0xff - dataReceived[130] + 1)));
             }
             // The speed byte is stored 2 above the list index, so stored values 2 to Items.Count +
-            // 1 map to indexes 0 upward.
-            if (dataReceived[132] < (cmbPrintSpeed.Items.Count + 2))
+            // 1 map to indexes 0 upward; other values fall back to index 0.
+            if (dataReceived[132] >= 2 && dataReceived[132] < (cmbPrintSpeed.Items.Count + 2))
             {
                 cmbPrintSpeed.SelectedIndex = dataReceived[132] - 2;
             }
