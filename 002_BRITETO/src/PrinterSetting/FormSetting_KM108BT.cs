@@ -568,8 +568,8 @@ namespace BRITETO.PrinterSetting
                 this.cmbHeatAdjust.Text = (-(0xff - this.dataReceived[130] + 1)).ToString();
             }
             // Speed is stored as the item index plus 2; a stored value of 3 selects index 1.
-            // Values below 2 give a negative index.
-            if (this.dataReceived[0x84] < (this.cmbPrintSpeed.Items.Count + 2))
+            // Values below 2 or past the list fall back to index 0.
+            if ((this.dataReceived[0x84] >= 2) && (this.dataReceived[0x84] < (this.cmbPrintSpeed.Items.Count + 2)))
             {
                 this.cmbPrintSpeed.SelectedIndex = this.dataReceived[0x84] - 2;
             }
