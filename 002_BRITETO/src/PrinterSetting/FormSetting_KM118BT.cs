@@ -77,6 +77,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
             byte[] TSPL_READ_SETTING = new byte[] { 0x5a, 0x5a, 0x5a, 0x43, 0x52, 0x0a };   //读取数据
@@ -238,7 +239,7 @@ namespace BRITETO.PrinterSetting
                 this.cmbHeatAdjust.Text = (-1 * (0xff - dataReceived[130] + 1)).ToString();
             }
             //打印速度调节.
-            if (dataReceived[132] < this.cmbPrintSpeed.Items.Count + 2)
+            if (dataReceived[132] >= 2 && dataReceived[132] < this.cmbPrintSpeed.Items.Count + 2)
             {
                 this.cmbPrintSpeed.SelectedIndex = this.dataReceived[132] - 2;
             }
