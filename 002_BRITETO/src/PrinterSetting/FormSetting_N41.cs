@@ -77,6 +77,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
 
