@@ -96,6 +96,7 @@ namespace BRITETO.PrinterSetting
             if (!this.printer.IsPortOpen)
             {
                 MessageBox.Show(Printer.PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
 
