@@ -226,6 +226,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
 
@@ -347,8 +348,8 @@ namespace BRITETO.PrinterSetting
             else
                 this.cmbHeatAdjust.Text = (-(255 - (dataReceived[130]) + 1)).ToString();
             // Stored speeds are offset by two from the list index, so a stored 4 selects item 2.
-            // Values past the list fall back to item 0.
-            if (dataReceived[132] < this.cmbPrintSpeed.Items.Count + 2)
+            // Values below 2 or past the list fall back to item 0.
+            if (dataReceived[132] >= 2 && dataReceived[132] < this.cmbPrintSpeed.Items.Count + 2)
                 this.cmbPrintSpeed.SelectedIndex = dataReceived[132] - 2;
             else
                 this.cmbPrintSpeed.SelectedIndex = 0;
