@@ -76,6 +76,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show( BRITETO.Printer.PrinterConfigure.ResourceMine.connectFailure );
+                this.Close();
                 return;
             }
 
@@ -175,8 +176,8 @@ namespace BRITETO.PrinterSetting
 
 
             // Speed is stored as the list index plus 2, so stored value 2 selects the first entry.
-            // A stored 0 or 1 would give a negative index here.
-            if (dataReceived[78] < (cmbPrintSpeed.Items.Count + 2))
+            // A stored 0 or 1 falls back to the first entry, like a value past the list.
+            if (dataReceived[78] >= 2 && dataReceived[78] < (cmbPrintSpeed.Items.Count + 2))
                 cmbPrintSpeed.SelectedIndex = (int)dataReceived[78] - 2;
             else cmbPrintSpeed.SelectedIndex = 0;
 
