@@ -127,6 +127,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 System.Windows.Forms.MessageBox.Show(PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
             byte[] read_LPG = { (byte)'Z', (byte)'Z', (byte)'Z', (byte)'C', (byte)'R', (byte)'\n' };
