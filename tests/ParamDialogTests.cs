@@ -113,6 +113,48 @@ public class ParamDialogTests
         }
     }
 
+    // A block dialog whose port does not open at load closes, so no Write can send a block it never read.
+    [Fact]
+    public void BlockDialogClosesWhenItsPortDoesNotOpen()
+    {
+        var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        var p = new Standard("DL-886AW");
+        p.SetPortsettings(new BRITETO.EntLib.Ports.TCPIPSettings("127.0.0.1", port));
+        var f = new FormSetting_DL886W();
+        f.SetPrinter(p);
+        Modal(f.Show);
+        Assert.True(f.IsDisposed);
+    }
+
+    // Under a culture with a decimal comma, the gap voltage typed as 1.5 is written and read back as 1.5.
+    [Fact]
+    public void GapVoltageIsWrittenWithAPointUnderACommaCulture()
+    {
+        var old = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            using (var dev = new StandIn("MPTEII"))
+            {
+                var f = new FormSetting_MPT_EII(BasePrinter.ESC_PROTOCOL);
+                f.SetPrinter(dev.Printer("MPTEII"));
+                Modal(f.Show);
+                Ctl<TextBox>(f, "txtVoltageBetweenLabelGap").Text = "1.5";
+                Modal(() => Member(f, t => t.GetMethod("btnWrite_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
+                f.Close();
+                var g = new FormSetting_MPT_EII(BasePrinter.ESC_PROTOCOL);
+                g.SetPrinter(dev.Printer("MPTEII"));
+                Modal(g.Show);
+                Assert.Equal("1.5", Ctl<TextBox>(g, "txtVoltageBetweenLabelGap").Text);
+                g.Close();
+            }
+        }
+        finally { System.Threading.Thread.CurrentThread.CurrentCulture = old; }
+    }
+
     /// <summary>
     /// Opens the dialog (its Load reads), picks the next item of the combo box, runs the write
     /// handler; a second dialog then shows that item.
