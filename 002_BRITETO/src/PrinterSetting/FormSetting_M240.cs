@@ -52,6 +52,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(ResourceMine.connectFailure);
+                Close();
                 return;
             }
             printer.WriteData(command, 2);
