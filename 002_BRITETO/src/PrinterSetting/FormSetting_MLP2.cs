@@ -96,6 +96,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
             printer.WriteData(cmd, cmd.Length);
