@@ -807,10 +807,19 @@ namespace BRITETO.PrinterSetting
                 return;
             }
 
+            int nVal = 0;
+            double dVal = 0;
+            if (!int.TryParse(((TextBox)sender).Text.Trim(), out nVal))
+            {
+                // Text that is not a whole number becomes "10" when it reads as a larger number,
+                // otherwise "0".
+                ((TextBox)sender).Text = (double.TryParse(((TextBox)sender).Text.Trim(), out dVal) && dVal > 10) ? "10" : "0";
+                return;
+            }
+
             if (sender == txtFeedAfterLocation)
             {
-                // Clamps the value to the range 0–10. int.Parse throws on input such as "1.5",
-                // which CheckImportNumber lets through by allowing '.'.
+                // Clamps the value to the range 0–10.
                 if (int.Parse(txtFeedAfterLocation.Text.Trim()) > 10)
                 {
                     txtFeedAfterLocation.Text = "10";
