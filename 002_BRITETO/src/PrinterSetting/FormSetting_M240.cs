@@ -281,7 +281,7 @@ namespace BRITETO.PrinterSetting
         
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar != '.' && e.KeyChar != '\b'))
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && (e.KeyChar != '\b'))
                 e.Handled = true;
         }
         private void CheckValue(object sender, EventArgs e)
