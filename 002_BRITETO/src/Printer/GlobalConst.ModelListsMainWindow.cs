@@ -48,7 +48,7 @@ namespace BRITETO.Printer
                 + GlobalPrintConst.GetDef__CModelName_FT800() + "," + GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
         #endregion
 
-        #region 参数设置分派 (FormFunctionTest.3.cs btnParameterSetting: 第一个含有机型的列表决定窗体)
+        #region 参数设置分派 (FormFunctionTest.FunctionButtons.cs btnParameterSetting: 第一个含有机型的列表决定窗体)
         public static string HT_ParameterSetting = ",HT100," + GlobalPrintConst.GetDef__CModelName_HT100__XTX101() + ","
                 + GlobalPrintConst.GetDef__CModelName_HT100__XTX301() + ",HT130,HT300,HT300R,HT330,HT3000,HY880,HY980,";
         public static string HD100_ParameterSetting = ",HD100,HD2000,HY3000,";

@@ -451,7 +451,7 @@ namespace BRITETO.Printer
         public static string PaperWidthRange_MT810 = ",MT810,";
         #endregion
 
-        #region BritetoBase.5 机型权限表
+        #region BritetoBase.Permissions 机型权限表
         public static string FTN_Permission_Set_CommPort_SetIsN = ",N31BT," + GlobalPrintConst.GetDef__CModelName_N31BT__D35BT() + ","
                 + GlobalPrintConst.GetDef__CModelName_1057() + ",D21,D21S,D45,D45BT,D31,D31S,D31L,D31X,DL-886A,DL-886B,DL-886AW,DL-886BW,"
                 + "Q21,Q21BT,LPQ58,HY58,Q31,Q31BT,LPQ80,HY80,N41BT,KM-108BT,KM-118BT,KM-218BT," + "HT300,HT330,HT3000,HD300,HD2000,D25BT,";
