@@ -1248,6 +1248,28 @@ namespace BRITETO.PrinterSetting
             this.Action_DoRead_BtMask(this.printer, this.pg, this.commandKey, true);
         }
         /// <summary>
+        /// The write methods do not open the port themselves, whatever tmpfToOpenPort says, so the
+        /// port is opened here for one write and put back to its state on entry afterwards; a failure
+        /// is shown and counts as false.
+        /// </summary>
+        private bool Action_DoWriteWithPortOpen(Func<bool> tmpfWrite, bool tmpfPortOpenIsY)
+        {
+            try
+            {
+                this.printer.OpenPort();
+                return tmpfWrite();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            finally
+            {
+                if (!tmpfPortOpenIsY && this.printer.IsPortOpen) this.printer.ClosePort();
+            }
+        }
+        /// <summary>
         /// Writes only the mask with its own unlock, save and restart; the success message appears
         /// only when the write returned true.
         /// </summary>
@@ -1268,21 +1290,7 @@ namespace BRITETO.PrinterSetting
             #endregion
 
 
-            // The write methods do not open the port themselves, whatever tmpfToOpenPort says,
-            // so it is opened here and put back to its state on entry afterwards.
-            try
-            {
-                this.printer.OpenPort();
-                tmpfRes1 = this.Action_DoWrite_BtMask(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
-            finally
-            {
-                if (!tmpfPortOpenIsY && this.printer.IsPortOpen) this.printer.ClosePort();
-            }
+            tmpfRes1 = this.Action_DoWriteWithPortOpen(() => this.Action_DoWrite_BtMask(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true), tmpfPortOpenIsY);
 
 
             if (tmpfRes1)
@@ -1311,19 +1319,7 @@ namespace BRITETO.PrinterSetting
             #endregion
 
 
-            try
-            {
-                this.printer.OpenPort();
-                tmpfRes1 = this.Action_DoWrite_BtMulticonn(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
-            finally
-            {
-                if (!tmpfPortOpenIsY && this.printer.IsPortOpen) this.printer.ClosePort();
-            }
+            tmpfRes1 = this.Action_DoWriteWithPortOpen(() => this.Action_DoWrite_BtMulticonn(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true), tmpfPortOpenIsY);
 
 
             if (tmpfRes1)
@@ -1352,19 +1348,7 @@ namespace BRITETO.PrinterSetting
             #endregion
 
 
-            try
-            {
-                this.printer.OpenPort();
-                tmpfRes1 = this.Action_DoWrite_BtSmallApp(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
-            finally
-            {
-                if (!tmpfPortOpenIsY && this.printer.IsPortOpen) this.printer.ClosePort();
-            }
+            tmpfRes1 = this.Action_DoWriteWithPortOpen(() => this.Action_DoWrite_BtSmallApp(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true), tmpfPortOpenIsY);
 
 
             if (tmpfRes1)
@@ -1393,19 +1377,7 @@ namespace BRITETO.PrinterSetting
             #endregion
 
 
-            try
-            {
-                this.printer.OpenPort();
-                tmpfRes1 = this.Action_DoWrite_BtState(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
-            finally
-            {
-                if (!tmpfPortOpenIsY && this.printer.IsPortOpen) this.printer.ClosePort();
-            }
+            tmpfRes1 = this.Action_DoWriteWithPortOpen(() => this.Action_DoWrite_BtState(this.printer, this.pg, this.commandKey, true, ref tmpfTip, true), tmpfPortOpenIsY);
 
 
             if (tmpfRes1)
