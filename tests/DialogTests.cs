@@ -199,4 +199,19 @@ public class DialogTests
         try { f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { sender == null ? f : f.Controls.Find(sender, true)[0], EventArgs.Empty }); }
         finally { t.Dispose(); }
     }
+
+    // Write resets the CLS learn flag, and Read then shows the reset flag.
+    [Fact]
+    public void ClsLearnFlagReadShowsTheFlagWriteReset()
+    {
+        using (var si = new StandIn("N31"))
+        using (var cls = new FormCLSLearnFlag())
+        {
+            cls.SetPrinter(si.Printer("N31"));
+            Run(cls, "btnWrite_Click");
+            Run(cls, "btnRead_Click");
+            Assert.Equal("0", cls.Controls.Find("txtFlagValue", true)[0].Text);
+        }
+    }
+
 }

@@ -33,8 +33,9 @@ namespace StandInPrinter
                 SetBlackMark(c.D, b, (f[5] == 1 ? "print" : "cut") + " position " + (f[6] == 1 ? "-" : "") + U16(f, 7) + " dots");
             });
 
-            // CLS learn flag: the dialog reads it with ZZZCLSLEARNFLAG (1 byte back).
-            Add("ZZZCLSLEARNFLAG", A("ZZZCLSLEARNFLAG\r\n"), Fixed(17), (c, f) => c.Send(new[] { c.D.Has("clsflag") ? c.D.Get("clsflag")[0] : (byte)1 }));
+            // CLS learn flag: the dialog reads it with ZZZGETLEARNFLAG (1 byte back) and resets it with ZZZCLSLEARNFLAG (no reply).
+            Add("ZZZGETLEARNFLAG", A("ZZZGETLEARNFLAG\r\n"), Fixed(17), (c, f) => c.Send(new[] { c.D.Has("clsflag") ? c.D.Get("clsflag")[0] : (byte)1 }));
+            Add("ZZZCLSLEARNFLAG", A("ZZZCLSLEARNFLAG\r\n"), Fixed(17), (c, f) => { c.D.Set("clsflag", new byte[] { 0 }); c.D.Log("[setting] CLS learn flag reset"); });
 
             // GS g 0 n / GS g 0 0 n 0: clear a maintenance counter (0x15 head, 0x32 cutter).
             Add("GS g 0 clear counter", H("1D 67 30"), (b, n, i) => n < 4 ? -1 : b[3] == 0 ? 6 : 4, (c, f) =>
