@@ -214,4 +214,16 @@ public class DialogTests
         }
     }
 
+    // Leaving a label-size box of the text test holding a decimal keeps the dialog going and the text as typed.
+    [Fact]
+    public void PrintTextTestSizeBoxWithADecimalIsLeftAsTyped()
+    {
+        using (var form = new FormPrintTextTest())
+        {
+            form.Controls.Find("txtPrintableWidth", true)[0].Text = "12.5";
+            Run(form, "CheckValue", "txtPrintableWidth");
+            Assert.Equal("12.5", form.Controls.Find("txtPrintableWidth", true)[0].Text);
+        }
+    }
+
 }

@@ -527,11 +527,12 @@ namespace JalnoTra
 
         /// <summary>
         /// Runs when a size box loses focus and clamps the value to 10..500; for example 600
-        /// becomes 500 and 5 becomes 10. Text that is not an integer throws here.
+        /// becomes 500 and 5 becomes 10. Text that is not an integer is left as it is.
         /// </summary>
         private void CheckValue(object sender, EventArgs e)
         {
-            if (sender == this.txtPrintableWidth)
+            int tmpfValue;
+            if (sender == this.txtPrintableWidth && int.TryParse(this.txtPrintableWidth.Text.Trim(), out tmpfValue))
             {
                 if (int.Parse(this.txtPrintableWidth.Text.Trim()) > 500)
                 {
@@ -542,7 +543,7 @@ namespace JalnoTra
                     this.txtPrintableWidth.Text = "10";
                 }
             }
-            else if (sender == this.txtPrintableHeigh)
+            else if (sender == this.txtPrintableHeigh && int.TryParse(this.txtPrintableHeigh.Text.Trim(), out tmpfValue))
             {
                 if (int.Parse(this.txtPrintableHeigh.Text.Trim()) > 500)
                 {
