@@ -226,4 +226,25 @@ public class DialogTests
         }
     }
 
+    // A send from the command test dialog after the printer went away reports the failure, not success.
+    [Fact]
+    public void CommandTestSendToAPrinterGoneIsNotShownAsSent()
+    {
+        string texts;
+        using (var form = new FormPrintText2(false))
+        {
+            using (var si = new StandIn())
+            {
+                form.SetPrinter(si.Printer());
+                form.Show();
+                ((RadioButton)form.Controls.Find("rbtnText", true)[0]).Checked = true;
+                form.Controls.Find("txtBoxTest", true)[0].Text = "ABC\n";
+                StandIn.Messages(((Button)form.Controls.Find("btnSending", true)[0]).PerformClick);
+            }
+            texts = StandIn.Messages(((Button)form.Controls.Find("btnSending", true)[0]).PerformClick);
+            form.Close();
+        }
+        Assert.DoesNotContain(Res.GetString("textSendSuccess"), texts);
+        Assert.Contains(Res.GetString("PrintTextError"), texts);
+    }
 }

@@ -295,8 +295,9 @@ namespace JalnoTra
                 // 278 switches the button to Stop and starts the timer instead.
                 if (btnSending.Text == btnStart && !checkBoxRecycle.Checked)
 				{
-					PrintTestInfo();
-					if(this.chkSendAndReceive.Checked==false)
+					if (!PrintTestInfo())
+						MessageBox.Show(MyResources.PrintTextError);
+					else if(this.chkSendAndReceive.Checked==false)
 						MessageBox.Show(hexSendSuccess);
 				}
             }
@@ -304,8 +305,9 @@ namespace JalnoTra
             {
                 if (btnSending.Text == btnStart && !checkBoxRecycle.Checked)
 				{
-					PrintTestInfo();
-					if (this.chkSendAndReceive.Checked == false)
+					if (!PrintTestInfo())
+						MessageBox.Show(MyResources.PrintTextError);
+					else if (this.chkSendAndReceive.Checked == false)
 						MessageBox.Show(textSendSuccess);
 				}
             }
@@ -573,7 +575,7 @@ namespace JalnoTra
             return strEncoding;
         }
 
-        public void PrintTestInfo()
+        public bool PrintTestInfo()
         {
             try
             {
@@ -600,7 +602,7 @@ namespace JalnoTra
                         TimControl.Enabled = false;
                         TimControl.Stop();
                         MessageBox.Show(MyResources.BuffSizeOverflow);
-                        return;
+                        return false;
                     }
                     int checksum = 0;
                     if (BRITETO.Printer.GlobalCmnDalnerixVar.Printchecksum == true)
@@ -640,7 +642,7 @@ namespace JalnoTra
                         }
                         else
                         {
-                            printer.DirectIO(buf, 0, buf.Length);
+                            Result = printer.DirectIO(buf, 0, buf.Length);
                         }
 
 
@@ -682,7 +684,7 @@ namespace JalnoTra
                         TimControl.Enabled = false;
                         TimControl.Stop();
                         MessageBox.Show(MyResources.BuffSizeOverflow);
-                        return;
+                        return false;
                     }
                     if (BRITETO.Printer.GlobalCmnDalnerixVar.Printchecksum == true)
                     {
@@ -759,12 +761,13 @@ namespace JalnoTra
                     }
                     else
                     {
-                        printer.DirectIO(buffer, 0, intLength);
+                        Result = printer.DirectIO(buffer, 0, intLength);
                     }
                 }
+                return Result;
             }
             catch
-            { }
+            { return false; }
         }
         #endregion
  
