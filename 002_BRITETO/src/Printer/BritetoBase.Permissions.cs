@@ -362,16 +362,15 @@ namespace BRITETO.Printer
                 Permission_WifiMac_GetAndSetStyle_Type = GlobalConstVar.CV_Permission_WifiMac_GetAndSetStyle_00_Unknown;
             }
 
-            // This block writes the same member as the block above and does so on every path. The
-            // result depends only on the FTN_WifiProgramVer_GetAndSetStyle list, so the block
-            // above has no lasting effect.
+            // The WiFi program version has its own member, set from its own list by the same
+            // style values as the MAC above.
             if (GlobalConst.FTN_WifiProgramVer_GetAndSetStyle.Contains("," + TheModelName + ",") || GlobalCmnVar.ContainsBritetoName(GlobalDalnerixVar.PrinterBasName__01, GlobalConst.FTN_WifiProgramVer_GetAndSetStyle))
             {
-                Permission_WifiMac_GetAndSetStyle_Type = GlobalConstVar.CV_Permission_WifiMac_GetAndSetStyle_01_RIsY_WIsY;
+                Permission_WifiProgramVer_GetAndSetStyle_Type = GlobalConstVar.CV_Permission_WifiMac_GetAndSetStyle_01_RIsY_WIsY;
             }
             else
             {
-                Permission_WifiMac_GetAndSetStyle_Type = GlobalConstVar.CV_Permission_WifiMac_GetAndSetStyle_00_Unknown;
+                Permission_WifiProgramVer_GetAndSetStyle_Type = GlobalConstVar.CV_Permission_WifiMac_GetAndSetStyle_00_Unknown;
             }
 
 

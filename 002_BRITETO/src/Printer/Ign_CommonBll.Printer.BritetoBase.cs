@@ -120,6 +120,11 @@ namespace BRITETO.Printer
         public int Permission_WifiMac_GetAndSetStyle_Type = GlobalConstVar.CV_Permission_WifiMac_GetAndSetStyle_00_Unknown;
 
         /// <summary>
+        /// 权限-WifiProgramVer-读取-样式方式
+        /// </summary>
+        public int Permission_WifiProgramVer_GetAndSetStyle_Type = GlobalConstVar.CV_Permission_WifiMac_GetAndSetStyle_00_Unknown;
+
+        /// <summary>
         /// 权限-WifiName-STA-名称-文
         /// </summary>
         public int Permission_Set_WifiStaWifiName_LenNum = GlobalConstVar.CV_WifiNameLen_026;
