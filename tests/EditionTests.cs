@@ -128,4 +128,21 @@ public class EditionTests : IDisposable
         }
     }
     #endregion
+
+    // In the after-sales window, Advanced settings opens the advanced-settings dialog.
+    [Fact]
+    public void AfterSalesAdvancedSettingsOpensItsDialog()
+    {
+        using (var si = new StandIn())
+        using (var form = Open(OemCompany.AfterSales, si, "TP80BE"))
+        {
+            Form shown = null;
+            var t = new System.Windows.Forms.Timer { Interval = 300 };
+            t.Tick += (o, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { shown = shown ?? m; m.Close(); } };
+            t.Start();
+            try { ((Button)form.Controls.Find("btnAdvancedSettings", true)[0]).PerformClick(); }
+            finally { t.Dispose(); }
+            Assert.IsType<FormAdvancedSettings>(shown);
+        }
+    }
 }

@@ -993,6 +993,13 @@ namespace JalnoTra
                     fpt.IsTechnical = isTechnical;
                     fpt.ShowDialog();
                 }
+                else if (sender == btnAdvancedSettings)
+                {
+                    FormAdvancedSettings fas = new FormAdvancedSettings(printer, strPrinterName, printer.iWhichProtocol);
+                    fas.IsFactory = isFactory;
+                    fas.IsDealer = isDealer;
+                    fas.ShowDialog();
+                }
                 else
                 {
                     //===测试时-关掉
@@ -1001,8 +1008,8 @@ namespace JalnoTra
                         printer.Get_iWhichProtocol_01_Temp();
                     }
                     // The protocol is queried from the device here, replacing the TSPL/ESC default
-                    // set in SetCurrentPrinter. Printer Test skips this because it opens its own
-                    // form.
+                    // set in SetCurrentPrinter. Printer Test and Advanced Settings skip this because
+                    // they open their own forms.
                     printer.iWhichProtocol = printer.QueryProtocol();
                     //===测试时-关掉
                     if (GlobalUtilityVar.GIsDebug && printer != null)
