@@ -196,4 +196,19 @@ public class ParamDialogTests
         for (Type t = o.GetType(); t != null; t = t.BaseType) { M m = get(t); if (m != null) return m; }
         throw new MissingMemberException();
     }
+
+    // The D410 dialog's stop-position row carries its own label, not the cover-close feed text of the row above it.
+    [Fact]
+    public void D410DialogLabelsTheStopPositionApartFromTheCoverFeed()
+    {
+        GlobalLangVar.InitLanguage(); // as the main window does at start
+        using (var dev = new StandIn("HC-D410"))
+        {
+            var f = new FormD410Setting();
+            f.SetPrinter(dev.Printer("HC-D410"));
+            Modal(f.Show);
+            Assert.NotEqual(Ctl<Label>(f, "label5").Text, Ctl<Label>(f, "label4").Text);
+            f.Close();
+        }
+    }
 }

@@ -68,7 +68,7 @@ namespace BRITETO.PrinterSetting
             label2.Text = GlobalLangVar.SLang_All_00210093_11;
             label3.Text = GlobalLangVar.SLang_All_00210096_11;
             label1.Text = GlobalLangVar.SLang_All_00210095_11;
-            label4.Text = GlobalLangVar.SLang_All_00210137_11;
+            label4.Text = GlobalLangVar.SLang_All_00230710_02;
             label5.Text = GlobalLangVar.SLang_All_00210137_11;
             label7.Text = GlobalLangVar.SLang_All_00210169_11;
             this.label8.Text = GlobalLangVar.SLang_All_00210351_11;
