@@ -69,4 +69,17 @@ public class PortTests
         Assert.Equal(string.Format(ResourceMine.cannotConnectTCPIPPort, settings.IP, settings.Port), ex.Message);
         Assert.False(port.IsOpen);
     }
+
+    // A COM port set to RTS/CTS flow control is opened with it. No such port exists here, so the open
+    // fails, after the settings have been handed to the serial port.
+    [Fact]
+    public void SerialPortIsOpenedWithItsStoredHandshake()
+    {
+        var settings = new SerialPortSettings();
+        settings.SetPortProperties("/dev/ttyFixNone", SerialPortBaudRates.BaudRate_9600, System.IO.Ports.Parity.None, SerialPortDatabits.EightBits, System.IO.Ports.StopBits.One, System.IO.Ports.Handshake.RequestToSend);
+        IPort port = PortUtility.CreatePortObjectFromPortSettins(settings);
+        Assert.ThrowsAny<Exception>(() => port.OpenPort());
+        var com = (System.IO.Ports.SerialPort)port.GetType().GetField("comPort", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(port);
+        Assert.Equal(System.IO.Ports.Handshake.RequestToSend, com.Handshake);
+    }
 }

@@ -273,11 +273,10 @@ namespace BRITETO.EntLib.Ports
             // to be the literal numbers 5 to 8.
             comPort.DataBits = (int)_portSettings.DataBits;
             comPort.StopBits = _portSettings.StopBits;
+            comPort.Handshake = _portSettings.Handshake;
             comPort.ReadTimeout = readTimeout;
             comPort.WriteTimeout = writeTimeout;
             comPort.ReadBufferSize = 2048;//把RX Buffer加大
-            // The stored Handshake setting is never copied to comPort here, so the port always
-            // opens with the SerialPort default.
             comPort.WriteBufferSize = 2048;//把TX Buffer加大
             // Throws if the port is missing or in use. Unlike OpenThePort, the error is not caught
             // here.
@@ -306,6 +305,7 @@ namespace BRITETO.EntLib.Ports
                 this.comPort.Parity = this._portSettings.Parity;
                 this.comPort.DataBits = (int)this._portSettings.DataBits;
                 this.comPort.StopBits = this._portSettings.StopBits;
+                this.comPort.Handshake = this._portSettings.Handshake;
                 this.comPort.ReadTimeout = readTimeout;
                 this.comPort.WriteTimeout = writeTimeout;
                 this.comPort.ReadBufferSize = 2048;//把RX Buffer加大
