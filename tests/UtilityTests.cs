@@ -50,4 +50,17 @@ public class UtilityTests
         Assert.Equal("2", x.Read("/root/a", "id"));
         Assert.Equal("", x.Read("/root/missing", ""));
     }
+
+    // A USB check of a model without the VID/PID check ends at once; each one is seen as finished,
+    // so the next check starts.
+    [Fact]
+    public void UsbCheckThreadIsSeenFinishedAfterEveryQuickCheck()
+    {
+        var thd = new BRITETO.Printer.Obj_Ult_ThdReaA();
+        for (int i = 0; i < 50; i++)
+        {
+            Assert.True(thd.ThdTryStart(i % 2 == 0 ? "TP80BE" : "TP80BL"));
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => !thd.M_ThdRunIsY, 2000));
+        }
+    }
 }

@@ -263,9 +263,9 @@ namespace BRITETO.Printer {
                 thdR.IsBackground = true;
                 M_FunIn_BritetoName1 = tmpfBritetoName1;
                 M_FunIn_BritetoName2 = tmpfBritetoName1;
-                thdR.Start();
-                // This flag is set after Start, and ThdExecute clears it when it finishes.
+                // This flag is set before Start, and ThdExecute clears it when it finishes.
                 M_ThdRunIsY = true;
+                thdR.Start();
 
                 res = true;
             }
