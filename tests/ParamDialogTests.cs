@@ -211,4 +211,21 @@ public class ParamDialogTests
             f.Close();
         }
     }
+
+    // A Dorvanex printer with its near-end sensor switch set keeps it when the dialog writes.
+    [Fact]
+    public void DorvanexDialogKeepsTheNearEndSensorSwitch()
+    {
+        using (var dev = new StandIn("PDAC-9100"))
+        {
+            BasePrinter p = dev.Printer("PDAC-9100");
+            p.SetPrinterDIPInfoAndCheck(new byte[] { 0, 0, 0, 0x10, 0x80 }, Command.SET_DIP, new byte[2]);
+            var f = new FormSetting_Dorvanex();
+            f.SetPrinter(p);
+            Modal(f.Show);
+            Modal(() => Member(f, t => t.GetMethod("btnWrite_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
+            f.Close();
+            Assert.Equal(0x80, p.GetDIP(Command.GET_DIP)[1] & 0x80);
+        }
+    }
 }

@@ -382,7 +382,7 @@ namespace BRITETO.PrinterSetting
                 }
 
                 // Position 0 of the second byte holds DPI or the near-end sensor status, depending
-                // on IsDPISetting. On write, only rdcDPI is sent back in that position.
+                // on IsDPISetting. On write, the same field is sent back in that position.
                 if (IsDPISetting)
                 {
                     rdcDPI = GetBit(comByte[1], 0);
@@ -770,9 +770,8 @@ namespace BRITETO.PrinterSetting
             {
                 SetBit(ref writeByte[4], 1, false);
             }
-            // rdcDPI is written even when the last read filled the near-end sensor field instead.
-            // In that case it holds whatever it had before.
-            if (rdcDPI == 1)
+            // Position 0 carries back the field the last read filled, as chosen by IsDPISetting.
+            if ((IsDPISetting ? rdcDPI : rdcNearEndSensorStatus) == 1)
             {
                 SetBit(ref writeByte[4], 0, true);
             }
