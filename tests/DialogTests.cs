@@ -247,4 +247,26 @@ public class DialogTests
         Assert.DoesNotContain(Res.GetString("textSendSuccess"), texts);
         Assert.Contains(Res.GetString("PrintTextError"), texts);
     }
+
+    // HM-T300PRO has no gateway permission: the Wi-Fi dialog hides the gateway row, which it
+    // neither reads nor writes, and keeps the subnet mask row.
+    [Fact]
+    public void WifiDialogHidesTheGatewayRowWithoutItsPermission()
+    {
+        using (var si = new StandIn("HM-T300PRO"))
+        {
+            StandIn.List("wf-1 HM-T300PRO " + si.Port);
+            using (var main = MainWindowTests.Open(""))
+            {
+                BasePrinter printer = si.Printer("HM-T300PRO");
+                var wifi = new BRITETO.PrinterSetting.FormSetting_Mobile_Wifi(printer);
+                wifi.SetPrinter(printer);
+                StandIn.Messages(wifi.Show);
+                Assert.False(wifi.Controls.Find("txtWifiStaWifiDefGateway", true)[0].Visible);
+                Assert.True(wifi.Controls.Find("txtSubnetMask", true)[0].Visible);
+                wifi.Close();
+                main.Close();
+            }
+        }
+    }
 }

@@ -458,6 +458,7 @@ namespace BRITETO.PrinterSetting
             sObj_Ult_BritetoPara.LtCtl_Clear();
             sObj_Ult_BritetoPara.LtCtl_Add(lblWifiStaWifiDefGateway);
             sObj_Ult_BritetoPara.LtCtl_Add(txtWifiStaWifiDefGateway);
+            Obj_Ult_BritetoPara sObj_DefGateway = sObj_Ult_BritetoPara;
 
             sObj_Ult_BritetoPara = new Obj_Ult_BritetoPara();
             M_ObjUltBritetoParaManage_pnlSta.LtBritetoPara_Add(sObj_Ult_BritetoPara);
@@ -468,21 +469,21 @@ namespace BRITETO.PrinterSetting
             sObj_Ult_BritetoPara.LtCtl_Add(lblSubnetMask);
             sObj_Ult_BritetoPara.LtCtl_Add(txtSubnetMask);
 
-            // These gateway flags and VisibleIsY act on the subnet mask row, the last one created.
-            // The gateway row above stays visible no matter what the permission is.
+            // These gateway flags and VisibleIsY act on the gateway row kept in sObj_DefGateway.
+            // The subnet mask row stays visible; InitLanguage enables its field by these flags.
             M_ToGet_WifiStaWifiDefGateway = false;
             M_ToSet_WifiStaWifiDefGateway = false;
             if (GlobalCmnDalnerixVar.CurrBriteto.Permission_Set_WifiStaWifiDefGateway_GetAndSetIsY)
             {
                 M_ToGet_WifiStaWifiDefGateway = true;
                 M_ToSet_WifiStaWifiDefGateway = true;
-                sObj_Ult_BritetoPara.VisibleIsY = true;
+                sObj_DefGateway.VisibleIsY = true;
             }
             else
             {
                 M_ToGet_WifiStaWifiDefGateway = false;
                 M_ToSet_WifiStaWifiDefGateway = false;
-                sObj_Ult_BritetoPara.VisibleIsY = false;
+                sObj_DefGateway.VisibleIsY = false;
             }
 
             sObj_Ult_BritetoPara = new Obj_Ult_BritetoPara();
