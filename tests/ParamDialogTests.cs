@@ -228,4 +228,22 @@ public class ParamDialogTests
             Assert.Equal(0x80, p.GetDIP(Command.GET_DIP)[1] & 0x80);
         }
     }
+
+    // Write with the glue-paper box emptied fails on that box, and the KM-218BT dialog still
+    // closes the port it opened for the write.
+    [Fact]
+    public void Km218btWriteThatFailsOnAnEmptyBoxClosesThePort()
+    {
+        using (var dev = new StandIn("KM-218BT"))
+        {
+            BasePrinter p = dev.Printer("KM-218BT");
+            var f = new FormSetting_KM218BT { WhichProtocol = p.TSPL_Protocol };
+            f.SetPrinter(p);
+            Modal(f.Show);
+            Ctl<TextBox>(f, "txtPreventGluePaper").Text = "";
+            Assert.Throws<TargetInvocationException>(() => Modal(() => Member(f, t => t.GetMethod("btnWrite_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty })));
+            Assert.False(p.IsPortOpen);
+            f.Close();
+        }
+    }
 }

@@ -211,16 +211,17 @@ namespace BRITETO.PrinterSetting
                 MessageBox.Show( BRITETO.Printer.PrinterConfigure.ResourceMine.connectFailure );
                 return;
             }
-            // Edited fields must be copied into the block before the checksum is taken, or bytes
-            // 254 and 255 would describe the old contents and the printer would see a mismatch.
-            ReplacePrintSetting();
-            
-            int checkSum = CreateCKSum();
-            dataReceived[254] = (Byte)(checkSum % 256);
-            dataReceived[255] = (Byte)(checkSum / 256);
-
             try
             {
+                // Edited fields must be copied into the block before the checksum is taken, or
+                // bytes 254 and 255 would describe the old contents and the printer would see a
+                // mismatch. A field that does not parse throws here; finally still closes the port.
+                ReplacePrintSetting();
+
+                int checkSum = CreateCKSum();
+                dataReceived[254] = (Byte)(checkSum % 256);
+                dataReceived[255] = (Byte)(checkSum / 256);
+
                 byte[] buffer = new byte[270];
 
                 //ESC/POS Mode
