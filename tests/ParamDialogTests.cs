@@ -246,4 +246,21 @@ public class ParamDialogTests
             f.Close();
         }
     }
+
+    // Leaving the KM-218BT class-of-device box emptied keeps the dialog going.
+    [Fact]
+    public void Km218btClassOfDeviceBoxLeftEmpty()
+    {
+        using (var dev = new StandIn("KM-218BT"))
+        {
+            BasePrinter p = dev.Printer("KM-218BT");
+            var f = new FormSetting_KM218BT { WhichProtocol = p.TSPL_Protocol, IsCustomer = false };
+            f.SetPrinter(p);
+            Modal(f.Show);
+            Ctl<TextBox>(f, "textBox1").Text = "";
+            Member(f, t => t.GetMethod("textBox1_Leave", Flags)).Invoke(f, new object[] { f, EventArgs.Empty });
+            Assert.Equal("", Ctl<TextBox>(f, "textBox1").Text);
+            f.Close();
+        }
+    }
 }

@@ -410,8 +410,10 @@ namespace BRITETO.PrinterSetting
         private void textBox1_Leave(object sender, EventArgs e)
         {
             // Reads the text as hex and writes it back as four uppercase hex digits, for example
-            // "1f" becomes "001F". Text that is not hex throws here.
-            textBox1.Text = String.Format("{0:X4}", System.Convert.ToInt32(textBox1.Text.Trim(), 16));
+            // "1f" becomes "001F". Empty text or text that is not hex is left as it is.
+            int classOfDevice;
+            if (int.TryParse(textBox1.Text.Trim(), System.Globalization.NumberStyles.AllowHexSpecifier, null, out classOfDevice))
+                textBox1.Text = String.Format("{0:X4}", classOfDevice);
         }
 
         private void CheckImportNumberBTN(object sender, KeyPressEventArgs e)
