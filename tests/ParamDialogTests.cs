@@ -155,6 +155,24 @@ public class ParamDialogTests
         finally { System.Threading.Thread.CurrentThread.CurrentCulture = old; }
     }
 
+    // Paper type 3 (hole paper), saved by Write as the letter "A", is shown again by a fresh dialog.
+    [Fact]
+    public void Wt567DialogReadsBackPaperTypeThree()
+    {
+        using (var dev = new StandIn("WT567"))
+        {
+            var f = new FormSetting_WT567(dev.Printer("WT567"));
+            Modal(f.Show);
+            Ctl<ComboBox>(f, "comboBox5").SelectedIndex = 3;
+            Modal(() => Member(f, t => t.GetMethod("btnWrite_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
+            f.Close();
+            var g = new FormSetting_WT567(dev.Printer("WT567"));
+            Modal(g.Show);
+            Assert.Equal(3, Ctl<ComboBox>(g, "comboBox5").SelectedIndex);
+            g.Close();
+        }
+    }
+
     /// <summary>
     /// Opens the dialog (its Load reads), picks the next item of the combo box, runs the write
     /// handler; a second dialog then shows that item.

@@ -129,7 +129,8 @@ namespace BRITETO.PrinterSetting
                 }
 
                 TagValue = pg.GetVal(PrinterGDS.PARA_paper_type);
-                TagValue = (TagValue == "") ? "0" : TagValue;
+                // Save stores type 3 as the letter "A", read back here as 3.
+                TagValue = (TagValue == "") ? "0" : (TagValue == "A") ? "3" : TagValue;
                 // Stored values 1 and 2 map to swapped list positions.
                 switch (int.Parse(TagValue))
                 {
