@@ -173,6 +173,26 @@ public class ParamDialogTests
         }
     }
 
+    // On firmware with ten density levels, level 8 is written and a fresh dialog shows level 8 again.
+    [Fact]
+    public void MptEiiDialogReadsBackDensityEight()
+    {
+        using (var dev = new StandIn("MPTEII"))
+        {
+            var f = new FormSetting_MPT_EII(BasePrinter.ESC_PROTOCOL);
+            f.SetPrinter(dev.Printer("MPTEII"));
+            Modal(f.Show);
+            Ctl<ComboBox>(f, "cmbPrintDensity").SelectedIndex = 8;
+            Modal(() => Member(f, t => t.GetMethod("btnWrite_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
+            f.Close();
+            var g = new FormSetting_MPT_EII(BasePrinter.ESC_PROTOCOL);
+            g.SetPrinter(dev.Printer("MPTEII"));
+            Modal(g.Show);
+            Assert.Equal(8, Ctl<ComboBox>(g, "cmbPrintDensity").SelectedIndex);
+            g.Close();
+        }
+    }
+
     /// <summary>
     /// Opens the dialog (its Load reads), picks the next item of the combo box, runs the write
     /// handler; a second dialog then shows that item.

@@ -255,9 +255,9 @@ namespace BRITETO.PrinterSetting
             cmbCodepage.Text = printer.GetCodeTableIndex("", dataReceived[169].ToString(), 0);
 
             //print density.
-            if ((dataReceived[166] & 7) < cmbPrintDensity.Items.Count)
+            if ((dataReceived[166] & 0x0F) < cmbPrintDensity.Items.Count)
             {
-                cmbPrintDensity.SelectedIndex = dataReceived[166] & 7;
+                cmbPrintDensity.SelectedIndex = dataReceived[166] & 0x0F;
             }
             else
             {
@@ -461,7 +461,7 @@ namespace BRITETO.PrinterSetting
             dataReceived[162] = (byte)((cmbLanguageMode.SelectedIndex << 4) | (dataReceived[162] & 0xEF));
 
             //print density
-            dataReceived[166] = (byte)(cmbPrintDensity.SelectedIndex | (dataReceived[166] & 0xF8));
+            dataReceived[166] = (byte)(cmbPrintDensity.SelectedIndex | (dataReceived[166] & 0xF0));
 
             //codepage
             dataReceived[169] = Convert.ToByte(printer.GetCodeTableIndex(cmbCodepage.Text, "", 0));
