@@ -248,6 +248,24 @@ public class DialogTests
         Assert.Contains(Res.GetString("PrintTextError"), texts);
     }
 
+    // The same for the printer test's send: a send to a printer that is gone reports the failure.
+    [Fact]
+    public void PrintTextSendToAPrinterGoneIsNotShownAsSent()
+    {
+        string texts;
+        using (var form = new FormPrintText(false))
+        {
+            using (var si = new StandIn())
+                form.SetPrinter(si.Printer());
+            form.Show();
+            form.Controls.Find("txtBoxTest", true)[0].Text = "1B 40";
+            texts = StandIn.Messages(((Button)form.Controls.Find("btnSending", true)[0]).PerformClick);
+            form.Close();
+        }
+        Assert.DoesNotContain(Res.GetString("hexSendSuccess"), texts);
+        Assert.Contains(Res.GetString("PrintTextError"), texts);
+    }
+
     // HM-T300PRO has no gateway permission: the Wi-Fi dialog hides the gateway row, which it
     // neither reads nor writes, and keeps the subnet mask row.
     [Fact]

@@ -179,13 +179,17 @@ namespace JalnoTra
             // and timeSend sends the first copy at once.
             if (btnSending.Text == btnStart && rbtnHex.Checked == true && checkBoxRecycle.Checked != true)
             {
-                PrintTestInfo();
-                MessageBox.Show(hexSendSuccess);
+                if (!PrintTestInfo())
+                    MessageBox.Show(MyResources.PrintTextError);
+                else
+                    MessageBox.Show(hexSendSuccess);
             }
             if (btnSending.Text == btnStart && rbtnText.Checked == true && checkBoxRecycle.Checked != true)
             {
-                PrintTestInfo();
-                MessageBox.Show(textSendSuccess);
+                if (!PrintTestInfo())
+                    MessageBox.Show(MyResources.PrintTextError);
+                else
+                    MessageBox.Show(textSendSuccess);
             }
             if (btnSending.Text == btnStart && checkBoxRecycle.Checked == true)
             {
@@ -346,9 +350,9 @@ namespace JalnoTra
 
         /// <summary>
         /// This sends messageInfo in the current mode. Text is sent in the printer's encoding
-        /// with "\n" widened to "\r\n".
+        /// with "\n" widened to "\r\n". Returns whether every write went out.
         /// </summary>
-        public void PrintTestInfo()
+        public bool PrintTestInfo()
         {
             string messageValue = this.messageInfo;
             bool isText = this.rbtnText.Checked;
@@ -357,23 +361,25 @@ namespace JalnoTra
             if (isOutMemory && !isSendingChunk)
             {
                 isSendingChunk = true;
+                bool sent = true;
                 try
                 {
                     for (i = 0; i < SendString.Count; i++)
                     {
                         messageInfo = SendString[i].ToString();
-                        PrintTestInfo();
+                        sent &= PrintTestInfo();
                     }
                 }
                 finally
                 {
                     isSendingChunk = false;
                 }
+                return sent;
             }
             else if (isText)
             {
                 byte[] rel = System.Text.Encoding.GetEncoding(printer.GetLanguageString()).GetBytes(messageValue.Replace("\n", "\r\n"));
-                printer.DirectIO(rel, 0, rel.Length);
+                return printer.DirectIO(rel, 0, rel.Length);
             }
             else
             {
@@ -402,7 +408,7 @@ namespace JalnoTra
                 }
                 // Only the parsed count is sent, so the unused tail of the array, kept for dropped
                 // tokens, never reaches the printer.
-                printer.DirectIO(result, 0, index);
+                return printer.DirectIO(result, 0, index);
             }
         }
 
