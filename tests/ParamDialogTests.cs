@@ -250,9 +250,10 @@ public class ParamDialogTests
         }
     }
 
-    // A Dorvanex printer with its near-end sensor switch set keeps it when the dialog writes.
+    // A Dorvanex printer with parity off and its near-end sensor switch set shows parity None
+    // and keeps the switch when the dialog writes.
     [Fact]
-    public void DorvanexDialogKeepsTheNearEndSensorSwitch()
+    public void DorvanexDialogShowsParityOffAndKeepsTheNearEndSensorSwitch()
     {
         using (var dev = new StandIn("PDAC-9100"))
         {
@@ -261,6 +262,7 @@ public class ParamDialogTests
             var f = new FormSetting_Dorvanex();
             f.SetPrinter(p);
             Modal(f.Show);
+            Assert.Equal("None", Ctl<ComboBox>(f, "cmbParitySelecttion").Text);
             Modal(() => Member(f, t => t.GetMethod("btnWrite_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
             f.Close();
             Assert.Equal(0x80, p.GetDIP(Command.GET_DIP)[1] & 0x80);
