@@ -534,22 +534,22 @@ namespace JalnoTra
             int tmpfValue;
             if (sender == this.txtPrintableWidth && int.TryParse(this.txtPrintableWidth.Text.Trim(), out tmpfValue))
             {
-                if (int.Parse(this.txtPrintableWidth.Text.Trim()) > 500)
+                if (tmpfValue > 500)
                 {
                     this.txtPrintableWidth.Text = "500";
                 }
-                if (int.Parse(this.txtPrintableWidth.Text.Trim()) < 10)
+                if (tmpfValue < 10)
                 {
                     this.txtPrintableWidth.Text = "10";
                 }
             }
             else if (sender == this.txtPrintableHeigh && int.TryParse(this.txtPrintableHeigh.Text.Trim(), out tmpfValue))
             {
-                if (int.Parse(this.txtPrintableHeigh.Text.Trim()) > 500)
+                if (tmpfValue > 500)
                 {
                     this.txtPrintableHeigh.Text = "500";
                 }
-                if (int.Parse(this.txtPrintableHeigh.Text.Trim()) < 10)
+                if (tmpfValue < 10)
                 {
                     this.txtPrintableHeigh.Text = "10";
                 }
