@@ -157,54 +157,26 @@ public class ParamDialogTests
 
     // Paper type 3 (hole paper), saved by Write as the letter "A", is shown again by a fresh dialog.
     [Fact]
-    public void Wt567DialogReadsBackPaperTypeThree()
-    {
-        using (var dev = new StandIn("WT567"))
-        {
-            var f = new FormSetting_WT567(dev.Printer("WT567"));
-            Modal(f.Show);
-            Ctl<ComboBox>(f, "comboBox5").SelectedIndex = 3;
-            Modal(() => Member(f, t => t.GetMethod("btnWrite_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
-            f.Close();
-            var g = new FormSetting_WT567(dev.Printer("WT567"));
-            Modal(g.Show);
-            Assert.Equal(3, Ctl<ComboBox>(g, "comboBox5").SelectedIndex);
-            g.Close();
-        }
-    }
+    public void Wt567DialogReadsBackPaperTypeThree() =>
+        ChangeAndReadBack("WT567", p => new FormSetting_WT567(p), "comboBox5", "btnWrite_Click", 3);
 
     // On firmware with ten density levels, level 8 is written and a fresh dialog shows level 8 again.
     [Fact]
-    public void MptEiiDialogReadsBackDensityEight()
-    {
-        using (var dev = new StandIn("MPTEII"))
-        {
-            var f = new FormSetting_MPT_EII(BasePrinter.ESC_PROTOCOL);
-            f.SetPrinter(dev.Printer("MPTEII"));
-            Modal(f.Show);
-            Ctl<ComboBox>(f, "cmbPrintDensity").SelectedIndex = 8;
-            Modal(() => Member(f, t => t.GetMethod("btnWrite_Click", Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
-            f.Close();
-            var g = new FormSetting_MPT_EII(BasePrinter.ESC_PROTOCOL);
-            g.SetPrinter(dev.Printer("MPTEII"));
-            Modal(g.Show);
-            Assert.Equal(8, Ctl<ComboBox>(g, "cmbPrintDensity").SelectedIndex);
-            g.Close();
-        }
-    }
+    public void MptEiiDialogReadsBackDensityEight() =>
+        ChangeAndReadBack("MPTEII", p => { var f = new FormSetting_MPT_EII(BasePrinter.ESC_PROTOCOL); f.SetPrinter(p); return f; }, "cmbPrintDensity", "btnWrite_Click", 8);
 
     /// <summary>
-    /// Opens the dialog (its Load reads), picks the next item of the combo box, runs the write
-    /// handler; a second dialog then shows that item.
+    /// Opens the dialog (its Load reads), picks item pick of the combo box (by default the next
+    /// item), runs the write handler; a second dialog then shows that item.
     /// </summary>
-    static void ChangeAndReadBack(string model, Func<BasePrinter, Form> open, string combo, string write)
+    static void ChangeAndReadBack(string model, Func<BasePrinter, Form> open, string combo, string write, int pick = -1)
     {
         using (var dev = new StandIn(model))
         {
             Form f = open(dev.Printer(model));
             Modal(f.Show);
             var cmb = Ctl<ComboBox>(f, combo);
-            int want = (cmb.SelectedIndex + 1) % cmb.Items.Count;
+            int want = pick >= 0 ? pick : (cmb.SelectedIndex + 1) % cmb.Items.Count;
             cmb.SelectedIndex = want;
             Modal(() => Member(f, t => t.GetMethod(write, Flags)).Invoke(f, new object[] { f, EventArgs.Empty }));
             f.Close();
